@@ -19,6 +19,11 @@ namespace JalroZo
             }
             base.Dispose(disposing);
         }
+
+        // Placeholder until the purchases issue lands.
+        private void InitializeComponent()
+        {
+        }
         #endregion
 
         private void txtTCambioComprob_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

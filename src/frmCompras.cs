@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using EnLetras;
 using SunatTools;
-using GenerarClases;
-using RefrescarListas;
 
 namespace JalroZo
 {

@@ -8,10 +8,6 @@ using System.Drawing;
 using SunatTools;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using ReporteContratos;
-using ReportePresupuesto;
-using ReporteBoletaFactura;
-using ReporteBoleta;
 using System.Net.Http;
 using Microsoft.VisualBasic;
 
@@ -437,7 +433,6 @@ namespace JalroZo
         /// This is a field rather than a local. Calls overwrite it, and it stays true when the list
         /// is empty.
         /// </summary>
-        bool respuesta;
         private bool VerificarLista(string Cadena)
         {
             respuesta = true;
@@ -462,7 +457,6 @@ namespace JalroZo
         }
        
 
-        int res;
         /// <summary>
         /// Returns 1 if the current product code is already a detail line, otherwise 0. An empty
         /// grid gives 0.

@@ -1,0 +1,143 @@
+-- JalroZo database for MariaDB: the tables and the rows the program needs to start.
+-- Run inside the database (the README's start command and the tests create it).
+
+-- == Almacenes, usuarios y empleados ==
+
+create table DatosAlmacen (
+  DatosAlmacenID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Direccion varchar(200) not null default '',
+  Telefono varchar(30) not null default '',
+  Ruc varchar(11) not null default ''
+);
+
+create table Area (
+  AreaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default ''
+);
+
+create table Cargo (
+  CargoID int auto_increment primary key,
+  Cargo varchar(50) not null
+);
+
+create table Empleado (
+  EmpleadoID int auto_increment primary key,
+  Nombre varchar(150) not null,
+  DNI varchar(8) not null default '',
+  Direccion varchar(200) not null default '',
+  Profesion varchar(100) not null default '',
+  NroCelular varchar(30) not null default '',
+  AreaID int null references Area(AreaID),
+  Sueldo double not null default 0,
+  FecReg date null,
+  Estado varchar(20) not null default 'ACTIVO',
+  EstadoCivil varchar(20) not null default '',
+  FecNac date null,
+  DatosAlmacenID int null references DatosAlmacen(DatosAlmacenID),
+  GradoInstruc varchar(50) not null default '',
+  DNICon varchar(8) not null default '',
+  NombreCon varchar(150) not null default '',
+  DireccionCon varchar(200) not null default '',
+  TelefCon varchar(30) not null default '',
+  ProfCon varchar(100) not null default '',
+  FecNacCon date null
+);
+
+create table Usuario (
+  UsuarioID int auto_increment primary key,
+  NombreUsuario varchar(50) not null unique,
+  Clave char(64) not null,
+  EmpleadoID int not null references Empleado(EmpleadoID),
+  CargoID int not null references Cargo(CargoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID)
+);
+
+-- == Clientes ==
+
+create table Cliente (
+  ClienteID int auto_increment primary key,
+  Nombre varchar(150) not null,
+  RUCDNI varchar(11) not null default '',
+  Telefono varchar(30) not null default '',
+  Email varchar(100) not null default '',
+  Contacto varchar(150) not null default '',
+  FecReg date null,
+  Estado varchar(20) not null default 'ACTIVO'
+);
+
+create table DireccionCliente (
+  DirecID int auto_increment primary key,
+  ClienteID int not null references Cliente(ClienteID),
+  Direccion varchar(200) not null,
+  Urbanizacion varchar(100) not null default '',
+  RefDomiciliaria varchar(200) not null default '',
+  Departamento varchar(50) not null default ''
+);
+
+-- == IGV y tasa de cambio ==
+
+create table Temporal (
+  TemporalID int auto_increment primary key,
+  TasaCambio double not null,
+  IGV double not null,
+  MonedaVentas varchar(10) not null
+);
+
+-- == Productos, unidades y stock ==
+
+create table Categoria (
+  CategoriaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default ''
+);
+
+create table Marca (
+  MarcaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default ''
+);
+
+create table Producto (
+  ProductoID int auto_increment primary key,
+  Codigo varchar(30) not null,
+  NombreProducto varchar(150) not null,
+  CategoriaID int null references Categoria(CategoriaID),
+  MarcaID int null references Marca(MarcaID),
+  StockMin double not null default 0,
+  Descripcion varchar(300) not null default '',
+  Tipo varchar(20) not null default 'PRODUCTO'
+);
+
+-- Per warehouse: its stock and prices of each product.
+create table ProductoAlmacen (
+  ProductoAlmacenID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  Stock double not null default 0,
+  PrecioVenta double not null default 0,
+  PrecioCompra double not null default 0,
+  DescuentoMax double not null default 0,
+  TasaCambio double not null default 1,
+  unique (ProductoID, DatosAlmacenID)
+);
+
+-- == Personas: hijos, proveedores, transportistas ==
+
+-- == Notas de venta ==
+
+-- == Compras y series ==
+
+-- == Mantenimiento ==
+
+-- == Servicios, herramientas, vehiculos, ensamblados ==
+
+-- == Filas para empezar ==
+
+insert into DatosAlmacen (Nombre, Direccion) values ('TIENDA PRINCIPAL', 'AV. PRINCIPAL 100');
+insert into Cargo (Cargo) values ('ADMINISTRADOR'), ('VENDEDOR');
+insert into Area (Nombre, Descripcion) values ('ADMINISTRACION', 'SIN DESCRIPCION');
+insert into Empleado (Nombre, DNI, AreaID, FecReg, DatosAlmacenID) values ('ADMINISTRADOR DEL SISTEMA', '00000001', 1, curdate(), 1);
+insert into Usuario (NombreUsuario, Clave, EmpleadoID, CargoID, DatosAlmacenID) values ('admin', sha2('admin', 256), 1, 1, 1);
+insert into Temporal (TasaCambio, IGV, MonedaVentas) values (3.5, 18, 'SOLES');

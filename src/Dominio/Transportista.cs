@@ -1,0 +1,13 @@
+namespace Dominio
+{
+    public class Transportista
+    {
+        public int TransportistaID { get; set; }
+        public string RUCTransp { get; set; }
+        public string RazonSoacialTransp { get; set; }
+        public string DirecTransp { get; set; }
+        public string TelefTransp { get; set; }
+        public string EmailTransp { get; set; }
+        public string FecRegTransp { get; set; }
+    }
+}

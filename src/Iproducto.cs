@@ -1,0 +1,7 @@
+namespace JalroZo
+{
+    public interface Iproducto
+    {
+        void PasarDatosProductoNuevo(string nombreProducto, string categoria);
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalroZo
+{
+    partial class frmPreVenta
+    {
+        // Placeholder until the sale-note issue lands.
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalroZo
+{
+    public interface iTransportista
+    {
+        void CargarDatosTransportista(string RazonSoc, string RucTrans);
+    }
+}
