@@ -123,6 +123,21 @@ create table ProductoAlmacen (
   unique (ProductoID, DatosAlmacenID)
 );
 
+-- The units each product is sold and bought in, per warehouse: how many base units one holds
+-- (Rendimiento), what one costs (CostoCompra) and sells for (CostoXunidad), and its discounts.
+create table Unidad (
+  UnidadID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  NameUnidad varchar(50) not null,
+  NameAbrevUnid varchar(10) not null default '',
+  Rendimiento double not null default 1,
+  CostoCompra double not null default 0,
+  CostoXunidad double not null default 0,
+  PorcentajeDescuento double not null default 0,
+  PorcentajeDescuentoMax double not null default 0
+);
+
 -- == Personas: hijos, proveedores, transportistas ==
 
 -- == Notas de venta ==

@@ -7,9 +7,17 @@ namespace BL
 {
     public class ClienteBL
     {
+        /// <summary>Registers the client, and its address, when it has one, as its first address. Gives the new id.</summary>
         public int guardarCliente(Cliente elCliente)
         {
-            throw new NotImplementedException();
+            int id = Convert.ToInt32(Conexion.Escalar(
+                "insert into Cliente (Nombre, RUCDNI, Telefono, Email, Contacto, FecReg) values (@nombre, @ruc, @telefono, @email, @contacto, @fecha); select last_insert_id();",
+                "@nombre", elCliente.NomCliente, "@ruc", elCliente.RUCDNICLiente ?? "", "@telefono", elCliente.TelefCliente ?? "",
+                "@email", elCliente.Email ?? "", "@contacto", elCliente.Contacto ?? "",
+                "@fecha", string.IsNullOrEmpty(elCliente.FecRegCLiente) ? DateTime.Today : Convert.ToDateTime(elCliente.FecRegCLiente)));
+            if (!string.IsNullOrEmpty(elCliente.Direccion))
+                Conexion.Ejecutar("insert into DireccionCliente (ClienteID, Direccion) values (@id, @direccion)", "@id", id, "@direccion", elCliente.Direccion);
+            return id;
         }
 
         public DataTable ObtenerClientes(string Tipo)

@@ -8,6 +8,7 @@ namespace Dominio
         public string FecRegCLiente { get; set; }
         public string Email { get; set; }
         public string Contacto { get; set; }
+        public string Direccion { get; set; }
 
         public class DetalleCliente
         {

@@ -59,7 +59,9 @@ namespace JalroZo.Tests
                 {
                     Action<Form> accion = pendientes[i].Value;
                     pendientes.RemoveAt(i);
-                    accion(f);
+                    // Run outside the tick: the timer doesn't tick again until its handler returns,
+                    // and the action may open message boxes that the timer must answer.
+                    f.BeginInvoke(accion, f);
                 }
             }
         }
