@@ -144,6 +144,20 @@ create table Unidad (
 
 -- == Compras y series ==
 
+-- Serial numbers of the products bought (RegCompraID), available (ACTIVO) until a sale note takes them.
+create table Serie (
+  SerieID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  NroSerie varchar(60) not null,
+  GarantiaProvedor varchar(60) not null default '',
+  RegCompraID int null,
+  Estado varchar(20) not null default 'ACTIVO',
+  FecSalidaSerie date null,
+  TipoComprobanteVenta varchar(20) null,
+  ComprobanteIDVenta int null
+);
+
 -- == Mantenimiento ==
 
 -- == Servicios, herramientas, vehiculos, ensamblados ==
