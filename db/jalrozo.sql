@@ -162,6 +162,14 @@ create table Serie (
 
 -- == Servicios, herramientas, vehiculos, ensamblados ==
 
+-- The shop's own tools and vehicles (not for sale).
+create table Herramienta (
+  HerramientaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default '',
+  Cantidad int not null default 0
+);
+
 -- == Filas para empezar ==
 
 insert into DatosAlmacen (Nombre, Direccion) values ('TIENDA PRINCIPAL', 'AV. PRINCIPAL 100');
