@@ -170,6 +170,14 @@ create table Herramienta (
   Cantidad int not null default 0
 );
 
+create table Vehiculo (
+  VehiculoID int auto_increment primary key,
+  Placa varchar(10) not null,
+  Marca varchar(50) not null default '',
+  Modelo varchar(50) not null default '',
+  Descripcion varchar(200) not null default ''
+);
+
 -- == Filas para empezar ==
 
 insert into DatosAlmacen (Nombre, Direccion) values ('TIENDA PRINCIPAL', 'AV. PRINCIPAL 100');

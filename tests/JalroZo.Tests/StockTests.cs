@@ -33,5 +33,29 @@ namespace JalroZo.Tests
             Assert.Contains("INGRESE EL NOMBRE DE LA HERRAMIENTA", Pantalla.Mensajes);
             Assert.Equal(0L, BaseDatos.Valor("select count(*) from Herramienta"));
         }
+
+        [Fact]
+        public void VehiculoRegistraYListaUnVehiculo()
+        {
+            frmVehiculo f = Principal.Abrir<frmVehiculo>(Principal.Ingresar(), "rmiVehiculo");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtPlaca").Text = "ABC-123";
+            Pantalla.Campo<TextBox>(f, "txtMarca").Text = "TOYOTA";
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Contains("VEHICULO : ABC-123 REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal("TOYOTA", Pantalla.Campo<DataGridView>(f, "dgvListaVehiculos")["MARCA", 0].Value);
+        }
+
+        [Fact]
+        public void VehiculoSinPlacaNoRegistra()
+        {
+            frmVehiculo f = Principal.Abrir<frmVehiculo>(Principal.Ingresar(), "rmiVehiculo");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Contains("INGRESE LA PLACA DEL VEHICULO", Pantalla.Mensajes);
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from Vehiculo"));
+        }
     }
 }
