@@ -1,16 +1,37 @@
 using System;
 using System.Windows.Forms;
+using BL;
 
 namespace JalroZo
 {
-    // Placeholder until its issue lands.
     public partial class frmInformeStock : Form
     {
+        //Atributos
+        StockBL elStockBL = new StockBL();
+
         public frmInformeStock()
         {
-            Name = "frmInformeStock";
+            InitializeComponent();
         }
 
-        public Label lblNameAlmacen = new Label();
+        private void LlenarListaStock()
+        {
+            // lblNameAlmacen holds the warehouse ID that frmPrincipal hands over.
+            dgvListaStock.DataSource = elStockBL.ObtenerProductosXalmacen(Convert.ToInt32(lblNameAlmacen.Text));
+            dgvListaStock.Columns["ID"].Visible = false;
+            dgvListaStock.Columns["PRODUCTO"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        }
+
+        private void frmInformeStock_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                LlenarListaStock();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }

@@ -57,5 +57,21 @@ namespace JalroZo.Tests
             Assert.Contains("INGRESE LA PLACA DEL VEHICULO", Pantalla.Mensajes);
             Assert.Equal(0L, BaseDatos.Valor("select count(*) from Vehiculo"));
         }
+
+        [Fact]
+        public void InformeDeStockListaLosProductosDelAlmacenActivo()
+        {
+            BaseDatos.Consultar("insert into DatosAlmacen (Nombre) values ('OTRO');" +
+                "insert into Producto (Codigo, NombreProducto, StockMin) values ('P1', 'CABLE', 5), ('P2', 'FOCO', 1);" +
+                "insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock, PrecioCompra, PrecioVenta) values (1, 1, 3, 2, 4), (2, 2, 9, 1, 2)");
+            frmInformeStock f = Principal.Abrir<frmInformeStock>(Principal.Ingresar(), "rmiInfoStock");
+
+            DataGridView lista = Pantalla.Campo<DataGridView>(f, "dgvListaStock");
+            Assert.Equal(1, lista.Rows.Count);
+            Assert.Equal("CABLE", lista["PRODUCTO", 0].Value);
+            Assert.Equal(3.0, lista["STOCK", 0].Value);
+            Assert.Equal(5.0, lista["STOCK MIN.", 0].Value);
+            Assert.Equal(4.0, lista["PRECIO VENTA", 0].Value);
+        }
     }
 }
