@@ -138,6 +138,22 @@ create table Unidad (
   PorcentajeDescuentoMax double not null default 0
 );
 
+-- The unit names offered when adding units to a product, with their usual yield.
+create table UnidadMedida (
+  UnidadMedidaID int auto_increment primary key,
+  NameUnidad varchar(50) not null,
+  Rendimiento double not null default 1
+);
+insert into UnidadMedida (NameUnidad, Rendimiento) values ('UNIDAD', 1), ('DOCENA', 12), ('CIENTO', 100), ('CAJA', 1), ('PAQUETE', 1), ('METRO', 1), ('ROLLO', 1);
+
+-- The numbered characteristics of a product.
+create table CaracteristicasProd (
+  idCaracProd int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  NroItem int not null,
+  Descripcion varchar(200) not null
+);
+
 -- == Personas: hijos, proveedores, transportistas ==
 
 -- == Notas de venta ==

@@ -631,7 +631,7 @@ namespace JalroZo
         {
             try
             {
-                if (Application.OpenForms["frmProducto"] == null)
+                if (Application.OpenForms["frmProductoFinal"] == null)
                 {
                     frmProductoFinal frm = new frmProductoFinal();
                     frm.MdiParent = this;

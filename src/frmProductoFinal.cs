@@ -455,8 +455,8 @@ namespace JalroZo
                 for (int i = 0; i <= dgvListaUnidades.Rows.Count - 1; i++)
                 {
                     // The comparison is exact. Callers pass the trimmed upper-case name, which
-                    // matches how rows are stored.
-                    if (Convert.ToString(dgvListaUnidades["Unidadcmb", i].Value) == NameUnidad)
+                    // matches how rows are stored. The row being edited is not a duplicate.
+                    if (Convert.ToString(dgvListaUnidades["Unidadcmb", i].Value) == NameUnidad && Convert.ToString(i) != lblNumFilaUpdate.Text)
                     {
                         validar = true;
                         break;
@@ -477,8 +477,6 @@ namespace JalroZo
                 {
                     Error.SetError(txtRendimiento, "");
                     pasar = true;
-                    // While editing a row, its own unit name is already in the grid, so keeping
-                    // the same unit name is rejected as a duplicate.
                     if (!ValidarExisteUnidad(cmbUnidad.Text.Trim().ToUpper()))
                     {
                         Error.SetError(cmbUnidad, "");

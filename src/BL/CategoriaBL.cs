@@ -9,12 +9,14 @@ namespace BL
     {
         public int NuevaCategoriaCod(string Nombre, string Descripcion)
         {
-            throw new NotImplementedException();
+            return Convert.ToInt32(Conexion.Escalar(
+                "insert into Categoria (Nombre, Descripcion) values (@nombre, @descripcion); select last_insert_id();",
+                "@nombre", Nombre, "@descripcion", Descripcion));
         }
 
         public DataTable ObtenerCategoria(string Tipo)
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select CategoriaID as Codigo, Nombre as Categoria, Descripcion from Categoria order by Nombre");
         }
     }
 }

@@ -9,12 +9,14 @@ namespace BL
     {
         public int NuevaMarcaCod(string Nombre, string Descripcion)
         {
-            throw new NotImplementedException();
+            return Convert.ToInt32(Conexion.Escalar(
+                "insert into Marca (Nombre, Descripcion) values (@nombre, @descripcion); select last_insert_id();",
+                "@nombre", Nombre, "@descripcion", Descripcion));
         }
 
         public DataTable ObtenerMarca()
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select MarcaID as Codigo, Nombre as Marca, Descripcion from Marca order by Nombre");
         }
     }
 }

@@ -9,17 +9,28 @@ namespace BL
     {
         public int guardarProducto(Producto elProducto)
         {
-            throw new NotImplementedException();
+            return Convert.ToInt32(Conexion.Escalar(
+                "insert into Producto (Codigo, NombreProducto, CategoriaID, MarcaID, StockMin, Descripcion, Tipo) values (@codigo, @nombre, @categoria, @marca, @stockmin, @descripcion, @tipo); select last_insert_id();",
+                "@codigo", elProducto.Codigo, "@nombre", elProducto.Nombre, "@categoria", Convert.ToInt32(elProducto.laCategoria),
+                "@marca", Convert.ToInt32(elProducto.laMarca), "@stockmin", elProducto.StockMin, "@descripcion", elProducto.Descripcion, "@tipo", elProducto.Tipo));
         }
 
         public void ActualizarProducto(Producto elProducto)
         {
-            throw new NotImplementedException();
+            // An empty Codigo or Nombre means unchanged.
+            Conexion.Ejecutar(
+                "update Producto set Codigo = if(@codigo = '', Codigo, @codigo), NombreProducto = if(@nombre = '', NombreProducto, @nombre), CategoriaID = @categoria, MarcaID = @marca, StockMin = @stockmin, Descripcion = @descripcion, Tipo = @tipo where ProductoID = @id",
+                "@codigo", elProducto.Codigo, "@nombre", elProducto.Nombre, "@categoria", Convert.ToInt32(elProducto.laCategoria),
+                "@marca", Convert.ToInt32(elProducto.laMarca), "@stockmin", elProducto.StockMin, "@descripcion", elProducto.Descripcion, "@tipo", elProducto.Tipo,
+                "@id", elProducto.ProductoID);
         }
 
         public DataTable ObtenerListaProductos(int idCategoria, int idMarca)
         {
-            throw new NotImplementedException();
+            // idCategoria 0 lists every category, idMarca -1 every brand.
+            return Conexion.Tabla(
+                "select StockMin, ProductoID as Codigo, CategoriaID as SubLineaID, MarcaID, Codigo as AlmacenCod, NombreProducto as Producto, Descripcion from Producto where (@categoria = 0 or CategoriaID = @categoria) and (@marca = -1 or MarcaID = @marca) order by Descripcion",
+                "@categoria", idCategoria, "@marca", idMarca);
         }
 
         public DataTable ObtenerServicios(string Modo, int idServicio, int idAlmacen)

@@ -9,22 +9,42 @@ namespace BL
     {
         public void GestionarOtrasUnidad(List<Unidad> lista, int idProducto, int idAlmacen)
         {
-            throw new NotImplementedException();
+            // The product belongs to the warehouse whose units it gets: its stock row starts at 0.
+            Conexion.Ejecutar("insert ignore into ProductoAlmacen (ProductoID, DatosAlmacenID) values (@producto, @almacen)",
+                "@producto", idProducto, "@almacen", idAlmacen);
+            foreach (Unidad item in lista)
+            {
+                if (item.Identificador == "N")
+                    Conexion.Ejecutar("insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad, NameAbrevUnid, Rendimiento, CostoCompra, CostoXunidad) values (@producto, @almacen, @nombre, @abrev, @rendimiento, @costocompra, @costoxunidad)",
+                        "@producto", idProducto, "@almacen", idAlmacen, "@nombre", item.NameUnidad, "@abrev", item.NameAbrevUnid,
+                        "@rendimiento", Convert.ToDouble(item.RendimientoUnid), "@costocompra", item.CostoCompra, "@costoxunidad", item.CostoXunidad);
+                else
+                    Conexion.Ejecutar("update Unidad set NameUnidad = @nombre, NameAbrevUnid = @abrev, Rendimiento = @rendimiento where UnidadID = @id",
+                        "@nombre", item.NameUnidad, "@abrev", item.NameAbrevUnid, "@rendimiento", Convert.ToDouble(item.RendimientoUnid), "@id", item.UnidadID);
+            }
         }
 
         public DataTable Obtener_TodasLasUnidades()
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select NameUnidad, Rendimiento from UnidadMedida order by NameUnidad");
         }
 
         public List<Unidad> ObtenerUnidadesXproducto(int idProducto, int idAlmacen)
         {
-            throw new NotImplementedException();
+            List<Unidad> lista = new List<Unidad>();
+            foreach (DataRow fila in Conexion.Tabla("select * from Unidad where ProductoID = @producto and DatosAlmacenID = @almacen order by UnidadID",
+                "@producto", idProducto, "@almacen", idAlmacen).Rows)
+                lista.Add(new Unidad { UnidadID = Convert.ToInt32(fila["UnidadID"]), ProductoID = Convert.ToInt32(fila["ProductoID"]),
+                    NameUnidad = Convert.ToString(fila["NameUnidad"]), NameAbrevUnid = Convert.ToString(fila["NameAbrevUnid"]),
+                    RendimientoUnid = Convert.ToString(fila["Rendimiento"]), CostoCompra = Convert.ToDouble(fila["CostoCompra"]),
+                    CostoXunidad = Convert.ToDouble(fila["CostoXunidad"]), PorcentajeDescuento = Convert.ToDouble(fila["PorcentajeDescuento"]),
+                    PorcentajeDescuentoMax = Convert.ToDouble(fila["PorcentajeDescuentoMax"]) });
+            return lista;
         }
 
         public bool EliminarUnidadxProducto(int idUnidad)
         {
-            throw new NotImplementedException();
+            return Conexion.Ejecutar("delete from Unidad where UnidadID = @id", "@id", idUnidad) > 0;
         }
 
         public double ObtenerCostoXunidad(int idUnidad, string Tipo)
