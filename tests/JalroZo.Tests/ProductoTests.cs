@@ -63,6 +63,9 @@ namespace JalroZo.Tests
 
             frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             Pantalla.Campo<CheckBox>(frm, "cbNoFiltrarCat").Checked = true;
+            frm.txtFiltro.Text = "TUERCA";
+            Assert.Equal(0, frm.dgvListaProductos.Rows.Count);
+            frm.txtFiltro.Text = "stanley";
             frm.dgvListaProductos.CurrentCell = frm.dgvListaProductos["Descripcion", 0];
             Assert.Equal("X100", frm.txtNameProd.Text);
             Assert.Equal("CAJA", Pantalla.Campo<DataGridView>(frm, "dgvListaUnidades")["Unidadcmb", 0].Value);
