@@ -140,6 +140,39 @@ create table Unidad (
 
 -- == Personas: hijos, proveedores, transportistas ==
 
+-- The children of each employee (frmEmpleado's HIJO(s) tab).
+create table HijoEmpleado (
+  HijoID int auto_increment primary key,
+  EmpleadoID int not null references Empleado(EmpleadoID),
+  Nombre varchar(150) not null,
+  DNI varchar(8) not null default '',
+  FecNac date null,
+  EstadoCivil varchar(20) not null default '',
+  Direccion varchar(200) not null default '',
+  Telefono varchar(30) not null default '',
+  Profesion varchar(100) not null default ''
+);
+
+create table EmpresaProvedor (
+  EmpresaProvedorID int auto_increment primary key,
+  RazonSocial varchar(150) not null,
+  RUC varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  Rubro varchar(100) not null default '',
+  Telefono varchar(30) not null default '',
+  FecReg date null
+);
+
+create table Transportista (
+  TransportistaID int auto_increment primary key,
+  RazonSocial varchar(150) not null,
+  RUCTrans varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  Telefono varchar(30) not null default '',
+  Email varchar(100) not null default '',
+  FecReg date null
+);
+
 -- == Notas de venta ==
 
 -- == Compras y series ==

@@ -9,17 +9,22 @@ namespace BL
     {
         public void guardarTransportista(Transportista elTransportista)
         {
-            throw new NotImplementedException();
+            Conexion.Ejecutar("insert into Transportista (RazonSocial, RUCTrans, Direccion, Telefono, Email, FecReg) values (@razon, @ruc, @direccion, @telefono, @email, @fecha)",
+                "@razon", elTransportista.RazonSoacialTransp, "@ruc", elTransportista.RUCTransp, "@direccion", elTransportista.DirecTransp,
+                "@telefono", elTransportista.TelefTransp, "@email", elTransportista.EmailTransp, "@fecha", Convert.ToDateTime(elTransportista.FecRegTransp));
         }
 
+        /// <summary>RucNuevo is "" when the RUC did not change.</summary>
         public void ActualizarTransportista(Transportista elTransportista, string RucNuevo)
         {
-            throw new NotImplementedException();
+            Conexion.Ejecutar("update Transportista set RazonSocial = @razon, RUCTrans = if(@ruc = '', RUCTrans, @ruc), Direccion = @direccion, Telefono = @telefono, Email = @email where TransportistaID = @id",
+                "@razon", elTransportista.RazonSoacialTransp, "@ruc", RucNuevo.Trim(), "@direccion", elTransportista.DirecTransp,
+                "@telefono", elTransportista.TelefTransp, "@email", elTransportista.EmailTransp, "@id", elTransportista.TransportistaID);
         }
 
         public DataTable ObtenerListaTransportista()
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select RazonSocial, RUCTrans, TransportistaID, Telefono, Direccion, Email from Transportista order by RazonSocial");
         }
     }
 }
