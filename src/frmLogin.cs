@@ -53,7 +53,7 @@ namespace JalroZo
         private void frmLogin_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (!ingreso)
-                Application.Exit();
+                Environment.Exit(0);
         }
     }
 }
