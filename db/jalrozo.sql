@@ -211,6 +211,22 @@ create table Serie (
 
 -- == Servicios, herramientas, vehiculos, ensamblados ==
 
+-- The shop's own tools and vehicles (not for sale).
+create table Herramienta (
+  HerramientaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default '',
+  Cantidad int not null default 0
+);
+
+create table Vehiculo (
+  VehiculoID int auto_increment primary key,
+  Placa varchar(10) not null,
+  Marca varchar(50) not null default '',
+  Modelo varchar(50) not null default '',
+  Descripcion varchar(200) not null default ''
+);
+
 -- == Filas para empezar ==
 
 insert into DatosAlmacen (Nombre, Direccion) values ('TIENDA PRINCIPAL', 'AV. PRINCIPAL 100');
