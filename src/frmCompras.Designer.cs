@@ -194,9 +194,9 @@ namespace JalroZo
             this.gbDatosComprobante.Controls.Add(this.lblTempoMoney);
             this.gbDatosComprobante.Controls.Add(this.lblFechaActual);
             this.gbDatosComprobante.Enabled = false;
-            this.gbDatosComprobante.Location = new System.Drawing.Point(6, 6);
+            this.gbDatosComprobante.Location = new System.Drawing.Point(6, 4);
             this.gbDatosComprobante.Name = "gbDatosComprobante";
-            this.gbDatosComprobante.Size = new System.Drawing.Size(560, 120);
+            this.gbDatosComprobante.Size = new System.Drawing.Size(430, 100);
             this.gbDatosComprobante.TabIndex = 0;
             this.gbDatosComprobante.TabStop = false;
             this.gbDatosComprobante.Text = "DATOS DEL COMPROBANTE";
@@ -204,9 +204,9 @@ namespace JalroZo
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(8, 22);
+            this.label3.Location = new System.Drawing.Point(6, 21);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(90, 13);
+            this.label3.Size = new System.Drawing.Size(80, 13);
             this.label3.TabIndex = 1;
             this.label3.Text = "TIPO COMPROB.";
             // 
@@ -217,9 +217,9 @@ namespace JalroZo
             this.cmbTipoComprobante.Items.AddRange(new object[] {
             "FACTURA",
             "BOLETA"});
-            this.cmbTipoComprobante.Location = new System.Drawing.Point(100, 19);
+            this.cmbTipoComprobante.Location = new System.Drawing.Point(90, 18);
             this.cmbTipoComprobante.Name = "cmbTipoComprobante";
-            this.cmbTipoComprobante.Size = new System.Drawing.Size(120, 21);
+            this.cmbTipoComprobante.Size = new System.Drawing.Size(110, 21);
             this.cmbTipoComprobante.TabIndex = 2;
             this.cmbTipoComprobante.Enter += new System.EventHandler(this.cmbTipoComprobante_Enter);
             this.cmbTipoComprobante.Leave += new System.EventHandler(this.cmbTipoComprobante_Leave);
@@ -228,7 +228,7 @@ namespace JalroZo
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(230, 22);
+            this.label4.Location = new System.Drawing.Point(210, 21);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(85, 13);
             this.label4.TabIndex = 3;
@@ -236,9 +236,9 @@ namespace JalroZo
             // 
             // txtSerieComprob
             // 
-            this.txtSerieComprob.Location = new System.Drawing.Point(320, 19);
+            this.txtSerieComprob.Location = new System.Drawing.Point(300, 18);
             this.txtSerieComprob.Name = "txtSerieComprob";
-            this.txtSerieComprob.Size = new System.Drawing.Size(110, 20);
+            this.txtSerieComprob.Size = new System.Drawing.Size(120, 20);
             this.txtSerieComprob.TabIndex = 4;
             this.txtSerieComprob.Enter += new System.EventHandler(this.txtSerieComprob_Enter);
             this.txtSerieComprob.Leave += new System.EventHandler(this.txtSerieComprob_Leave);
@@ -247,17 +247,17 @@ namespace JalroZo
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(8, 48);
+            this.label5.Location = new System.Drawing.Point(6, 47);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(90, 13);
+            this.label5.Size = new System.Drawing.Size(80, 13);
             this.label5.TabIndex = 5;
             this.label5.Text = "GUIA REMISION";
             // 
             // txtNroGuiaR
             // 
-            this.txtNroGuiaR.Location = new System.Drawing.Point(100, 45);
+            this.txtNroGuiaR.Location = new System.Drawing.Point(90, 44);
             this.txtNroGuiaR.Name = "txtNroGuiaR";
-            this.txtNroGuiaR.Size = new System.Drawing.Size(120, 20);
+            this.txtNroGuiaR.Size = new System.Drawing.Size(110, 20);
             this.txtNroGuiaR.TabIndex = 6;
             this.txtNroGuiaR.Enter += new System.EventHandler(this.txtNroGuiaR_Enter);
             this.txtNroGuiaR.Leave += new System.EventHandler(this.txtNroGuiaR_Leave);
@@ -266,7 +266,7 @@ namespace JalroZo
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(230, 48);
+            this.label23.Location = new System.Drawing.Point(210, 47);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(45, 13);
             this.label23.TabIndex = 7;
@@ -275,18 +275,18 @@ namespace JalroZo
             // dtpFecha
             // 
             this.dtpFecha.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpFecha.Location = new System.Drawing.Point(320, 45);
+            this.dtpFecha.Location = new System.Drawing.Point(300, 44);
             this.dtpFecha.Name = "dtpFecha";
-            this.dtpFecha.Size = new System.Drawing.Size(110, 20);
+            this.dtpFecha.Size = new System.Drawing.Size(120, 20);
             this.dtpFecha.TabIndex = 8;
             this.dtpFecha.ValueChanged += new System.EventHandler(this.dtpFecha_ValueChanged);
             // 
             // label22
             // 
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(8, 74);
+            this.label22.Location = new System.Drawing.Point(6, 73);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(90, 13);
+            this.label22.Size = new System.Drawing.Size(80, 13);
             this.label22.TabIndex = 9;
             this.label22.Text = "MONEDA";
             // 
@@ -297,9 +297,9 @@ namespace JalroZo
             this.cmbTipoMoneda.Items.AddRange(new object[] {
             "SOLES",
             "DOLARES"});
-            this.cmbTipoMoneda.Location = new System.Drawing.Point(100, 71);
+            this.cmbTipoMoneda.Location = new System.Drawing.Point(90, 70);
             this.cmbTipoMoneda.Name = "cmbTipoMoneda";
-            this.cmbTipoMoneda.Size = new System.Drawing.Size(120, 21);
+            this.cmbTipoMoneda.Size = new System.Drawing.Size(110, 21);
             this.cmbTipoMoneda.TabIndex = 10;
             this.cmbTipoMoneda.Enter += new System.EventHandler(this.cmbTipoMoneda_Enter);
             this.cmbTipoMoneda.Leave += new System.EventHandler(this.cmbTipoMoneda_Leave);
@@ -309,7 +309,7 @@ namespace JalroZo
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(230, 74);
+            this.label10.Location = new System.Drawing.Point(210, 73);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(70, 13);
             this.label10.TabIndex = 11;
@@ -318,9 +318,9 @@ namespace JalroZo
             // txtTCambioComprob
             // 
             this.txtTCambioComprob.ReadOnly = true;
-            this.txtTCambioComprob.Location = new System.Drawing.Point(320, 71);
+            this.txtTCambioComprob.Location = new System.Drawing.Point(300, 70);
             this.txtTCambioComprob.Name = "txtTCambioComprob";
-            this.txtTCambioComprob.Size = new System.Drawing.Size(60, 20);
+            this.txtTCambioComprob.Size = new System.Drawing.Size(45, 20);
             this.txtTCambioComprob.TabIndex = 12;
             this.txtTCambioComprob.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTCambioComprob_KeyPress);
             this.txtTCambioComprob.Leave += new System.EventHandler(this.txtTCambioComprob_Leave);
@@ -329,19 +329,19 @@ namespace JalroZo
             // 
             this.gbIncluyeIGV.Controls.Add(this.rbSIIncluyeIGV);
             this.gbIncluyeIGV.Controls.Add(this.rbNOIcluyeIGV);
-            this.gbIncluyeIGV.Location = new System.Drawing.Point(440, 12);
+            this.gbIncluyeIGV.Location = new System.Drawing.Point(348, 56);
             this.gbIncluyeIGV.Name = "gbIncluyeIGV";
-            this.gbIncluyeIGV.Size = new System.Drawing.Size(110, 70);
+            this.gbIncluyeIGV.Size = new System.Drawing.Size(78, 42);
             this.gbIncluyeIGV.TabIndex = 13;
             this.gbIncluyeIGV.TabStop = false;
-            this.gbIncluyeIGV.Text = "¿INCLUYE IGV?";
+            this.gbIncluyeIGV.Text = "¿IGV?";
             // 
             // rbSIIncluyeIGV
             // 
             this.rbSIIncluyeIGV.AutoSize = true;
-            this.rbSIIncluyeIGV.Location = new System.Drawing.Point(10, 20);
+            this.rbSIIncluyeIGV.Location = new System.Drawing.Point(4, 18);
             this.rbSIIncluyeIGV.Name = "rbSIIncluyeIGV";
-            this.rbSIIncluyeIGV.Size = new System.Drawing.Size(40, 17);
+            this.rbSIIncluyeIGV.Size = new System.Drawing.Size(36, 17);
             this.rbSIIncluyeIGV.TabIndex = 14;
             this.rbSIIncluyeIGV.Text = "SI";
             this.rbSIIncluyeIGV.CheckedChanged += new System.EventHandler(this.rbSIIncluyeIGV_CheckedChanged);
@@ -349,9 +349,9 @@ namespace JalroZo
             // rbNOIcluyeIGV
             // 
             this.rbNOIcluyeIGV.AutoSize = true;
-            this.rbNOIcluyeIGV.Location = new System.Drawing.Point(10, 43);
+            this.rbNOIcluyeIGV.Location = new System.Drawing.Point(40, 18);
             this.rbNOIcluyeIGV.Name = "rbNOIcluyeIGV";
-            this.rbNOIcluyeIGV.Size = new System.Drawing.Size(40, 17);
+            this.rbNOIcluyeIGV.Size = new System.Drawing.Size(36, 17);
             this.rbNOIcluyeIGV.TabIndex = 15;
             this.rbNOIcluyeIGV.Text = "NO";
             this.rbNOIcluyeIGV.CheckedChanged += new System.EventHandler(this.rbNOIcluyeIGV_CheckedChanged);
@@ -359,7 +359,7 @@ namespace JalroZo
             // lblTempoMoney
             // 
             this.lblTempoMoney.Visible = false;
-            this.lblTempoMoney.Location = new System.Drawing.Point(230, 98);
+            this.lblTempoMoney.Location = new System.Drawing.Point(6, 90);
             this.lblTempoMoney.Name = "lblTempoMoney";
             this.lblTempoMoney.Size = new System.Drawing.Size(10, 13);
             this.lblTempoMoney.TabIndex = 16;
@@ -368,7 +368,7 @@ namespace JalroZo
             // lblFechaActual
             // 
             this.lblFechaActual.Visible = false;
-            this.lblFechaActual.Location = new System.Drawing.Point(250, 98);
+            this.lblFechaActual.Location = new System.Drawing.Point(20, 90);
             this.lblFechaActual.Name = "lblFechaActual";
             this.lblFechaActual.Size = new System.Drawing.Size(10, 13);
             this.lblFechaActual.TabIndex = 17;
@@ -383,9 +383,9 @@ namespace JalroZo
             this.gbProvedor.Controls.Add(this.cmbCiudad);
             this.gbProvedor.Controls.Add(this.lblIDProvedor);
             this.gbProvedor.Enabled = false;
-            this.gbProvedor.Location = new System.Drawing.Point(6, 130);
+            this.gbProvedor.Location = new System.Drawing.Point(6, 106);
             this.gbProvedor.Name = "gbProvedor";
-            this.gbProvedor.Size = new System.Drawing.Size(560, 75);
+            this.gbProvedor.Size = new System.Drawing.Size(430, 72);
             this.gbProvedor.TabIndex = 18;
             this.gbProvedor.TabStop = false;
             this.gbProvedor.Text = "PROVEEDOR";
@@ -393,7 +393,7 @@ namespace JalroZo
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(8, 22);
+            this.label2.Location = new System.Drawing.Point(6, 21);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(75, 13);
             this.label2.TabIndex = 19;
@@ -402,9 +402,9 @@ namespace JalroZo
             // cmbListaProvedores
             // 
             this.cmbListaProvedores.FormattingEnabled = true;
-            this.cmbListaProvedores.Location = new System.Drawing.Point(100, 19);
+            this.cmbListaProvedores.Location = new System.Drawing.Point(90, 18);
             this.cmbListaProvedores.Name = "cmbListaProvedores";
-            this.cmbListaProvedores.Size = new System.Drawing.Size(300, 21);
+            this.cmbListaProvedores.Size = new System.Drawing.Size(290, 21);
             this.cmbListaProvedores.TabIndex = 20;
             this.cmbListaProvedores.Enter += new System.EventHandler(this.cmbListaProvedores_Enter);
             this.cmbListaProvedores.Leave += new System.EventHandler(this.cmbListaProvedores_Leave);
@@ -413,7 +413,7 @@ namespace JalroZo
             // btnAgregarProvedor
             // 
             this.btnAgregarProvedor.UseVisualStyleBackColor = true;
-            this.btnAgregarProvedor.Location = new System.Drawing.Point(405, 18);
+            this.btnAgregarProvedor.Location = new System.Drawing.Point(385, 17);
             this.btnAgregarProvedor.Name = "btnAgregarProvedor";
             this.btnAgregarProvedor.Size = new System.Drawing.Size(30, 23);
             this.btnAgregarProvedor.TabIndex = 21;
@@ -423,7 +423,7 @@ namespace JalroZo
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(8, 48);
+            this.label6.Location = new System.Drawing.Point(6, 47);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(50, 13);
             this.label6.TabIndex = 22;
@@ -439,7 +439,7 @@ namespace JalroZo
             "CHICLAYO",
             "PIURA",
             "CUSCO"});
-            this.cmbCiudad.Location = new System.Drawing.Point(100, 45);
+            this.cmbCiudad.Location = new System.Drawing.Point(90, 44);
             this.cmbCiudad.Name = "cmbCiudad";
             this.cmbCiudad.Size = new System.Drawing.Size(150, 21);
             this.cmbCiudad.TabIndex = 23;
@@ -450,7 +450,7 @@ namespace JalroZo
             // lblIDProvedor
             // 
             this.lblIDProvedor.Visible = false;
-            this.lblIDProvedor.Location = new System.Drawing.Point(450, 22);
+            this.lblIDProvedor.Location = new System.Drawing.Point(250, 47);
             this.lblIDProvedor.Name = "lblIDProvedor";
             this.lblIDProvedor.Size = new System.Drawing.Size(10, 13);
             this.lblIDProvedor.TabIndex = 24;
@@ -462,9 +462,9 @@ namespace JalroZo
             this.tcTransporte.Controls.Add(this.tabPage2);
             this.tcTransporte.Enabled = false;
             this.tcTransporte.SelectedIndex = 0;
-            this.tcTransporte.Location = new System.Drawing.Point(572, 6);
+            this.tcTransporte.Location = new System.Drawing.Point(442, 4);
             this.tcTransporte.Name = "tcTransporte";
-            this.tcTransporte.Size = new System.Drawing.Size(330, 120);
+            this.tcTransporte.Size = new System.Drawing.Size(290, 100);
             this.tcTransporte.TabIndex = 25;
             // 
             // tabPage1
@@ -477,14 +477,14 @@ namespace JalroZo
             this.tabPage1.UseVisualStyleBackColor = true;
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Size = new System.Drawing.Size(322, 94);
+            this.tabPage1.Size = new System.Drawing.Size(282, 74);
             this.tabPage1.TabIndex = 26;
             this.tabPage1.Text = "TRANSPORTE";
             // 
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(6, 10);
+            this.label14.Location = new System.Drawing.Point(6, 6);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(95, 13);
             this.label14.TabIndex = 27;
@@ -493,9 +493,9 @@ namespace JalroZo
             // cmbTransportista
             // 
             this.cmbTransportista.FormattingEnabled = true;
-            this.cmbTransportista.Location = new System.Drawing.Point(6, 28);
+            this.cmbTransportista.Location = new System.Drawing.Point(6, 22);
             this.cmbTransportista.Name = "cmbTransportista";
-            this.cmbTransportista.Size = new System.Drawing.Size(260, 21);
+            this.cmbTransportista.Size = new System.Drawing.Size(230, 21);
             this.cmbTransportista.TabIndex = 28;
             this.cmbTransportista.Enter += new System.EventHandler(this.cmbTransportista_Enter);
             this.cmbTransportista.Leave += new System.EventHandler(this.cmbTransportista_Leave);
@@ -504,7 +504,7 @@ namespace JalroZo
             // btnAgregarTransportista
             // 
             this.btnAgregarTransportista.UseVisualStyleBackColor = true;
-            this.btnAgregarTransportista.Location = new System.Drawing.Point(270, 27);
+            this.btnAgregarTransportista.Location = new System.Drawing.Point(240, 21);
             this.btnAgregarTransportista.Name = "btnAgregarTransportista";
             this.btnAgregarTransportista.Size = new System.Drawing.Size(30, 23);
             this.btnAgregarTransportista.TabIndex = 29;
@@ -514,7 +514,7 @@ namespace JalroZo
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(6, 62);
+            this.label16.Location = new System.Drawing.Point(6, 52);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(85, 13);
             this.label16.TabIndex = 30;
@@ -522,7 +522,7 @@ namespace JalroZo
             // 
             // txtCostoTrans
             // 
-            this.txtCostoTrans.Location = new System.Drawing.Point(100, 59);
+            this.txtCostoTrans.Location = new System.Drawing.Point(100, 49);
             this.txtCostoTrans.Name = "txtCostoTrans";
             this.txtCostoTrans.Size = new System.Drawing.Size(80, 20);
             this.txtCostoTrans.TabIndex = 31;
@@ -542,14 +542,14 @@ namespace JalroZo
             this.tabPage2.UseVisualStyleBackColor = true;
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Size = new System.Drawing.Size(322, 94);
+            this.tabPage2.Size = new System.Drawing.Size(282, 74);
             this.tabPage2.TabIndex = 32;
             this.tabPage2.Text = "DOC. FLETE";
             // 
             // label26
             // 
             this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(6, 10);
+            this.label26.Location = new System.Drawing.Point(6, 8);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(70, 13);
             this.label26.TabIndex = 33;
@@ -562,7 +562,7 @@ namespace JalroZo
             this.cmbTipoDocFlete.Items.AddRange(new object[] {
             "FACTURA",
             "BOLETA"});
-            this.cmbTipoDocFlete.Location = new System.Drawing.Point(90, 7);
+            this.cmbTipoDocFlete.Location = new System.Drawing.Point(80, 5);
             this.cmbTipoDocFlete.Name = "cmbTipoDocFlete";
             this.cmbTipoDocFlete.Size = new System.Drawing.Size(120, 21);
             this.cmbTipoDocFlete.TabIndex = 34;
@@ -570,7 +570,7 @@ namespace JalroZo
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(6, 36);
+            this.label21.Location = new System.Drawing.Point(6, 30);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(45, 13);
             this.label21.TabIndex = 35;
@@ -579,7 +579,7 @@ namespace JalroZo
             // dtpFecFlete
             // 
             this.dtpFecFlete.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpFecFlete.Location = new System.Drawing.Point(90, 33);
+            this.dtpFecFlete.Location = new System.Drawing.Point(80, 27);
             this.dtpFecFlete.Name = "dtpFecFlete";
             this.dtpFecFlete.Size = new System.Drawing.Size(120, 20);
             this.dtpFecFlete.TabIndex = 36;
@@ -587,7 +587,7 @@ namespace JalroZo
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(6, 62);
+            this.label25.Location = new System.Drawing.Point(6, 52);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(70, 13);
             this.label25.TabIndex = 37;
@@ -595,7 +595,7 @@ namespace JalroZo
             // 
             // txtNroDocFlete
             // 
-            this.txtNroDocFlete.Location = new System.Drawing.Point(90, 59);
+            this.txtNroDocFlete.Location = new System.Drawing.Point(80, 49);
             this.txtNroDocFlete.Name = "txtNroDocFlete";
             this.txtNroDocFlete.Size = new System.Drawing.Size(120, 20);
             this.txtNroDocFlete.TabIndex = 38;
@@ -604,7 +604,7 @@ namespace JalroZo
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(572, 135);
+            this.label7.Location = new System.Drawing.Point(740, 10);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(60, 13);
             this.label7.TabIndex = 39;
@@ -613,15 +613,15 @@ namespace JalroZo
             // txtnameAlmacen
             // 
             this.txtnameAlmacen.ReadOnly = true;
-            this.txtnameAlmacen.Location = new System.Drawing.Point(660, 132);
+            this.txtnameAlmacen.Location = new System.Drawing.Point(830, 7);
             this.txtnameAlmacen.Name = "txtnameAlmacen";
-            this.txtnameAlmacen.Size = new System.Drawing.Size(160, 20);
+            this.txtnameAlmacen.Size = new System.Drawing.Size(200, 20);
             this.txtnameAlmacen.TabIndex = 40;
             // 
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(572, 161);
+            this.label17.Location = new System.Drawing.Point(740, 36);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(85, 13);
             this.label17.TabIndex = 41;
@@ -630,7 +630,7 @@ namespace JalroZo
             // txtEstadoPago
             // 
             this.txtEstadoPago.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtEstadoPago.Location = new System.Drawing.Point(660, 158);
+            this.txtEstadoPago.Location = new System.Drawing.Point(830, 33);
             this.txtEstadoPago.Name = "txtEstadoPago";
             this.txtEstadoPago.Size = new System.Drawing.Size(100, 20);
             this.txtEstadoPago.TabIndex = 42;
@@ -638,7 +638,7 @@ namespace JalroZo
             // lblIDAlmacen
             // 
             this.lblIDAlmacen.Visible = false;
-            this.lblIDAlmacen.Location = new System.Drawing.Point(830, 135);
+            this.lblIDAlmacen.Location = new System.Drawing.Point(940, 36);
             this.lblIDAlmacen.Name = "lblIDAlmacen";
             this.lblIDAlmacen.Size = new System.Drawing.Size(10, 13);
             this.lblIDAlmacen.TabIndex = 43;
@@ -647,7 +647,7 @@ namespace JalroZo
             // lblRegCompraID
             // 
             this.lblRegCompraID.Visible = false;
-            this.lblRegCompraID.Location = new System.Drawing.Point(850, 135);
+            this.lblRegCompraID.Location = new System.Drawing.Point(955, 36);
             this.lblRegCompraID.Name = "lblRegCompraID";
             this.lblRegCompraID.Size = new System.Drawing.Size(10, 13);
             this.lblRegCompraID.TabIndex = 44;
@@ -656,7 +656,7 @@ namespace JalroZo
             // lblUpdateCampos
             // 
             this.lblUpdateCampos.Visible = false;
-            this.lblUpdateCampos.Location = new System.Drawing.Point(870, 135);
+            this.lblUpdateCampos.Location = new System.Drawing.Point(970, 36);
             this.lblUpdateCampos.Name = "lblUpdateCampos";
             this.lblUpdateCampos.Size = new System.Drawing.Size(10, 13);
             this.lblUpdateCampos.TabIndex = 45;
@@ -665,7 +665,7 @@ namespace JalroZo
             // lblEstadoPagoActual
             // 
             this.lblEstadoPagoActual.Visible = false;
-            this.lblEstadoPagoActual.Location = new System.Drawing.Point(830, 161);
+            this.lblEstadoPagoActual.Location = new System.Drawing.Point(985, 36);
             this.lblEstadoPagoActual.Name = "lblEstadoPagoActual";
             this.lblEstadoPagoActual.Size = new System.Drawing.Size(10, 13);
             this.lblEstadoPagoActual.TabIndex = 46;
@@ -674,7 +674,7 @@ namespace JalroZo
             // lblTotalCompra
             // 
             this.lblTotalCompra.Visible = false;
-            this.lblTotalCompra.Location = new System.Drawing.Point(850, 161);
+            this.lblTotalCompra.Location = new System.Drawing.Point(1000, 36);
             this.lblTotalCompra.Name = "lblTotalCompra";
             this.lblTotalCompra.Size = new System.Drawing.Size(10, 13);
             this.lblTotalCompra.TabIndex = 47;
@@ -686,7 +686,7 @@ namespace JalroZo
             this.lblMensaje.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.lblMensaje.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblMensaje.Visible = false;
-            this.lblMensaje.Location = new System.Drawing.Point(572, 186);
+            this.lblMensaje.Location = new System.Drawing.Point(740, 62);
             this.lblMensaje.Name = "lblMensaje";
             this.lblMensaje.Size = new System.Drawing.Size(200, 16);
             this.lblMensaje.TabIndex = 48;
@@ -695,9 +695,9 @@ namespace JalroZo
             // btnNuevo
             // 
             this.btnNuevo.UseVisualStyleBackColor = true;
-            this.btnNuevo.Location = new System.Drawing.Point(1080, 10);
+            this.btnNuevo.Location = new System.Drawing.Point(1048, 4);
             this.btnNuevo.Name = "btnNuevo";
-            this.btnNuevo.Size = new System.Drawing.Size(90, 42);
+            this.btnNuevo.Size = new System.Drawing.Size(85, 40);
             this.btnNuevo.TabIndex = 49;
             this.btnNuevo.Text = "Nuevo\r\n(F2)";
             this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
@@ -705,9 +705,9 @@ namespace JalroZo
             // btnBuscar
             // 
             this.btnBuscar.UseVisualStyleBackColor = true;
-            this.btnBuscar.Location = new System.Drawing.Point(1080, 58);
+            this.btnBuscar.Location = new System.Drawing.Point(1048, 48);
             this.btnBuscar.Name = "btnBuscar";
-            this.btnBuscar.Size = new System.Drawing.Size(90, 42);
+            this.btnBuscar.Size = new System.Drawing.Size(85, 40);
             this.btnBuscar.TabIndex = 50;
             this.btnBuscar.Text = "Buscar\r\n(F3)";
             this.btnBuscar.Click += new System.EventHandler(this.btnBuscar_Click);
@@ -716,9 +716,9 @@ namespace JalroZo
             // 
             this.btnRegistrar.Enabled = false;
             this.btnRegistrar.UseVisualStyleBackColor = true;
-            this.btnRegistrar.Location = new System.Drawing.Point(1080, 106);
+            this.btnRegistrar.Location = new System.Drawing.Point(1048, 92);
             this.btnRegistrar.Name = "btnRegistrar";
-            this.btnRegistrar.Size = new System.Drawing.Size(90, 42);
+            this.btnRegistrar.Size = new System.Drawing.Size(85, 40);
             this.btnRegistrar.TabIndex = 51;
             this.btnRegistrar.Text = "Registrar\r\n(F4)";
             this.btnRegistrar.Click += new System.EventHandler(this.btnRegistrar_Click);
@@ -727,9 +727,9 @@ namespace JalroZo
             // 
             this.btnActualizar.Enabled = false;
             this.btnActualizar.UseVisualStyleBackColor = true;
-            this.btnActualizar.Location = new System.Drawing.Point(1080, 154);
+            this.btnActualizar.Location = new System.Drawing.Point(1048, 136);
             this.btnActualizar.Name = "btnActualizar";
-            this.btnActualizar.Size = new System.Drawing.Size(90, 42);
+            this.btnActualizar.Size = new System.Drawing.Size(85, 40);
             this.btnActualizar.TabIndex = 52;
             this.btnActualizar.Text = "Actualizar\r\n(F5)";
             this.btnActualizar.Click += new System.EventHandler(this.btnActualizar_Click);
@@ -738,9 +738,9 @@ namespace JalroZo
             // 
             this.btnEliminar.Enabled = false;
             this.btnEliminar.UseVisualStyleBackColor = true;
-            this.btnEliminar.Location = new System.Drawing.Point(1080, 202);
+            this.btnEliminar.Location = new System.Drawing.Point(1048, 180);
             this.btnEliminar.Name = "btnEliminar";
-            this.btnEliminar.Size = new System.Drawing.Size(90, 42);
+            this.btnEliminar.Size = new System.Drawing.Size(85, 40);
             this.btnEliminar.TabIndex = 53;
             this.btnEliminar.Text = "Eliminar";
             this.btnEliminar.Click += new System.EventHandler(this.btnEliminar_Click);
@@ -749,9 +749,9 @@ namespace JalroZo
             // 
             this.btnCancelar.Enabled = false;
             this.btnCancelar.UseVisualStyleBackColor = true;
-            this.btnCancelar.Location = new System.Drawing.Point(1080, 250);
+            this.btnCancelar.Location = new System.Drawing.Point(1048, 224);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Size = new System.Drawing.Size(90, 42);
+            this.btnCancelar.Size = new System.Drawing.Size(85, 40);
             this.btnCancelar.TabIndex = 54;
             this.btnCancelar.Text = "Cancelar\r\n(F6)";
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
@@ -760,9 +760,9 @@ namespace JalroZo
             // 
             this.btnImprimir.Enabled = false;
             this.btnImprimir.UseVisualStyleBackColor = true;
-            this.btnImprimir.Location = new System.Drawing.Point(1080, 298);
+            this.btnImprimir.Location = new System.Drawing.Point(1048, 268);
             this.btnImprimir.Name = "btnImprimir";
-            this.btnImprimir.Size = new System.Drawing.Size(90, 42);
+            this.btnImprimir.Size = new System.Drawing.Size(85, 40);
             this.btnImprimir.TabIndex = 55;
             this.btnImprimir.Text = "Imprimir";
             // 
@@ -776,9 +776,9 @@ namespace JalroZo
             this.gbListaProductos.Controls.Add(this.btnRegProducto);
             this.gbListaProductos.Controls.Add(this.dgvListaProductos);
             this.gbListaProductos.Controls.Add(this.dgvListaUnidades);
-            this.gbListaProductos.Location = new System.Drawing.Point(6, 210);
+            this.gbListaProductos.Location = new System.Drawing.Point(6, 180);
             this.gbListaProductos.Name = "gbListaProductos";
-            this.gbListaProductos.Size = new System.Drawing.Size(470, 420);
+            this.gbListaProductos.Size = new System.Drawing.Size(430, 300);
             this.gbListaProductos.TabIndex = 56;
             this.gbListaProductos.TabStop = false;
             this.gbListaProductos.Text = "LISTA DE PRODUCTOS";
@@ -786,7 +786,7 @@ namespace JalroZo
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(8, 22);
+            this.label29.Location = new System.Drawing.Point(6, 21);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(70, 13);
             this.label29.TabIndex = 57;
@@ -796,9 +796,9 @@ namespace JalroZo
             // 
             this.cmbFiltrarCategoria.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbFiltrarCategoria.FormattingEnabled = true;
-            this.cmbFiltrarCategoria.Location = new System.Drawing.Point(80, 19);
+            this.cmbFiltrarCategoria.Location = new System.Drawing.Point(80, 18);
             this.cmbFiltrarCategoria.Name = "cmbFiltrarCategoria";
-            this.cmbFiltrarCategoria.Size = new System.Drawing.Size(180, 21);
+            this.cmbFiltrarCategoria.Size = new System.Drawing.Size(160, 21);
             this.cmbFiltrarCategoria.TabIndex = 58;
             this.cmbFiltrarCategoria.Enter += new System.EventHandler(this.cmbFiltrarCategoria_Enter);
             this.cmbFiltrarCategoria.Leave += new System.EventHandler(this.cmbFiltrarCategoria_Leave);
@@ -807,9 +807,9 @@ namespace JalroZo
             // cbNoFiltrarCat
             // 
             this.cbNoFiltrarCat.AutoSize = true;
-            this.cbNoFiltrarCat.Location = new System.Drawing.Point(270, 21);
+            this.cbNoFiltrarCat.Location = new System.Drawing.Point(248, 20);
             this.cbNoFiltrarCat.Name = "cbNoFiltrarCat";
-            this.cbNoFiltrarCat.Size = new System.Drawing.Size(180, 17);
+            this.cbNoFiltrarCat.Size = new System.Drawing.Size(175, 17);
             this.cbNoFiltrarCat.TabIndex = 59;
             this.cbNoFiltrarCat.Text = "NO FILTRAR X CATEGORIA";
             this.cbNoFiltrarCat.CheckedChanged += new System.EventHandler(this.cbNoFiltrarCat_CheckedChanged);
@@ -817,7 +817,7 @@ namespace JalroZo
             // label31
             // 
             this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(8, 48);
+            this.label31.Location = new System.Drawing.Point(6, 47);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(50, 13);
             this.label31.TabIndex = 60;
@@ -826,9 +826,9 @@ namespace JalroZo
             // txtFiltroProd
             // 
             this.txtFiltroProd.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtFiltroProd.Location = new System.Drawing.Point(80, 45);
+            this.txtFiltroProd.Location = new System.Drawing.Point(80, 44);
             this.txtFiltroProd.Name = "txtFiltroProd";
-            this.txtFiltroProd.Size = new System.Drawing.Size(290, 20);
+            this.txtFiltroProd.Size = new System.Drawing.Size(250, 20);
             this.txtFiltroProd.TabIndex = 61;
             this.txtFiltroProd.TextChanged += new System.EventHandler(this.txtFiltroProd_TextChanged);
             this.txtFiltroProd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFiltroProd_KeyPress);
@@ -838,7 +838,7 @@ namespace JalroZo
             // btnRegProducto
             // 
             this.btnRegProducto.UseVisualStyleBackColor = true;
-            this.btnRegProducto.Location = new System.Drawing.Point(375, 43);
+            this.btnRegProducto.Location = new System.Drawing.Point(335, 42);
             this.btnRegProducto.Name = "btnRegProducto";
             this.btnRegProducto.Size = new System.Drawing.Size(85, 23);
             this.btnRegProducto.TabIndex = 62;
@@ -854,9 +854,9 @@ namespace JalroZo
             this.dgvListaProductos.RowHeadersVisible = false;
             this.dgvListaProductos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListaProductos.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvListaProductos.Location = new System.Drawing.Point(8, 72);
+            this.dgvListaProductos.Location = new System.Drawing.Point(6, 70);
             this.dgvListaProductos.Name = "dgvListaProductos";
-            this.dgvListaProductos.Size = new System.Drawing.Size(452, 230);
+            this.dgvListaProductos.Size = new System.Drawing.Size(418, 144);
             this.dgvListaProductos.TabIndex = 63;
             this.dgvListaProductos.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvListaProductos_CellEnter);
             this.dgvListaProductos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvListaProductos_CellDoubleClick);
@@ -883,9 +883,9 @@ namespace JalroZo
             this.dgvListaUnidades.RowHeadersVisible = false;
             this.dgvListaUnidades.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListaUnidades.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvListaUnidades.Location = new System.Drawing.Point(8, 308);
+            this.dgvListaUnidades.Location = new System.Drawing.Point(6, 218);
             this.dgvListaUnidades.Name = "dgvListaUnidades";
-            this.dgvListaUnidades.Size = new System.Drawing.Size(452, 104);
+            this.dgvListaUnidades.Size = new System.Drawing.Size(418, 76);
             this.dgvListaUnidades.TabIndex = 64;
             // 
             // groupBox8
@@ -913,9 +913,9 @@ namespace JalroZo
             this.groupBox8.Controls.Add(this.lblValueUnid);
             this.groupBox8.Controls.Add(this.lblNroFila);
             this.groupBox8.Controls.Add(this.lblCodiProdTempo);
-            this.groupBox8.Location = new System.Drawing.Point(482, 210);
+            this.groupBox8.Location = new System.Drawing.Point(442, 106);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(590, 105);
+            this.groupBox8.Size = new System.Drawing.Size(600, 100);
             this.groupBox8.TabIndex = 65;
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "DETALLE DEL PRODUCTO";
@@ -923,7 +923,7 @@ namespace JalroZo
             // label24
             // 
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(8, 22);
+            this.label24.Location = new System.Drawing.Point(6, 21);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(65, 13);
             this.label24.TabIndex = 66;
@@ -932,15 +932,15 @@ namespace JalroZo
             // txtProducto
             // 
             this.txtProducto.ReadOnly = true;
-            this.txtProducto.Location = new System.Drawing.Point(80, 19);
+            this.txtProducto.Location = new System.Drawing.Point(75, 18);
             this.txtProducto.Name = "txtProducto";
-            this.txtProducto.Size = new System.Drawing.Size(400, 20);
+            this.txtProducto.Size = new System.Drawing.Size(410, 20);
             this.txtProducto.TabIndex = 67;
             // 
             // cbMostrarListaSeries
             // 
             this.cbMostrarListaSeries.AutoSize = true;
-            this.cbMostrarListaSeries.Location = new System.Drawing.Point(490, 21);
+            this.cbMostrarListaSeries.Location = new System.Drawing.Point(495, 20);
             this.cbMostrarListaSeries.Name = "cbMostrarListaSeries";
             this.cbMostrarListaSeries.Size = new System.Drawing.Size(90, 17);
             this.cbMostrarListaSeries.TabIndex = 68;
@@ -950,7 +950,7 @@ namespace JalroZo
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(8, 48);
+            this.label18.Location = new System.Drawing.Point(6, 47);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(65, 13);
             this.label18.TabIndex = 69;
@@ -958,9 +958,9 @@ namespace JalroZo
             // 
             // txtCantidad
             // 
-            this.txtCantidad.Location = new System.Drawing.Point(80, 45);
+            this.txtCantidad.Location = new System.Drawing.Point(75, 44);
             this.txtCantidad.Name = "txtCantidad";
-            this.txtCantidad.Size = new System.Drawing.Size(60, 20);
+            this.txtCantidad.Size = new System.Drawing.Size(55, 20);
             this.txtCantidad.TabIndex = 70;
             this.txtCantidad.Text = "0";
             this.txtCantidad.Enter += new System.EventHandler(this.txtCantidad_Enter);
@@ -971,7 +971,7 @@ namespace JalroZo
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(150, 48);
+            this.label1.Location = new System.Drawing.Point(140, 47);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(50, 13);
             this.label1.TabIndex = 71;
@@ -981,9 +981,9 @@ namespace JalroZo
             // 
             this.cmbUnidad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbUnidad.FormattingEnabled = true;
-            this.cmbUnidad.Location = new System.Drawing.Point(205, 45);
+            this.cmbUnidad.Location = new System.Drawing.Point(190, 44);
             this.cmbUnidad.Name = "cmbUnidad";
-            this.cmbUnidad.Size = new System.Drawing.Size(120, 21);
+            this.cmbUnidad.Size = new System.Drawing.Size(110, 21);
             this.cmbUnidad.TabIndex = 72;
             this.cmbUnidad.Enter += new System.EventHandler(this.cmbUnidad_Enter);
             this.cmbUnidad.Leave += new System.EventHandler(this.cmbUnidad_Leave);
@@ -992,7 +992,7 @@ namespace JalroZo
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(335, 48);
+            this.label19.Location = new System.Drawing.Point(310, 47);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(75, 13);
             this.label19.TabIndex = 73;
@@ -1001,7 +1001,7 @@ namespace JalroZo
             // lblCostoUnid
             // 
             this.lblCostoUnid.AutoSize = true;
-            this.lblCostoUnid.Location = new System.Drawing.Point(410, 48);
+            this.lblCostoUnid.Location = new System.Drawing.Point(385, 47);
             this.lblCostoUnid.Name = "lblCostoUnid";
             this.lblCostoUnid.Size = new System.Drawing.Size(25, 13);
             this.lblCostoUnid.TabIndex = 74;
@@ -1009,9 +1009,9 @@ namespace JalroZo
             // 
             // txtCostoUnid
             // 
-            this.txtCostoUnid.Location = new System.Drawing.Point(440, 45);
+            this.txtCostoUnid.Location = new System.Drawing.Point(410, 44);
             this.txtCostoUnid.Name = "txtCostoUnid";
-            this.txtCostoUnid.Size = new System.Drawing.Size(70, 20);
+            this.txtCostoUnid.Size = new System.Drawing.Size(75, 20);
             this.txtCostoUnid.TabIndex = 75;
             this.txtCostoUnid.Text = "0";
             this.txtCostoUnid.Enter += new System.EventHandler(this.txtCostoDoc_Enter);
@@ -1022,7 +1022,7 @@ namespace JalroZo
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(8, 76);
+            this.label15.Location = new System.Drawing.Point(6, 73);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(55, 13);
             this.label15.TabIndex = 76;
@@ -1031,7 +1031,7 @@ namespace JalroZo
             // lblImporte
             // 
             this.lblImporte.AutoSize = true;
-            this.lblImporte.Location = new System.Drawing.Point(60, 76);
+            this.lblImporte.Location = new System.Drawing.Point(58, 73);
             this.lblImporte.Name = "lblImporte";
             this.lblImporte.Size = new System.Drawing.Size(25, 13);
             this.lblImporte.TabIndex = 77;
@@ -1039,9 +1039,9 @@ namespace JalroZo
             // 
             // txtImporte
             // 
-            this.txtImporte.Location = new System.Drawing.Point(85, 73);
+            this.txtImporte.Location = new System.Drawing.Point(80, 70);
             this.txtImporte.Name = "txtImporte";
-            this.txtImporte.Size = new System.Drawing.Size(75, 20);
+            this.txtImporte.Size = new System.Drawing.Size(70, 20);
             this.txtImporte.TabIndex = 78;
             this.txtImporte.Text = "0";
             this.txtImporte.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtImporte_KeyPress);
@@ -1052,7 +1052,7 @@ namespace JalroZo
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(170, 76);
+            this.label13.Location = new System.Drawing.Point(160, 73);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(55, 13);
             this.label13.TabIndex = 79;
@@ -1061,7 +1061,7 @@ namespace JalroZo
             // lblPventa
             // 
             this.lblPventa.AutoSize = true;
-            this.lblPventa.Location = new System.Drawing.Point(225, 76);
+            this.lblPventa.Location = new System.Drawing.Point(215, 73);
             this.lblPventa.Name = "lblPventa";
             this.lblPventa.Size = new System.Drawing.Size(25, 13);
             this.lblPventa.TabIndex = 80;
@@ -1069,9 +1069,9 @@ namespace JalroZo
             // 
             // txtPrecioVenta
             // 
-            this.txtPrecioVenta.Location = new System.Drawing.Point(250, 73);
+            this.txtPrecioVenta.Location = new System.Drawing.Point(240, 70);
             this.txtPrecioVenta.Name = "txtPrecioVenta";
-            this.txtPrecioVenta.Size = new System.Drawing.Size(70, 20);
+            this.txtPrecioVenta.Size = new System.Drawing.Size(65, 20);
             this.txtPrecioVenta.TabIndex = 81;
             this.txtPrecioVenta.Text = "0";
             this.txtPrecioVenta.Enter += new System.EventHandler(this.txtPrecioVenta_Enter);
@@ -1081,7 +1081,7 @@ namespace JalroZo
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(330, 76);
+            this.label20.Location = new System.Drawing.Point(315, 73);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(75, 13);
             this.label20.TabIndex = 82;
@@ -1089,9 +1089,9 @@ namespace JalroZo
             // 
             // txtDescuentoProd
             // 
-            this.txtDescuentoProd.Location = new System.Drawing.Point(410, 73);
+            this.txtDescuentoProd.Location = new System.Drawing.Point(410, 70);
             this.txtDescuentoProd.Name = "txtDescuentoProd";
-            this.txtDescuentoProd.Size = new System.Drawing.Size(70, 20);
+            this.txtDescuentoProd.Size = new System.Drawing.Size(75, 20);
             this.txtDescuentoProd.TabIndex = 83;
             this.txtDescuentoProd.Text = "0";
             this.txtDescuentoProd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDescuento_KeyPress);
@@ -1102,7 +1102,7 @@ namespace JalroZo
             // 
             this.btnCancelarUpdate.UseVisualStyleBackColor = true;
             this.btnCancelarUpdate.Visible = false;
-            this.btnCancelarUpdate.Location = new System.Drawing.Point(490, 71);
+            this.btnCancelarUpdate.Location = new System.Drawing.Point(495, 68);
             this.btnCancelarUpdate.Name = "btnCancelarUpdate";
             this.btnCancelarUpdate.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarUpdate.TabIndex = 84;
@@ -1112,7 +1112,7 @@ namespace JalroZo
             // lblCodigoProducto
             // 
             this.lblCodigoProducto.Visible = false;
-            this.lblCodigoProducto.Location = new System.Drawing.Point(490, 48);
+            this.lblCodigoProducto.Location = new System.Drawing.Point(495, 47);
             this.lblCodigoProducto.Name = "lblCodigoProducto";
             this.lblCodigoProducto.Size = new System.Drawing.Size(10, 13);
             this.lblCodigoProducto.TabIndex = 85;
@@ -1121,7 +1121,7 @@ namespace JalroZo
             // lblValueUnid
             // 
             this.lblValueUnid.Visible = false;
-            this.lblValueUnid.Location = new System.Drawing.Point(505, 48);
+            this.lblValueUnid.Location = new System.Drawing.Point(510, 47);
             this.lblValueUnid.Name = "lblValueUnid";
             this.lblValueUnid.Size = new System.Drawing.Size(10, 13);
             this.lblValueUnid.TabIndex = 86;
@@ -1130,7 +1130,7 @@ namespace JalroZo
             // lblNroFila
             // 
             this.lblNroFila.Visible = false;
-            this.lblNroFila.Location = new System.Drawing.Point(520, 48);
+            this.lblNroFila.Location = new System.Drawing.Point(525, 47);
             this.lblNroFila.Name = "lblNroFila";
             this.lblNroFila.Size = new System.Drawing.Size(10, 13);
             this.lblNroFila.TabIndex = 87;
@@ -1139,7 +1139,7 @@ namespace JalroZo
             // lblCodiProdTempo
             // 
             this.lblCodiProdTempo.Visible = false;
-            this.lblCodiProdTempo.Location = new System.Drawing.Point(535, 48);
+            this.lblCodiProdTempo.Location = new System.Drawing.Point(540, 47);
             this.lblCodiProdTempo.Name = "lblCodiProdTempo";
             this.lblCodiProdTempo.Size = new System.Drawing.Size(10, 13);
             this.lblCodiProdTempo.TabIndex = 88;
@@ -1149,9 +1149,9 @@ namespace JalroZo
             // 
             this.gbDetalleProducto.Controls.Add(this.dgvDetalleCompra);
             this.gbDetalleProducto.Controls.Add(this.dgvElementsDelete);
-            this.gbDetalleProducto.Location = new System.Drawing.Point(482, 320);
+            this.gbDetalleProducto.Location = new System.Drawing.Point(442, 208);
             this.gbDetalleProducto.Name = "gbDetalleProducto";
-            this.gbDetalleProducto.Size = new System.Drawing.Size(590, 250);
+            this.gbDetalleProducto.Size = new System.Drawing.Size(600, 230);
             this.gbDetalleProducto.TabIndex = 89;
             this.gbDetalleProducto.TabStop = false;
             this.gbDetalleProducto.Text = "DETALLE DE LA COMPRA";
@@ -1179,9 +1179,9 @@ namespace JalroZo
             this.dgvDetalleCompra.RowHeadersVisible = false;
             this.dgvDetalleCompra.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetalleCompra.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvDetalleCompra.Location = new System.Drawing.Point(8, 18);
+            this.dgvDetalleCompra.Location = new System.Drawing.Point(6, 16);
             this.dgvDetalleCompra.Name = "dgvDetalleCompra";
-            this.dgvDetalleCompra.Size = new System.Drawing.Size(574, 224);
+            this.dgvDetalleCompra.Size = new System.Drawing.Size(588, 208);
             this.dgvDetalleCompra.TabIndex = 90;
             this.dgvDetalleCompra.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDetalleCompra_CellDoubleClick);
             this.dgvDetalleCompra.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDetalleCompra_CellContentClick);
@@ -1196,7 +1196,7 @@ namespace JalroZo
             this.idDatoAlmacen});
             this.dgvElementsDelete.AllowUserToAddRows = false;
             this.dgvElementsDelete.Visible = false;
-            this.dgvElementsDelete.Location = new System.Drawing.Point(8, 200);
+            this.dgvElementsDelete.Location = new System.Drawing.Point(6, 180);
             this.dgvElementsDelete.Name = "dgvElementsDelete";
             this.dgvElementsDelete.Size = new System.Drawing.Size(300, 40);
             this.dgvElementsDelete.TabIndex = 91;
@@ -1204,7 +1204,7 @@ namespace JalroZo
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(482, 580);
+            this.label8.Location = new System.Drawing.Point(442, 442);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(60, 13);
             this.label8.TabIndex = 92;
@@ -1213,7 +1213,7 @@ namespace JalroZo
             // txtImporteTotal
             // 
             this.txtImporteTotal.ReadOnly = true;
-            this.txtImporteTotal.Location = new System.Drawing.Point(482, 596);
+            this.txtImporteTotal.Location = new System.Drawing.Point(442, 458);
             this.txtImporteTotal.Name = "txtImporteTotal";
             this.txtImporteTotal.Size = new System.Drawing.Size(100, 20);
             this.txtImporteTotal.TabIndex = 93;
@@ -1222,7 +1222,7 @@ namespace JalroZo
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(600, 580);
+            this.label9.Location = new System.Drawing.Point(560, 442);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(60, 13);
             this.label9.TabIndex = 94;
@@ -1230,7 +1230,7 @@ namespace JalroZo
             // 
             // txtDescuentoDoc
             // 
-            this.txtDescuentoDoc.Location = new System.Drawing.Point(600, 596);
+            this.txtDescuentoDoc.Location = new System.Drawing.Point(560, 458);
             this.txtDescuentoDoc.Name = "txtDescuentoDoc";
             this.txtDescuentoDoc.Size = new System.Drawing.Size(100, 20);
             this.txtDescuentoDoc.TabIndex = 95;
@@ -1243,7 +1243,7 @@ namespace JalroZo
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(718, 580);
+            this.label11.Location = new System.Drawing.Point(678, 442);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(60, 13);
             this.label11.TabIndex = 96;
@@ -1252,7 +1252,7 @@ namespace JalroZo
             // txtSubTotal
             // 
             this.txtSubTotal.ReadOnly = true;
-            this.txtSubTotal.Location = new System.Drawing.Point(718, 596);
+            this.txtSubTotal.Location = new System.Drawing.Point(678, 458);
             this.txtSubTotal.Name = "txtSubTotal";
             this.txtSubTotal.Size = new System.Drawing.Size(100, 20);
             this.txtSubTotal.TabIndex = 97;
@@ -1261,7 +1261,7 @@ namespace JalroZo
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(836, 580);
+            this.label12.Location = new System.Drawing.Point(796, 442);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(60, 13);
             this.label12.TabIndex = 98;
@@ -1270,7 +1270,7 @@ namespace JalroZo
             // txtIGV
             // 
             this.txtIGV.ReadOnly = true;
-            this.txtIGV.Location = new System.Drawing.Point(836, 596);
+            this.txtIGV.Location = new System.Drawing.Point(796, 458);
             this.txtIGV.Name = "txtIGV";
             this.txtIGV.Size = new System.Drawing.Size(100, 20);
             this.txtIGV.TabIndex = 99;
@@ -1279,7 +1279,7 @@ namespace JalroZo
             // lblMsj
             // 
             this.lblMsj.AutoSize = true;
-            this.lblMsj.Location = new System.Drawing.Point(954, 580);
+            this.lblMsj.Location = new System.Drawing.Point(914, 442);
             this.lblMsj.Name = "lblMsj";
             this.lblMsj.Size = new System.Drawing.Size(60, 13);
             this.lblMsj.TabIndex = 100;
@@ -1288,7 +1288,7 @@ namespace JalroZo
             // txtTotal
             // 
             this.txtTotal.ReadOnly = true;
-            this.txtTotal.Location = new System.Drawing.Point(954, 596);
+            this.txtTotal.Location = new System.Drawing.Point(914, 458);
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.Size = new System.Drawing.Size(100, 20);
             this.txtTotal.TabIndex = 101;
@@ -1297,7 +1297,7 @@ namespace JalroZo
             // lblImpuesto
             // 
             this.lblImpuesto.AutoSize = true;
-            this.lblImpuesto.Location = new System.Drawing.Point(866, 580);
+            this.lblImpuesto.Location = new System.Drawing.Point(826, 442);
             this.lblImpuesto.Name = "lblImpuesto";
             this.lblImpuesto.Size = new System.Drawing.Size(30, 13);
             this.lblImpuesto.TabIndex = 102;
@@ -1307,7 +1307,7 @@ namespace JalroZo
             // 
             this.lblSimbolo.AutoSize = true;
             this.lblSimbolo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.lblSimbolo.Location = new System.Drawing.Point(999, 580);
+            this.lblSimbolo.Location = new System.Drawing.Point(959, 442);
             this.lblSimbolo.Name = "lblSimbolo";
             this.lblSimbolo.Size = new System.Drawing.Size(30, 13);
             this.lblSimbolo.TabIndex = 103;
@@ -1484,7 +1484,7 @@ namespace JalroZo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1180, 630);
+            this.ClientSize = new System.Drawing.Size(1140, 484);
             this.Controls.Add(this.gbDatosComprobante);
             this.Controls.Add(this.gbProvedor);
             this.Controls.Add(this.tcTransporte);
