@@ -144,6 +144,52 @@ create table Unidad (
 
 -- == Compras y series ==
 
+-- A purchase in a warehouse: the supplier's voucher, the supplier and carrier (by RUC), the freight
+-- and its document, the totals, and the amount taken from the warehouse's cash (MontoCaja).
+create table RegCompra (
+  RegCompraID int auto_increment primary key,
+  TipoComprobante varchar(20) not null default '',
+  NroRegCompra varchar(30) not null,
+  FecRegComprobante date not null,
+  MonedaComprobante varchar(10) not null,
+  TCambioComprobante double not null default 1,
+  SubTotal double not null default 0,
+  IGVComprobante double not null default 0,
+  Total double not null default 0,
+  RUCProvedor varchar(11) not null default '',
+  ProvCiudad varchar(50) not null default '',
+  RUCTransportista varchar(11) not null default '',
+  CostoTrans double not null default 0,
+  EstadoPago varchar(20) not null default '',
+  IGV double not null default 0,
+  ImporteTotal double not null default 0,
+  DescuentoDoc double not null default 0,
+  IncluyeIGV varchar(2) not null default '',
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  NroGuiaR varchar(30) not null default '',
+  FecFlete date null,
+  TipoDocFlete varchar(20) not null default '',
+  NroDocFlete varchar(30) not null default '',
+  MontoCaja double not null default 0
+);
+
+-- The history of each warehouse: one row per purchase line, with the quantity in the unit bought
+-- (its stock effect is Cantidad x Unidad.Rendimiento), the line cost and the prices set.
+create table HistorialAlmacen (
+  HistorialAlmacenID int auto_increment primary key,
+  RegCompraID int not null references RegCompra(RegCompraID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  FecReg date not null,
+  Cantidad double not null,
+  CostoTotal double not null default 0,
+  PrecioVenta double not null default 0,
+  DescuentoMax double not null default 0,
+  TasaCambio double not null default 1,
+  TipoDoc varchar(2) not null default ''
+);
+
 -- Serial numbers of the products bought (RegCompraID), available (ACTIVO) until a sale note takes them.
 create table Serie (
   SerieID int auto_increment primary key,

@@ -224,6 +224,7 @@ namespace JalroZo
             this.cmbTipoComprobante.Enter += new System.EventHandler(this.cmbTipoComprobante_Enter);
             this.cmbTipoComprobante.Leave += new System.EventHandler(this.cmbTipoComprobante_Leave);
             this.cmbTipoComprobante.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbTipoComprobante_KeyDown);
+            this.cmbTipoComprobante.SelectedIndexChanged += new System.EventHandler(this.cmbTipoComprobante_SelectedIndexChanged);
             // 
             // label4
             // 
@@ -1583,6 +1584,13 @@ namespace JalroZo
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
+        }
+
+        // A voucher type chosen proposes the next free number of that type.
+        private void cmbTipoComprobante_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbTipoComprobante.SelectedIndex >= 0)
+                GenerarNroRegCompraXlibre_Prestamo(cmbTipoComprobante.Text);
         }
 
         private void txtDescuentoDoc_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -14,27 +14,51 @@ namespace BL
 
         public void guardarProductoAlmacen(List<Almacen> lista, string Tipo)
         {
-            throw new NotImplementedException();
+            // Stock is kept in base units: the quantity bought (StockActual) times the unit's Rendimiento,
+            // and the prices of the unit bought become the base unit's prices of the warehouse.
+            foreach (Almacen a in lista)
+                Conexion.Ejecutar("insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock, PrecioVenta, PrecioCompra, DescuentoMax, TasaCambio) " +
+                    "select @prod, @almacen, @cant * Rendimiento, @venta / Rendimiento, @compra / Rendimiento, @descuento / Rendimiento, @tasa from Unidad where UnidadID = @unidad " +
+                    "on duplicate key update Stock = Stock + values(Stock), PrecioVenta = values(PrecioVenta), PrecioCompra = values(PrecioCompra), " +
+                    "DescuentoMax = values(DescuentoMax), TasaCambio = values(TasaCambio); " +
+                    "update Unidad set CostoCompra = @compra, CostoXunidad = @venta where UnidadID = @unidad",
+                    "@prod", a.elProducto, "@almacen", a.idDatosAlmacen, "@cant", a.StockActual, "@venta", a.PrecioVenta, "@compra", a.PrecioCompraProd,
+                    "@descuento", a.DescuentoMax, "@tasa", a.TasaCambio, "@unidad", a.UnidadId);
         }
 
         public void guardarProductoHistorialAlmacen(List<Almacen> lista, double TCambio, string TipoDoc)
         {
-            throw new NotImplementedException();
+            // AlmacenID carries the warehouse here.
+            foreach (Almacen a in lista)
+                Conexion.Ejecutar("insert into HistorialAlmacen (RegCompraID, ProductoID, UnidadID, DatosAlmacenID, FecReg, Cantidad, CostoTotal, PrecioVenta, DescuentoMax, TasaCambio, TipoDoc) " +
+                    "values (@compra, @prod, @unidad, @almacen, @fecha, @cant, @costo, @venta, @descuento, @tasa, @tipo)",
+                    "@compra", a.elRegCompra, "@prod", a.elProducto, "@unidad", a.UnidadId, "@almacen", a.AlmacenID, "@fecha", Convert.ToDateTime(a.FecReg),
+                    "@cant", a.CantidadProdIngresa, "@costo", a.PrecioCompraProd, "@venta", a.PrecioVenta, "@descuento", a.DescuentoMax, "@tasa", TCambio, "@tipo", TipoDoc);
         }
 
         public void ActualizarProductoHistorialAlmacen(List<Almacen> lista, double TCambio, string TipoDoc, int idAlmacen)
         {
-            throw new NotImplementedException();
+            // AlmacenID carries the history line here.
+            foreach (Almacen a in lista)
+                Conexion.Ejecutar("update HistorialAlmacen set ProductoID = @prod, UnidadID = @unidad, DatosAlmacenID = @almacen, FecReg = @fecha, Cantidad = @cant, CostoTotal = @costo, " +
+                    "PrecioVenta = @venta, DescuentoMax = @descuento, TasaCambio = @tasa, TipoDoc = @tipo where HistorialAlmacenID = @id",
+                    "@prod", a.elProducto, "@unidad", a.UnidadId, "@almacen", idAlmacen, "@fecha", Convert.ToDateTime(a.FecReg), "@cant", a.CantidadProdIngresa,
+                    "@costo", a.PrecioCompraProd, "@venta", a.PrecioVenta, "@descuento", a.DescuentoMax, "@tasa", TCambio, "@tipo", TipoDoc, "@id", a.AlmacenID);
         }
 
         public void QuitarProductoCompra(int HAID, int ProductoID, int Cantidad, int idUnid, int idDatoAlmacen, int idRegCompra)
         {
-            throw new NotImplementedException();
+            Conexion.Ejecutar("update ProductoAlmacen set Stock = Stock - @cant * (select Rendimiento from Unidad where UnidadID = @unidad) where ProductoID = @prod and DatosAlmacenID = @almacen; " +
+                "delete from HistorialAlmacen where HistorialAlmacenID = @id and RegCompraID = @compra",
+                "@cant", Cantidad, "@unidad", idUnid, "@prod", ProductoID, "@almacen", idDatoAlmacen, "@id", HAID, "@compra", idRegCompra);
         }
 
         public void ActualizarStockAlmacen(List<Producto> lista, int idRegCompra)
         {
-            throw new NotImplementedException();
+            // From a deleted purchase: laCategoria carries the unit, laMarca the warehouse and StockMin the quantity.
+            foreach (Producto p in lista)
+                Conexion.Ejecutar("update ProductoAlmacen set Stock = Stock - @cant * (select Rendimiento from Unidad where UnidadID = @unidad) where ProductoID = @prod and DatosAlmacenID = @almacen",
+                    "@cant", p.StockMin, "@unidad", Convert.ToInt32(p.laCategoria), "@prod", p.ProductoID, "@almacen", Convert.ToInt32(p.laMarca));
         }
 
         public DataTable ObtenerAllProductos(int CodSubLinea, string Determinante, string almacen, string modo)

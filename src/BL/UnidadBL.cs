@@ -29,7 +29,8 @@ namespace BL
 
         public double ObtenerCostoXunidad(int idUnidad, string Tipo)
         {
-            throw new NotImplementedException();
+            // "COMPRA": what one unit costs to buy; otherwise what it sells for.
+            return Convert.ToDouble(Conexion.Escalar("select " + (Tipo == "COMPRA" ? "CostoCompra" : "CostoXunidad") + " from Unidad where UnidadID = @id", "@id", idUnidad));
         }
 
         public List<Unidad> ObtenerCosto_x_Rendimiento(int idUnidad, int idProducto, int idAlmacen)
