@@ -273,6 +273,14 @@ create table Vehiculo (
   Descripcion varchar(200) not null default ''
 );
 
+-- The parts of an assembled product (Producto.Tipo 'ENSAMBLADO'): which product and how many of it.
+create table ProductoEnsamblado (
+  ProductoEnsambladoID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  ParteID int not null references Producto(ProductoID),
+  Cantidad double not null
+);
+
 -- == Filas para empezar ==
 
 insert into DatosAlmacen (Nombre, Direccion) values ('TIENDA PRINCIPAL', 'AV. PRINCIPAL 100');

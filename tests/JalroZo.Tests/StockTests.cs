@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +73,58 @@ namespace JalroZo.Tests
             Assert.Equal(3.0, lista["STOCK", 0].Value);
             Assert.Equal(5.0, lista["STOCK MIN.", 0].Value);
             Assert.Equal(4.0, lista["PRECIO VENTA", 0].Value);
+        }
+
+        [Fact]
+        public void EnsambladoRegistraSusPartesConUnaNuevaDeProductoFinal()
+        {
+            frmProducEnsambled f = Principal.Abrir<frmProducEnsambled>(Principal.Ingresar(), "rmiPEnsamblado");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.AlAbrir<frmProductoFinal>(p =>
+            {
+                p.txtNameProd.Text = "FOCO LED";
+                p.cmbCategoria.Focus();
+                p.cmbCategoria.Text = "FOCOS";
+                p.cmbMarcaProd.Text = "PHILIPS";
+                Pantalla.Campo<Button>(p, "btnGenerarCodigo").PerformClick();
+                p.cmbUnidad.Text = "UNIDAD";
+                TextBox rendimiento = Pantalla.Campo<TextBox>(p, "txtRendimiento");
+                rendimiento.Text = "1";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rendimiento, new object[] { new KeyPressEventArgs('\r') });
+                p.btnRegistrar.PerformClick();
+            });
+            Pantalla.Campo<Button>(f, "btnNuevoProducto").PerformClick();
+            Pantalla.Campo<NumericUpDown>(f, "nudCantidad").Value = 2;
+            Pantalla.Campo<Button>(f, "btnAgregar").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtNombre").Text = "LAMPARA";
+            Pantalla.Campo<ComboBox>(f, "cmbCategoria").SelectedIndex = 0;
+            Pantalla.Campo<ComboBox>(f, "cmbMarca").SelectedIndex = 0;
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Contains("PRODUCTO ENSAMBLADO : LAMPARA REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal("FOCO LED", BaseDatos.Valor("select P.NombreProducto from ProductoEnsamblado E join Producto P on P.ProductoID = E.ParteID"));
+            Assert.Equal(2.0, BaseDatos.Valor("select E.Cantidad from ProductoEnsamblado E join Producto P on P.ProductoID = E.ProductoID where P.NombreProducto = 'LAMPARA' and P.Tipo = 'ENSAMBLADO'"));
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from ProductoAlmacen A join Producto P on P.ProductoID = A.ProductoID where P.NombreProducto = 'LAMPARA' and A.DatosAlmacenID = 1"));
+        }
+
+        [Fact]
+        public void EnsambladoSinParteNiNombreNoSeRegistra()
+        {
+            frmProducEnsambled f = Principal.Abrir<frmProducEnsambled>(Principal.Ingresar(), "rmiPEnsamblado");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<Button>(f, "btnAgregar").PerformClick();
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtNombre").Text = "LAMPARA";
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('FOCOS'); insert into Marca (Nombre) values ('PHILIPS')");
+            Pantalla.Campo<Button>(f, "btnCancelar").PerformClick();
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtNombre").Text = "LAMPARA";
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Equal(new[] { "SELECCIONE EL PRODUCTO QUE ES PARTE DEL ENSAMBLADO", "INGRESE EL NOMBRE DEL PRODUCTO ENSAMBLADO",
+                "SELECCIONE LA CATEGORIA Y LA MARCA", "AGREGUE AL MENOS UN PRODUCTO COMO PARTE" }, Pantalla.Mensajes);
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from Producto"));
         }
     }
 }
