@@ -899,7 +899,92 @@ namespace JalroZo
         #endregion
 
         #region Events
-
+        private void frmPreVenta_Load(object sender, EventArgs e)
+        {
+            // frmPrincipal opens the screen for a new note; frmBuscarPreVenta fills lblPreVentaID first.
+            if (lblPreVentaID.Text == "") ProcesoParaNuevo();
+        }
+        private void btnImprimir_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ProcesoParaImprimir();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        private void btnEliminar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (MessageBox.Show("ESTA SEGURO DE ELIMINAR LA NOTA DE VENTA", "ELIMINAR NOTA DE VENTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    ActivarSeriesDesactivasPorVenta("Eliminar");
+                    EliminarProductosRegistradosDetallePreVenta("Eliminar");
+                    laPreVentaBL.EliminarPreVenta(Convert.ToInt32(lblPreVentaID.Text));
+                    MessageBox.Show("NOTA DE VENTA Nro: " + txtNroPreVenta.Text.Trim() + " ELIMINADA CORRECTAMENTE");
+                    btnCancelar_Click(sender, e);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        private void btnCalcularNuevoMonto_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                CalcularCostoProductoNuevoTaza(Convert.ToDouble(lblTazaRegistrada.Text), Convert.ToDouble(txtTCambioComprob.Text));
+                lblTazaRegistrada.Text = txtTCambioComprob.Text;
+                CalcularMonto(Convert.ToDouble(txtDescuento.Text));
+                CalcularUtilidad(Convert.ToDouble(txtDescuento.Text));
+                CalcularVuelto();
+                btnCalcularNuevoMonto.Visible = false;
+                btnBuscarProducto.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        private void cmbFormaPago_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                lblVueltoSaldo.Text = cmbFormaPago.Text == "CREDITO" ? "SALDO:" : "VUELTO:";
+                CalcularMonto(Convert.ToDouble(txtDescuento.Text));
+                CalcularVuelto();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        private void txtPago_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                CalcularVuelto();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        private void txtNroDias_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (txtNroDias.Text != "") dtpFecVence.Value = dtpFechaEmision.Value.AddDays(Convert.ToDouble(txtNroDias.Text));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
         #endregion
     }
 }

@@ -42,6 +42,11 @@ namespace BL
             throw new NotImplementedException();
         }
 
+        public void EliminarPreVenta(int idPreVenta)
+        {
+            throw new NotImplementedException();
+        }
+
         public DataTable ObtenerListaPreVentasEmitidas(string FecInicio, string FecFin, int idEmpleado, int idAlmacen)
         {
             throw new NotImplementedException();
