@@ -142,6 +142,78 @@ create table Unidad (
 
 -- == Notas de venta ==
 
+-- A sale note. ClienteID 0 (or 1 with no name) is a walk-in client: the name, document and address
+-- typed on the note are kept with it. Nro is "00" + warehouse + "-" + six digits.
+create table PreVenta (
+  PreVentaID int auto_increment primary key,
+  Nro varchar(11) not null,
+  FecReg date not null,
+  Moneda varchar(10) not null,
+  TipoCambio varchar(10) not null,
+  ClienteID int not null,
+  NombreCliente varchar(150) not null default '',
+  RUCDNI varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  IdDirecCliente int not null default 0,
+  FormaPago varchar(10) not null,
+  NroDiaPlaso int not null default 0,
+  FecVence date null,
+  PagoCon double not null default 0,
+  VueltoSaldo double not null default 0,
+  EstadoPago varchar(20) not null,
+  SubTotal double not null default 0,
+  Impuesto double not null default 0,
+  MontoTotal double not null default 0,
+  NroProforma varchar(20) not null default '',
+  UtilidadTotal double not null default 0,
+  EmpleadoID int not null references Empleado(EmpleadoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  MontoXRecibo double not null default 0,
+  NroRecIngreso varchar(20) not null default '',
+  DescripDoc varchar(200) not null default '',
+  CanjeXCliente varchar(2) not null default 'NO',
+  Descuento double not null default 0
+);
+
+-- Its lines: Cantidad units of UnidadID, each of Unidad.Rendimiento base units taken from the stock.
+create table DetallePreVenta (
+  DetallePreVentaID int auto_increment primary key,
+  PreVentaID int not null references PreVenta(PreVentaID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  Cantidad double not null,
+  Precio double not null,
+  Utilidad double not null default 0,
+  Garantia int not null default 0
+);
+
+-- Quotes whose lines a sale note can take over.
+create table Proforma (
+  ProformaID int auto_increment primary key,
+  Nro varchar(11) not null,
+  FecReg date not null,
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID)
+);
+
+create table DetalleProforma (
+  DetalleProformaID int auto_increment primary key,
+  ProformaID int not null references Proforma(ProformaID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  Cantidad int not null,
+  Precio double not null,
+  Garantia int not null default 0
+);
+
+-- Instalments paid on a document sold on credit (TipoDocumento 'NOTA-VENTA', NroDocumento its Nro).
+create table CuotaCredito (
+  CuotaCreditoID int auto_increment primary key,
+  NroDocumento varchar(20) not null,
+  TipoDocumento varchar(20) not null,
+  Monto double not null,
+  FecPago date not null
+);
+
 -- == Compras y series ==
 
 -- Serial numbers of the products bought (RegCompraID), available (ACTIVO) until a sale note takes them.
@@ -161,6 +233,15 @@ create table Serie (
 -- == Mantenimiento ==
 
 -- == Servicios, herramientas, vehiculos, ensamblados ==
+
+-- A service is a product of Tipo 'SERVICIO' (its units in Unidad, its text in Descripcion), sold at
+-- Costo, with CostoManoObra its labour cost.
+create table Servicio (
+  ServicioID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  Costo double not null default 0,
+  CostoManoObra double not null default 0
+);
 
 -- == Filas para empezar ==
 

@@ -7,9 +7,11 @@ namespace BL
 {
     public class CreditoBL
     {
+        /// <summary>How many instalments were paid on the document.</summary>
         public int ObtenerNroCuotasAmortizadas(string NroDocumento, string TipoDocumento)
         {
-            throw new NotImplementedException();
+            return Convert.ToInt32(Conexion.Escalar(
+                "select count(*) from CuotaCredito where NroDocumento = @nro and TipoDocumento = @tipo", "@nro", NroDocumento, "@tipo", TipoDocumento));
         }
     }
 }

@@ -22,9 +22,12 @@ namespace BL
             throw new NotImplementedException();
         }
 
+        /// <summary>The services ("Agregar": all of them): Codigo the product's id, Costo the price, CostoManoObra the labour cost.</summary>
         public DataTable ObtenerServicios(string Modo, int idServicio, int idAlmacen)
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla(
+                "select p.ProductoID as Codigo, p.NombreProducto as Servicio, p.Descripcion, s.Costo, s.CostoManoObra from Servicio s " +
+                "inner join Producto p on p.ProductoID = s.ProductoID order by p.NombreProducto");
         }
     }
 }

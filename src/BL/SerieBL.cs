@@ -7,24 +7,52 @@ namespace BL
 {
     public class SerieBL
     {
+        /// <summary>Makes the serial numbers available again (ACTIVO), free of the document that had taken them.</summary>
         public void ActivarSerieVendida(List<Serie> lista)
         {
-            throw new NotImplementedException();
+            foreach (Serie laSerie in lista)
+                Conexion.Ejecutar(
+                    "update Serie set Estado = 'ACTIVO', FecSalidaSerie = null, TipoComprobanteVenta = null, ComprobanteIDVenta = null where SerieID = @id",
+                    "@id", laSerie.SerieID);
         }
 
+        /// <summary>The product's serial numbers still available in the warehouse.</summary>
         public DataTable ObtenerSeriePorProducto(int idProducto, int idAlmacen)
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla(
+                "select s.SerieID, s.ProductoID, p.NombreProducto as NameProduc, s.GarantiaProvedor, s.NroSerie as SERIE from Serie s " +
+                "inner join Producto p on p.ProductoID = s.ProductoID where s.ProductoID = @producto and s.DatosAlmacenID = @almacen and s.Estado = 'ACTIVO' order by s.NroSerie",
+                "@producto", idProducto, "@almacen", idAlmacen);
         }
 
+        /// <summary>The serial numbers a document (TipoComprobante, e.g. "PREVENTA") took.</summary>
         public List<Serie> ObtenerListaSeriePorComprovanteVenta(int idComprobante, string TipoComprobante)
         {
-            throw new NotImplementedException();
+            List<Serie> lista = new List<Serie>();
+            DataTable tabla = Conexion.Tabla(
+                "select s.SerieID, s.ProductoID, s.NroSerie, p.NombreProducto from Serie s inner join Producto p on p.ProductoID = s.ProductoID " +
+                "where s.ComprobanteIDVenta = @id and s.TipoComprobanteVenta = @tipo order by s.SerieID",
+                "@id", idComprobante, "@tipo", TipoComprobante);
+            foreach (DataRow fila in tabla.Rows)
+                lista.Add(new Serie
+                {
+                    SerieID = Convert.ToInt32(fila["SerieID"]),
+                    ProductoID = Convert.ToInt32(fila["ProductoID"]),
+                    NroSerie = fila["NroSerie"].ToString(),
+                    NameProduc = fila["NombreProducto"].ToString()
+                });
+            return lista;
         }
 
+        /// <summary>Marks the warehouse's serial numbers as taken by the document, with their state and date of leaving.</summary>
         public void DesactivarSerieVenta(List<Serie> lista, int idAlmacen)
         {
-            throw new NotImplementedException();
+            foreach (Serie laSerie in lista)
+                Conexion.Ejecutar(
+                    "update Serie set Estado = @estado, FecSalidaSerie = @fecha, TipoComprobanteVenta = @tipo, ComprobanteIDVenta = @comprobante " +
+                    "where SerieID = @id and DatosAlmacenID = @almacen",
+                    "@estado", laSerie.Estado, "@fecha", Convert.ToDateTime(laSerie.FecSalidaSerie), "@tipo", laSerie.TipoComprobanteVenta,
+                    "@comprobante", laSerie.ComprobanteIDVenta, "@id", laSerie.SerieID, "@almacen", idAlmacen);
         }
     }
 }

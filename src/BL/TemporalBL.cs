@@ -9,12 +9,24 @@ namespace BL
     {
         public List<Temporal> ObtenerActualesDatos()
         {
-            throw new NotImplementedException();
+            List<Temporal> lista = new List<Temporal>();
+            foreach (DataRow fila in Conexion.Tabla("select TasaCambio, IGV, MonedaVentas from Temporal order by TemporalID").Rows)
+                lista.Add(new Temporal
+                {
+                    TasaCambio = Convert.ToDouble(fila["TasaCambio"]),
+                    IGV = Convert.ToDouble(fila["IGV"]),
+                    MonedaVentas = fila["MonedaVentas"].ToString()
+                });
+            return lista;
         }
 
+        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number), "0" when none is stored.</summary>
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
         {
-            throw new NotImplementedException();
+            object total = null;
+            if (TipoDoc == "NOTAVENTA")
+                total = Conexion.Escalar("select MontoTotal from PreVenta where Nro = @nro", "@nro", NroDoc);
+            return Convert.ToString(total ?? 0);
         }
     }
 }
