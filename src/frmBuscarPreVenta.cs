@@ -236,8 +236,8 @@ namespace JalroZo
                 // Setting the pickers raises ValueChanged, which loads the list and totals; the
                 // explicit load below repeats that work. Convert.ToInt32 throws if lblEmpleadoID
                 // was not set to a number, and the catch shows the message.
-                this.dtpFecha.Text = DateTime.Now.ToString();
-                this.dtpFechaFinal.Text = DateTime.Now.ToString();
+                this.dtpFecha.Text = DateTime.Now.ToShortDateString();
+                this.dtpFechaFinal.Text = DateTime.Now.ToShortDateString();
                 CargarListaPreVentas(dtpFecha.Text, dtpFechaFinal.Text, Convert.ToInt32(lblEmpleadoID.Text));
             }
             catch (Exception ex)

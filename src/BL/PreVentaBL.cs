@@ -130,7 +130,10 @@ namespace BL
                 "@hasta", Convert.ToDateTime(FecFin).Date);
         }
 
-        /// <summary>Throws when the warehouse's stock of a product, plus what the line already took (Devuelto), can't cover it.</summary>
+        /// <summary>
+        /// Throws when the warehouse's stock of a product, plus what the line already took (Devuelto), can't cover it;
+        /// a note left with no lines (one just registered) is removed first.
+        /// </summary>
         private void VerificarStock(PreVenta.DetallePreVenta detalle, int idAlmacen, double Devuelto)
         {
             DataTable tabla = Conexion.Tabla(
@@ -139,7 +142,11 @@ namespace BL
                 "where pa.ProductoID = @producto and pa.DatosAlmacenID = @almacen and p.Tipo = 'PRODUCTO'",
                 "@devuelto", Devuelto, "@cantidad", detalle.Cantidad, "@unidad", detalle.UnidadID, "@producto", detalle.ProductoID, "@almacen", idAlmacen);
             if (tabla.Rows.Count > 0 && Convert.ToDouble(tabla.Rows[0]["Queda"]) < 0)
-                throw new Exception("STOCK INSUFICIENTE DE " + tabla.Rows[0]["NombreProducto"] + ": NO SE REGISTRO LA NOTA DE VENTA");
+            {
+                Conexion.Ejecutar("delete from PreVenta where PreVentaID = @id and not exists (select * from DetallePreVenta where PreVentaID = @id)",
+                    "@id", detalle.PreVentaID);
+                throw new Exception("STOCK INSUFICIENTE DE " + tabla.Rows[0]["NombreProducto"]);
+            }
         }
 
         /// <summary>The header's values as command parameters, followed by the extra pairs given.</summary>

@@ -11,12 +11,7 @@ namespace BL
         {
             List<Temporal> lista = new List<Temporal>();
             foreach (DataRow fila in Conexion.Tabla("select TasaCambio, IGV, MonedaVentas from Temporal order by TemporalID").Rows)
-                lista.Add(new Temporal
-                {
-                    TasaCambio = Convert.ToDouble(fila["TasaCambio"]),
-                    IGV = Convert.ToDouble(fila["IGV"]),
-                    MonedaVentas = fila["MonedaVentas"].ToString()
-                });
+                lista.Add(new Temporal { TasaCambio = Convert.ToDouble(fila["TasaCambio"]), IGV = Convert.ToDouble(fila["IGV"]), MonedaVentas = Convert.ToString(fila["MonedaVentas"]) });
             return lista;
         }
 
