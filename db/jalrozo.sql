@@ -138,6 +138,22 @@ create table Unidad (
   PorcentajeDescuentoMax double not null default 0
 );
 
+-- The unit names offered when adding units to a product, with their usual yield.
+create table UnidadMedida (
+  UnidadMedidaID int auto_increment primary key,
+  NameUnidad varchar(50) not null,
+  Rendimiento double not null default 1
+);
+insert into UnidadMedida (NameUnidad, Rendimiento) values ('UNIDAD', 1), ('DOCENA', 12), ('CIENTO', 100), ('CAJA', 1), ('PAQUETE', 1), ('METRO', 1), ('ROLLO', 1);
+
+-- The numbered characteristics of a product.
+create table CaracteristicasProd (
+  idCaracProd int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  NroItem int not null,
+  Descripcion varchar(200) not null
+);
+
 -- == Personas: hijos, proveedores, transportistas ==
 
 -- The children of each employee (frmEmpleado's HIJO(s) tab).
@@ -249,6 +265,52 @@ create table CuotaCredito (
 
 -- == Compras y series ==
 
+-- A purchase in a warehouse: the supplier's voucher, the supplier and carrier (by RUC), the freight
+-- and its document, the totals, and the amount taken from the warehouse's cash (MontoCaja).
+create table RegCompra (
+  RegCompraID int auto_increment primary key,
+  TipoComprobante varchar(20) not null default '',
+  NroRegCompra varchar(30) not null,
+  FecRegComprobante date not null,
+  MonedaComprobante varchar(10) not null,
+  TCambioComprobante double not null default 1,
+  SubTotal double not null default 0,
+  IGVComprobante double not null default 0,
+  Total double not null default 0,
+  RUCProvedor varchar(11) not null default '',
+  ProvCiudad varchar(50) not null default '',
+  RUCTransportista varchar(11) not null default '',
+  CostoTrans double not null default 0,
+  EstadoPago varchar(20) not null default '',
+  IGV double not null default 0,
+  ImporteTotal double not null default 0,
+  DescuentoDoc double not null default 0,
+  IncluyeIGV varchar(2) not null default '',
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  NroGuiaR varchar(30) not null default '',
+  FecFlete date null,
+  TipoDocFlete varchar(20) not null default '',
+  NroDocFlete varchar(30) not null default '',
+  MontoCaja double not null default 0
+);
+
+-- The history of each warehouse: one row per purchase line, with the quantity in the unit bought
+-- (its stock effect is Cantidad x Unidad.Rendimiento), the line cost and the prices set.
+create table HistorialAlmacen (
+  HistorialAlmacenID int auto_increment primary key,
+  RegCompraID int not null references RegCompra(RegCompraID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  FecReg date not null,
+  Cantidad double not null,
+  CostoTotal double not null default 0,
+  PrecioVenta double not null default 0,
+  DescuentoMax double not null default 0,
+  TasaCambio double not null default 1,
+  TipoDoc varchar(2) not null default ''
+);
+
 -- Serial numbers of the products bought (RegCompraID), available (ACTIVO) until a sale note takes them.
 create table Serie (
   SerieID int auto_increment primary key,
@@ -266,6 +328,22 @@ create table Serie (
 -- == Mantenimiento ==
 
 -- == Servicios, herramientas, vehiculos, ensamblados ==
+
+-- The shop's own tools and vehicles (not for sale).
+create table Herramienta (
+  HerramientaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default '',
+  Cantidad int not null default 0
+);
+
+create table Vehiculo (
+  VehiculoID int auto_increment primary key,
+  Placa varchar(10) not null,
+  Marca varchar(50) not null default '',
+  Modelo varchar(50) not null default '',
+  Descripcion varchar(200) not null default ''
+);
 
 -- A service is a product of Tipo 'SERVICIO' (its units in Unidad, its text in Descripcion), sold at
 -- Costo, with CostoManoObra its labour cost.

@@ -15,12 +15,14 @@ namespace BL
             return lista;
         }
 
-        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number), "0" when none is stored.</summary>
+        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it), "0" when none is stored.</summary>
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
         {
             object total = null;
             if (TipoDoc == "NOTAVENTA")
                 total = Conexion.Escalar("select MontoTotal from PreVenta where Nro = @nro", "@nro", NroDoc);
+            else if (TipoDoc == "REGCOMPRA")
+                total = Conexion.Escalar("select Total from RegCompra where NroRegCompra = @nro order by RegCompraID desc limit 1", "@nro", NroDoc);
             return Convert.ToString(total ?? 0);
         }
     }
