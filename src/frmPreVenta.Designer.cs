@@ -188,7 +188,7 @@ namespace JalroZo
             this.gbSeries.Controls.Add(this.lblidProdSerie);
             this.gbSeries.Controls.Add(this.lblPrestamo);
             this.gbSeries.Controls.Add(this.btnCerrarSerie);
-            this.gbSeries.Location = new Point(180, 200);
+            this.gbSeries.Location = new Point(250, 150);
             this.gbSeries.Name = "gbSeries";
             this.gbSeries.Size = new Size(520, 260);
             this.gbSeries.Text = "SERIES DEL PRODUCTO";
@@ -218,7 +218,7 @@ namespace JalroZo
             this.gbDatos.Controls.Add(this.lblUtilidadTotal);
             this.gbDatos.Location = new Point(5, 0);
             this.gbDatos.Name = "gbDatos";
-            this.gbDatos.Size = new Size(870, 645);
+            this.gbDatos.Size = new Size(960, 478);
             this.gbDatos.Text = "";
             this.gbDatos.TabIndex = 2;
             // groupBox4
@@ -245,9 +245,9 @@ namespace JalroZo
             this.groupBox4.Controls.Add(this.lblCreditoMaxCliente);
             this.groupBox4.Controls.Add(this.dgvParaEliminar);
             this.groupBox4.Controls.Add(this.dgvProductosEliminar);
-            this.groupBox4.Location = new Point(880, 0);
+            this.groupBox4.Location = new Point(970, 0);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new Size(125, 645);
+            this.groupBox4.Size = new Size(125, 478);
             this.groupBox4.Text = "";
             this.groupBox4.TabIndex = 3;
             // dgvListaClientes
@@ -256,13 +256,13 @@ namespace JalroZo
             this.dgvListaClientes.BackgroundColor = Color.White;
             this.dgvListaClientes.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvListaClientes.ColumnHeadersVisible = false;
-            this.dgvListaClientes.Location = new Point(70, 75);
+            this.dgvListaClientes.Location = new Point(70, 73);
             this.dgvListaClientes.MultiSelect = false;
             this.dgvListaClientes.Name = "dgvListaClientes";
             this.dgvListaClientes.ReadOnly = true;
             this.dgvListaClientes.RowHeadersVisible = false;
             this.dgvListaClientes.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dgvListaClientes.Size = new Size(330, 0);
+            this.dgvListaClientes.Size = new Size(300, 0);
             this.dgvListaClientes.Visible = false;
             this.dgvListaClientes.TabIndex = 1;
             this.dgvListaClientes.CellClick += new DataGridViewCellEventHandler(this.dgvListaClientes_CellClick);
@@ -272,13 +272,13 @@ namespace JalroZo
             this.dgvListaDirecciones.BackgroundColor = Color.White;
             this.dgvListaDirecciones.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvListaDirecciones.ColumnHeadersVisible = false;
-            this.dgvListaDirecciones.Location = new Point(85, 101);
+            this.dgvListaDirecciones.Location = new Point(85, 99);
             this.dgvListaDirecciones.MultiSelect = false;
             this.dgvListaDirecciones.Name = "dgvListaDirecciones";
             this.dgvListaDirecciones.ReadOnly = true;
             this.dgvListaDirecciones.RowHeadersVisible = false;
             this.dgvListaDirecciones.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dgvListaDirecciones.Size = new Size(320, 0);
+            this.dgvListaDirecciones.Size = new Size(290, 0);
             this.dgvListaDirecciones.Visible = false;
             this.dgvListaDirecciones.TabIndex = 2;
             this.dgvListaDirecciones.CellClick += new DataGridViewCellEventHandler(this.dgvListaDirecciones_CellClick);
@@ -302,9 +302,9 @@ namespace JalroZo
             this.groupBox2.Controls.Add(this.txtDirecCliente);
             this.groupBox2.Controls.Add(this.label26);
             this.groupBox2.Controls.Add(this.txtDescripDoc);
-            this.groupBox2.Location = new Point(5, 10);
+            this.groupBox2.Location = new Point(5, 8);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new Size(860, 100);
+            this.groupBox2.Size = new Size(705, 100);
             this.groupBox2.Text = "DATOS DE LA NOTA DE VENTA";
             this.groupBox2.TabIndex = 3;
             // groupBox6
@@ -316,9 +316,9 @@ namespace JalroZo
             this.groupBox6.Controls.Add(this.btnReciboIngreso);
             this.groupBox6.Controls.Add(this.label20);
             this.groupBox6.Controls.Add(this.txtAcuentaXRecibo);
-            this.groupBox6.Location = new Point(5, 112);
+            this.groupBox6.Location = new Point(715, 8);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new Size(860, 45);
+            this.groupBox6.Size = new Size(240, 100);
             this.groupBox6.Text = "PROFORMA / RECIBO DE INGRESO";
             this.groupBox6.TabIndex = 4;
             // groupBox1
@@ -343,9 +343,9 @@ namespace JalroZo
             this.groupBox1.Controls.Add(this.txtGarantia);
             this.groupBox1.Controls.Add(this.lblDescuento);
             this.groupBox1.Controls.Add(this.lblDescuentoMax);
-            this.groupBox1.Location = new Point(5, 160);
+            this.groupBox1.Location = new Point(5, 110);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(860, 100);
+            this.groupBox1.Size = new Size(950, 75);
             this.groupBox1.Text = "DETALLE DE PRODUCTO";
             this.groupBox1.TabIndex = 5;
             // CantidadProd
@@ -406,19 +406,19 @@ namespace JalroZo
             this.dgvDetallePreVenta.AllowUserToDeleteRows = false;
             this.dgvDetallePreVenta.BackgroundColor = Color.White;
             this.dgvDetallePreVenta.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvDetallePreVenta.Location = new Point(5, 265);
+            this.dgvDetallePreVenta.Location = new Point(5, 190);
             this.dgvDetallePreVenta.MultiSelect = false;
             this.dgvDetallePreVenta.Name = "dgvDetallePreVenta";
             this.dgvDetallePreVenta.ReadOnly = true;
             this.dgvDetallePreVenta.RowHeadersVisible = false;
             this.dgvDetallePreVenta.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dgvDetallePreVenta.Size = new Size(860, 200);
+            this.dgvDetallePreVenta.Size = new Size(950, 180);
             this.dgvDetallePreVenta.TabIndex = 6;
             this.dgvDetallePreVenta.CellContentClick += new DataGridViewCellEventHandler(this.dgvDetallePreVenta_CellContentClick);
             this.dgvDetallePreVenta.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvDetallePreVenta_CellDoubleClick);
             // cbMostrarAllSeries
             this.cbMostrarAllSeries.AutoSize = true;
-            this.cbMostrarAllSeries.Location = new Point(8, 470);
+            this.cbMostrarAllSeries.Location = new Point(8, 374);
             this.cbMostrarAllSeries.Name = "cbMostrarAllSeries";
             this.cbMostrarAllSeries.Text = "MOSTRAR SERIES DEL PRODUCTO";
             this.cbMostrarAllSeries.UseVisualStyleBackColor = true;
@@ -437,21 +437,21 @@ namespace JalroZo
             this.groupBox5.Controls.Add(this.txtVuelto);
             this.groupBox5.Controls.Add(this.label12);
             this.groupBox5.Controls.Add(this.txtEstadoPago);
-            this.groupBox5.Location = new Point(5, 495);
+            this.groupBox5.Location = new Point(5, 392);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new Size(520, 145);
+            this.groupBox5.Size = new Size(600, 80);
             this.groupBox5.Text = "FORMA DE PAGO";
             this.groupBox5.TabIndex = 8;
             // label24
             this.label24.AutoSize = true;
-            this.label24.Location = new Point(540, 500);
+            this.label24.Location = new Point(615, 403);
             this.label24.Name = "label24";
             this.label24.Text = "DESCUENTO:";
             this.label24.TabIndex = 9;
             // txtDescuento
-            this.txtDescuento.Location = new Point(640, 497);
+            this.txtDescuento.Location = new Point(700, 400);
             this.txtDescuento.Name = "txtDescuento";
-            this.txtDescuento.Size = new Size(100, 20);
+            this.txtDescuento.Size = new Size(90, 20);
             this.txtDescuento.Text = "0";
             this.txtDescuento.TabIndex = 10;
             this.txtDescuento.Enter += new EventHandler(this.txtDescuento_Enter);
@@ -459,70 +459,70 @@ namespace JalroZo
             this.txtDescuento.TextChanged += new EventHandler(this.txtDescuento_TextChanged);
             // label8
             this.label8.AutoSize = true;
-            this.label8.Location = new Point(540, 528);
+            this.label8.Location = new Point(615, 431);
             this.label8.Name = "label8";
             this.label8.Text = "SUB TOTAL:";
             this.label8.TabIndex = 11;
             // lblMoneda2
             this.lblMoneda2.AutoSize = true;
-            this.lblMoneda2.Location = new Point(610, 528);
+            this.lblMoneda2.Location = new Point(678, 431);
             this.lblMoneda2.Name = "lblMoneda2";
             this.lblMoneda2.Text = "S/.";
             this.lblMoneda2.TabIndex = 12;
             // txtSubTotal
-            this.txtSubTotal.Location = new Point(640, 525);
+            this.txtSubTotal.Location = new Point(700, 428);
             this.txtSubTotal.Name = "txtSubTotal";
             this.txtSubTotal.ReadOnly = true;
-            this.txtSubTotal.Size = new Size(100, 20);
+            this.txtSubTotal.Size = new Size(90, 20);
             this.txtSubTotal.Text = "0";
             this.txtSubTotal.TabIndex = 13;
             // label11
             this.label11.AutoSize = true;
-            this.label11.Location = new Point(540, 556);
+            this.label11.Location = new Point(800, 403);
             this.label11.Name = "label11";
             this.label11.Text = "I.G.V.";
             this.label11.TabIndex = 14;
             // lblImpuesto
             this.lblImpuesto.AutoSize = true;
-            this.lblImpuesto.Location = new Point(580, 556);
+            this.lblImpuesto.Location = new Point(838, 403);
             this.lblImpuesto.Name = "lblImpuesto";
             this.lblImpuesto.Text = "18%";
             this.lblImpuesto.TabIndex = 15;
             // lblMoneda3
             this.lblMoneda3.AutoSize = true;
-            this.lblMoneda3.Location = new Point(610, 556);
+            this.lblMoneda3.Location = new Point(868, 403);
             this.lblMoneda3.Name = "lblMoneda3";
             this.lblMoneda3.Text = "S/.";
             this.lblMoneda3.TabIndex = 16;
             // txtIGV
-            this.txtIGV.Location = new Point(640, 553);
+            this.txtIGV.Location = new Point(890, 400);
             this.txtIGV.Name = "txtIGV";
             this.txtIGV.ReadOnly = true;
-            this.txtIGV.Size = new Size(100, 20);
+            this.txtIGV.Size = new Size(65, 20);
             this.txtIGV.Text = "0";
             this.txtIGV.TabIndex = 17;
             // label9
             this.label9.AutoSize = true;
-            this.label9.Location = new Point(540, 584);
+            this.label9.Location = new Point(800, 431);
             this.label9.Name = "label9";
             this.label9.Text = "TOTAL:";
             this.label9.TabIndex = 18;
             // lblMoneda1
             this.lblMoneda1.AutoSize = true;
-            this.lblMoneda1.Location = new Point(610, 584);
+            this.lblMoneda1.Location = new Point(868, 431);
             this.lblMoneda1.Name = "lblMoneda1";
             this.lblMoneda1.Text = "S/.";
             this.lblMoneda1.TabIndex = 19;
             // txtTotal
-            this.txtTotal.Location = new Point(640, 581);
+            this.txtTotal.Location = new Point(890, 428);
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.ReadOnly = true;
-            this.txtTotal.Size = new Size(100, 20);
+            this.txtTotal.Size = new Size(65, 20);
             this.txtTotal.Text = "0";
             this.txtTotal.TabIndex = 20;
             // lblUtilidadTotal
             this.lblUtilidadTotal.AutoSize = true;
-            this.lblUtilidadTotal.Location = new Point(750, 584);
+            this.lblUtilidadTotal.Location = new Point(800, 455);
             this.lblUtilidadTotal.Name = "lblUtilidadTotal";
             this.lblUtilidadTotal.Text = "0";
             this.lblUtilidadTotal.Visible = false;
@@ -595,7 +595,7 @@ namespace JalroZo
             this.btnCalcularNuevoMonto.Click += new EventHandler(this.btnCalcularNuevoMonto_Click);
             // cbDejarCostoCero
             this.cbDejarCostoCero.AutoSize = true;
-            this.cbDejarCostoCero.Location = new Point(705, 19);
+            this.cbDejarCostoCero.Location = new Point(570, 47);
             this.cbDejarCostoCero.Name = "cbDejarCostoCero";
             this.cbDejarCostoCero.Text = "CANJE POR GARANTIA";
             this.cbDejarCostoCero.UseVisualStyleBackColor = true;
@@ -611,7 +611,7 @@ namespace JalroZo
             this.txtCliente.CharacterCasing = CharacterCasing.Upper;
             this.txtCliente.Location = new Point(65, 45);
             this.txtCliente.Name = "txtCliente";
-            this.txtCliente.Size = new Size(330, 20);
+            this.txtCliente.Size = new Size(300, 20);
             this.txtCliente.TabIndex = 11;
             this.txtCliente.Enter += new EventHandler(this.txtCliente_Enter);
             this.txtCliente.Leave += new EventHandler(this.txtCliente_Leave);
@@ -619,7 +619,7 @@ namespace JalroZo
             this.txtCliente.KeyDown += new KeyEventHandler(this.txtCliente_KeyDown);
             this.txtCliente.KeyPress += new KeyPressEventHandler(this.txtCliente_KeyPress);
             // btnNuevoCliente
-            this.btnNuevoCliente.Location = new Point(400, 43);
+            this.btnNuevoCliente.Location = new Point(370, 43);
             this.btnNuevoCliente.Name = "btnNuevoCliente";
             this.btnNuevoCliente.Size = new Size(30, 24);
             this.btnNuevoCliente.Text = "+";
@@ -628,16 +628,16 @@ namespace JalroZo
             this.btnNuevoCliente.Click += new EventHandler(this.btnNuevoCliente_Click);
             // label6
             this.label6.AutoSize = true;
-            this.label6.Location = new Point(440, 48);
+            this.label6.Location = new Point(410, 48);
             this.label6.Name = "label6";
             this.label6.Text = "RUC/DNI:";
             this.label6.TabIndex = 13;
             // txtDNICliente
             this.txtDNICliente.BackColor = Color.PaleGreen;
-            this.txtDNICliente.Location = new Point(495, 45);
+            this.txtDNICliente.Location = new Point(465, 45);
             this.txtDNICliente.Name = "txtDNICliente";
             this.txtDNICliente.ReadOnly = true;
-            this.txtDNICliente.Size = new Size(100, 20);
+            this.txtDNICliente.Size = new Size(95, 20);
             this.txtDNICliente.TabIndex = 14;
             this.txtDNICliente.KeyPress += new KeyPressEventHandler(this.txtDNICliente_KeyPress);
             // label4
@@ -650,7 +650,7 @@ namespace JalroZo
             this.txtDirecCliente.CharacterCasing = CharacterCasing.Upper;
             this.txtDirecCliente.Location = new Point(80, 71);
             this.txtDirecCliente.Name = "txtDirecCliente";
-            this.txtDirecCliente.Size = new Size(320, 20);
+            this.txtDirecCliente.Size = new Size(290, 20);
             this.txtDirecCliente.TabIndex = 16;
             this.txtDirecCliente.Enter += new EventHandler(this.txtDirecCliente_Enter);
             this.txtDirecCliente.Leave += new EventHandler(this.txtDirecCliente_Leave);
@@ -659,15 +659,15 @@ namespace JalroZo
             this.txtDirecCliente.KeyPress += new KeyPressEventHandler(this.txtDirecCliente_KeyPress);
             // label26
             this.label26.AutoSize = true;
-            this.label26.Location = new Point(410, 74);
+            this.label26.Location = new Point(380, 74);
             this.label26.Name = "label26";
             this.label26.Text = "DESCRIPCION:";
             this.label26.TabIndex = 17;
             // txtDescripDoc
             this.txtDescripDoc.CharacterCasing = CharacterCasing.Upper;
-            this.txtDescripDoc.Location = new Point(490, 71);
+            this.txtDescripDoc.Location = new Point(460, 71);
             this.txtDescripDoc.Name = "txtDescripDoc";
-            this.txtDescripDoc.Size = new Size(360, 20);
+            this.txtDescripDoc.Size = new Size(235, 20);
             this.txtDescripDoc.TabIndex = 18;
             // label22
             this.label22.AutoSize = true;
@@ -676,13 +676,13 @@ namespace JalroZo
             this.label22.Text = "PROFORMA:";
             this.label22.TabIndex = 1;
             // txtNroProforma
-            this.txtNroProforma.Location = new Point(75, 17);
+            this.txtNroProforma.Location = new Point(85, 17);
             this.txtNroProforma.Name = "txtNroProforma";
             this.txtNroProforma.ReadOnly = true;
-            this.txtNroProforma.Size = new Size(100, 20);
+            this.txtNroProforma.Size = new Size(120, 20);
             this.txtNroProforma.TabIndex = 2;
             // btnProforma
-            this.btnProforma.Location = new Point(180, 15);
+            this.btnProforma.Location = new Point(207, 15);
             this.btnProforma.Name = "btnProforma";
             this.btnProforma.Size = new Size(30, 24);
             this.btnProforma.Text = "...";
@@ -690,18 +690,18 @@ namespace JalroZo
             this.btnProforma.TabIndex = 3;
             // label15
             this.label15.AutoSize = true;
-            this.label15.Location = new Point(230, 20);
+            this.label15.Location = new Point(8, 48);
             this.label15.Name = "label15";
             this.label15.Text = "RECIBO:";
             this.label15.TabIndex = 4;
             // txtReciboIngreso
-            this.txtReciboIngreso.Location = new Point(280, 17);
+            this.txtReciboIngreso.Location = new Point(85, 45);
             this.txtReciboIngreso.Name = "txtReciboIngreso";
             this.txtReciboIngreso.ReadOnly = true;
-            this.txtReciboIngreso.Size = new Size(100, 20);
+            this.txtReciboIngreso.Size = new Size(120, 20);
             this.txtReciboIngreso.TabIndex = 5;
             // btnReciboIngreso
-            this.btnReciboIngreso.Location = new Point(385, 15);
+            this.btnReciboIngreso.Location = new Point(207, 43);
             this.btnReciboIngreso.Name = "btnReciboIngreso";
             this.btnReciboIngreso.Size = new Size(30, 24);
             this.btnReciboIngreso.Text = "...";
@@ -709,12 +709,12 @@ namespace JalroZo
             this.btnReciboIngreso.TabIndex = 6;
             // label20
             this.label20.AutoSize = true;
-            this.label20.Location = new Point(435, 20);
+            this.label20.Location = new Point(8, 76);
             this.label20.Name = "label20";
             this.label20.Text = "A CUENTA:";
             this.label20.TabIndex = 7;
             // txtAcuentaXRecibo
-            this.txtAcuentaXRecibo.Location = new Point(500, 17);
+            this.txtAcuentaXRecibo.Location = new Point(85, 73);
             this.txtAcuentaXRecibo.Name = "txtAcuentaXRecibo";
             this.txtAcuentaXRecibo.ReadOnly = true;
             this.txtAcuentaXRecibo.Size = new Size(80, 20);
@@ -740,13 +740,13 @@ namespace JalroZo
             this.barraMenuProdServ.Items.AddRange(new ToolStripItem[] {this.btnAgregarProducto, this.btnActualizarProducto, this.btnCancelarUpdateProduc});
             this.barraMenuProdServ.Dock = DockStyle.None;
             this.barraMenuProdServ.GripStyle = ToolStripGripStyle.Hidden;
-            this.barraMenuProdServ.Location = new Point(8, 14);
+            this.barraMenuProdServ.Location = new Point(8, 12);
             this.barraMenuProdServ.Name = "barraMenuProdServ";
-            this.barraMenuProdServ.Size = new Size(300, 25);
+            this.barraMenuProdServ.Size = new Size(220, 25);
             this.barraMenuProdServ.TabIndex = 1;
             // cbTodosMismaGarantia
             this.cbTodosMismaGarantia.AutoSize = true;
-            this.cbTodosMismaGarantia.Location = new Point(320, 18);
+            this.cbTodosMismaGarantia.Location = new Point(700, 47);
             this.cbTodosMismaGarantia.Name = "cbTodosMismaGarantia";
             this.cbTodosMismaGarantia.Text = "MISMA GARANTIA PARA TODOS";
             this.cbTodosMismaGarantia.UseVisualStyleBackColor = true;
@@ -754,46 +754,46 @@ namespace JalroZo
             this.cbTodosMismaGarantia.CheckedChanged += new EventHandler(this.cbTodosMismaGarantia_CheckedChanged);
             // lblCodigoProducto
             this.lblCodigoProducto.AutoSize = true;
-            this.lblCodigoProducto.Location = new Point(560, 18);
+            this.lblCodigoProducto.Location = new Point(800, 20);
             this.lblCodigoProducto.Name = "lblCodigoProducto";
             this.lblCodigoProducto.Text = "";
             this.lblCodigoProducto.Visible = false;
             this.lblCodigoProducto.TabIndex = 3;
             // lblCodiProdTempo
             this.lblCodiProdTempo.AutoSize = true;
-            this.lblCodiProdTempo.Location = new Point(600, 18);
+            this.lblCodiProdTempo.Location = new Point(830, 20);
             this.lblCodiProdTempo.Name = "lblCodiProdTempo";
             this.lblCodiProdTempo.Text = "";
             this.lblCodiProdTempo.Visible = false;
             this.lblCodiProdTempo.TabIndex = 4;
             // lblNroFila
             this.lblNroFila.AutoSize = true;
-            this.lblNroFila.Location = new Point(640, 18);
+            this.lblNroFila.Location = new Point(860, 20);
             this.lblNroFila.Name = "lblNroFila";
             this.lblNroFila.Text = "";
             this.lblNroFila.Visible = false;
             this.lblNroFila.TabIndex = 5;
             // lblPrecioCompra
             this.lblPrecioCompra.AutoSize = true;
-            this.lblPrecioCompra.Location = new Point(680, 18);
+            this.lblPrecioCompra.Location = new Point(890, 20);
             this.lblPrecioCompra.Name = "lblPrecioCompra";
             this.lblPrecioCompra.Text = "";
             this.lblPrecioCompra.Visible = false;
             this.lblPrecioCompra.TabIndex = 6;
             // label19
             this.label19.AutoSize = true;
-            this.label19.Location = new Point(8, 47);
+            this.label19.Location = new Point(235, 20);
             this.label19.Name = "label19";
             this.label19.Text = "PRODUCTO:";
             this.label19.TabIndex = 7;
             // txtProducto
-            this.txtProducto.Location = new Point(70, 44);
+            this.txtProducto.Location = new Point(300, 17);
             this.txtProducto.Name = "txtProducto";
             this.txtProducto.ReadOnly = true;
             this.txtProducto.Size = new Size(300, 20);
             this.txtProducto.TabIndex = 8;
             // btnBuscarProducto
-            this.btnBuscarProducto.Location = new Point(375, 42);
+            this.btnBuscarProducto.Location = new Point(605, 15);
             this.btnBuscarProducto.Name = "btnBuscarProducto";
             this.btnBuscarProducto.Size = new Size(80, 24);
             this.btnBuscarProducto.Text = "BUSCAR";
@@ -802,24 +802,24 @@ namespace JalroZo
             this.btnBuscarProducto.Click += new EventHandler(this.btnBuscarProducto_Click);
             // label3
             this.label3.AutoSize = true;
-            this.label3.Location = new Point(465, 47);
+            this.label3.Location = new Point(695, 20);
             this.label3.Name = "label3";
             this.label3.Text = "STOCK:";
             this.label3.TabIndex = 10;
             // txtStockActual
-            this.txtStockActual.Location = new Point(510, 44);
+            this.txtStockActual.Location = new Point(740, 17);
             this.txtStockActual.Name = "txtStockActual";
             this.txtStockActual.ReadOnly = true;
-            this.txtStockActual.Size = new Size(60, 20);
+            this.txtStockActual.Size = new Size(50, 20);
             this.txtStockActual.TabIndex = 11;
             // label18
             this.label18.AutoSize = true;
-            this.label18.Location = new Point(8, 75);
+            this.label18.Location = new Point(8, 48);
             this.label18.Name = "label18";
             this.label18.Text = "CANT.:";
             this.label18.TabIndex = 12;
             // txtCantidad
-            this.txtCantidad.Location = new Point(70, 72);
+            this.txtCantidad.Location = new Point(50, 45);
             this.txtCantidad.Name = "txtCantidad";
             this.txtCantidad.Size = new Size(50, 20);
             this.txtCantidad.TabIndex = 13;
@@ -828,14 +828,14 @@ namespace JalroZo
             this.txtCantidad.KeyPress += new KeyPressEventHandler(this.txtCantidad_KeyPress);
             // label25
             this.label25.AutoSize = true;
-            this.label25.Location = new Point(130, 75);
+            this.label25.Location = new Point(110, 48);
             this.label25.Name = "label25";
             this.label25.Text = "UNIDAD:";
             this.label25.TabIndex = 14;
             // cmbUnidad
             this.cmbUnidad.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbUnidad.FormattingEnabled = true;
-            this.cmbUnidad.Location = new Point(185, 72);
+            this.cmbUnidad.Location = new Point(165, 45);
             this.cmbUnidad.Name = "cmbUnidad";
             this.cmbUnidad.Size = new Size(110, 21);
             this.cmbUnidad.TabIndex = 15;
@@ -845,12 +845,12 @@ namespace JalroZo
             this.cmbUnidad.Leave += new EventHandler(this.cmbUnidad_Leave);
             // label17
             this.label17.AutoSize = true;
-            this.label17.Location = new Point(305, 75);
+            this.label17.Location = new Point(285, 48);
             this.label17.Name = "label17";
             this.label17.Text = "PRECIO:";
             this.label17.TabIndex = 16;
             // txtPrecioVenta
-            this.txtPrecioVenta.Location = new Point(355, 72);
+            this.txtPrecioVenta.Location = new Point(335, 45);
             this.txtPrecioVenta.Name = "txtPrecioVenta";
             this.txtPrecioVenta.Size = new Size(70, 20);
             this.txtPrecioVenta.TabIndex = 17;
@@ -860,12 +860,12 @@ namespace JalroZo
             this.txtPrecioVenta.KeyPress += new KeyPressEventHandler(this.txtPrecioVenta_KeyPress);
             // label23
             this.label23.AutoSize = true;
-            this.label23.Location = new Point(435, 75);
+            this.label23.Location = new Point(415, 48);
             this.label23.Name = "label23";
             this.label23.Text = "GARANTIA:";
             this.label23.TabIndex = 18;
             // txtGarantia
-            this.txtGarantia.Location = new Point(505, 72);
+            this.txtGarantia.Location = new Point(485, 45);
             this.txtGarantia.Name = "txtGarantia";
             this.txtGarantia.Size = new Size(40, 20);
             this.txtGarantia.TabIndex = 19;
@@ -874,19 +874,19 @@ namespace JalroZo
             this.txtGarantia.KeyPress += new KeyPressEventHandler(this.txtGarantia_KeyPress);
             // lblDescuento
             this.lblDescuento.AutoSize = true;
-            this.lblDescuento.Location = new Point(560, 75);
+            this.lblDescuento.Location = new Point(535, 48);
             this.lblDescuento.Name = "lblDescuento";
             this.lblDescuento.Text = "DSCTO. MAX.:";
             this.lblDescuento.TabIndex = 20;
             // lblDescuentoMax
             this.lblDescuentoMax.AutoSize = true;
-            this.lblDescuentoMax.Location = new Point(640, 75);
+            this.lblDescuentoMax.Location = new Point(615, 48);
             this.lblDescuentoMax.Name = "lblDescuentoMax";
             this.lblDescuentoMax.Text = "";
             this.lblDescuentoMax.TabIndex = 21;
             // label13
             this.label13.AutoSize = true;
-            this.label13.Location = new Point(8, 22);
+            this.label13.Location = new Point(8, 23);
             this.label13.Name = "label13";
             this.label13.Text = "FORMA PAGO:";
             this.label13.TabIndex = 1;
@@ -894,19 +894,19 @@ namespace JalroZo
             this.cmbFormaPago.Items.AddRange(new object[] {"CONTADO", "CREDITO"});
             this.cmbFormaPago.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbFormaPago.FormattingEnabled = true;
-            this.cmbFormaPago.Location = new Point(90, 19);
+            this.cmbFormaPago.Location = new Point(90, 20);
             this.cmbFormaPago.Name = "cmbFormaPago";
             this.cmbFormaPago.Size = new Size(100, 21);
             this.cmbFormaPago.TabIndex = 2;
             this.cmbFormaPago.SelectedIndexChanged += new EventHandler(this.cmbFormaPago_SelectedIndexChanged);
             // label14
             this.label14.AutoSize = true;
-            this.label14.Location = new Point(200, 22);
+            this.label14.Location = new Point(200, 23);
             this.label14.Name = "label14";
             this.label14.Text = "NRO DIAS:";
             this.label14.TabIndex = 3;
             // txtNroDias
-            this.txtNroDias.Location = new Point(265, 19);
+            this.txtNroDias.Location = new Point(265, 20);
             this.txtNroDias.Name = "txtNroDias";
             this.txtNroDias.Size = new Size(50, 20);
             this.txtNroDias.Text = "0";
@@ -914,24 +914,24 @@ namespace JalroZo
             this.txtNroDias.TextChanged += new EventHandler(this.txtNroDias_TextChanged);
             // label16
             this.label16.AutoSize = true;
-            this.label16.Location = new Point(325, 22);
+            this.label16.Location = new Point(325, 23);
             this.label16.Name = "label16";
             this.label16.Text = "VENCE:";
             this.label16.TabIndex = 5;
             // dtpFecVence
             this.dtpFecVence.Format = DateTimePickerFormat.Short;
-            this.dtpFecVence.Location = new Point(375, 19);
+            this.dtpFecVence.Location = new Point(375, 20);
             this.dtpFecVence.Name = "dtpFecVence";
             this.dtpFecVence.Size = new Size(100, 20);
             this.dtpFecVence.TabIndex = 6;
             // label21
             this.label21.AutoSize = true;
-            this.label21.Location = new Point(8, 50);
+            this.label21.Location = new Point(8, 51);
             this.label21.Name = "label21";
             this.label21.Text = "PAGO CON:";
             this.label21.TabIndex = 7;
             // txtPago
-            this.txtPago.Location = new Point(90, 47);
+            this.txtPago.Location = new Point(90, 48);
             this.txtPago.Name = "txtPago";
             this.txtPago.Size = new Size(100, 20);
             this.txtPago.Text = "0";
@@ -939,12 +939,12 @@ namespace JalroZo
             this.txtPago.TextChanged += new EventHandler(this.txtPago_TextChanged);
             // lblVueltoSaldo
             this.lblVueltoSaldo.AutoSize = true;
-            this.lblVueltoSaldo.Location = new Point(200, 50);
+            this.lblVueltoSaldo.Location = new Point(200, 51);
             this.lblVueltoSaldo.Name = "lblVueltoSaldo";
             this.lblVueltoSaldo.Text = "VUELTO:";
             this.lblVueltoSaldo.TabIndex = 9;
             // txtVuelto
-            this.txtVuelto.Location = new Point(265, 47);
+            this.txtVuelto.Location = new Point(265, 48);
             this.txtVuelto.Name = "txtVuelto";
             this.txtVuelto.ReadOnly = true;
             this.txtVuelto.Size = new Size(100, 20);
@@ -952,12 +952,12 @@ namespace JalroZo
             this.txtVuelto.TabIndex = 10;
             // label12
             this.label12.AutoSize = true;
-            this.label12.Location = new Point(8, 78);
+            this.label12.Location = new Point(375, 51);
             this.label12.Name = "label12";
             this.label12.Text = "ESTADO:";
             this.label12.TabIndex = 11;
             // txtEstadoPago
-            this.txtEstadoPago.Location = new Point(90, 75);
+            this.txtEstadoPago.Location = new Point(430, 48);
             this.txtEstadoPago.Name = "txtEstadoPago";
             this.txtEstadoPago.ReadOnly = true;
             this.txtEstadoPago.Size = new Size(100, 20);
@@ -1070,70 +1070,70 @@ namespace JalroZo
             this.dgvListaSerieDesactivar.TabIndex = 1;
             this.dgvListaSerieDesactivar.CellContentClick += new DataGridViewCellEventHandler(this.dgvListaSerieDesactivar_CellContentClick);
             // btnNuevo
-            this.btnNuevo.Location = new Point(10, 15);
+            this.btnNuevo.Location = new Point(10, 12);
             this.btnNuevo.Name = "btnNuevo";
-            this.btnNuevo.Size = new Size(105, 52);
+            this.btnNuevo.Size = new Size(105, 50);
             this.btnNuevo.Text = "NUEVO\n(F2)";
             this.btnNuevo.UseVisualStyleBackColor = true;
             this.btnNuevo.TabIndex = 1;
             this.btnNuevo.Click += new EventHandler(this.btnNuevo_Click);
             // btnBuscar
-            this.btnBuscar.Location = new Point(10, 75);
+            this.btnBuscar.Location = new Point(10, 68);
             this.btnBuscar.Name = "btnBuscar";
-            this.btnBuscar.Size = new Size(105, 52);
+            this.btnBuscar.Size = new Size(105, 50);
             this.btnBuscar.Text = "BUSCAR\n(F3)";
             this.btnBuscar.UseVisualStyleBackColor = true;
             this.btnBuscar.TabIndex = 2;
             this.btnBuscar.Click += new EventHandler(this.btnBuscar_Click);
             // btnGuardar
             this.btnGuardar.Enabled = false;
-            this.btnGuardar.Location = new Point(10, 135);
+            this.btnGuardar.Location = new Point(10, 124);
             this.btnGuardar.Name = "btnGuardar";
-            this.btnGuardar.Size = new Size(105, 52);
+            this.btnGuardar.Size = new Size(105, 50);
             this.btnGuardar.Text = "GUARDAR\n(F4)";
             this.btnGuardar.UseVisualStyleBackColor = true;
             this.btnGuardar.TabIndex = 3;
             this.btnGuardar.Click += new EventHandler(this.btnGuardar_Click);
             // btnActualizar
             this.btnActualizar.Enabled = false;
-            this.btnActualizar.Location = new Point(10, 195);
+            this.btnActualizar.Location = new Point(10, 180);
             this.btnActualizar.Name = "btnActualizar";
-            this.btnActualizar.Size = new Size(105, 52);
+            this.btnActualizar.Size = new Size(105, 50);
             this.btnActualizar.Text = "ACTUALIZAR\n(F5)";
             this.btnActualizar.UseVisualStyleBackColor = true;
             this.btnActualizar.TabIndex = 4;
             this.btnActualizar.Click += new EventHandler(this.btnActualizar_Click);
             // btnCancelar
             this.btnCancelar.Enabled = false;
-            this.btnCancelar.Location = new Point(10, 255);
+            this.btnCancelar.Location = new Point(10, 236);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Size = new Size(105, 52);
+            this.btnCancelar.Size = new Size(105, 50);
             this.btnCancelar.Text = "CANCELAR\n(F6)";
             this.btnCancelar.UseVisualStyleBackColor = true;
             this.btnCancelar.TabIndex = 5;
             this.btnCancelar.Click += new EventHandler(this.btnCancelar_Click);
             // btnImprimir
             this.btnImprimir.Enabled = false;
-            this.btnImprimir.Location = new Point(10, 315);
+            this.btnImprimir.Location = new Point(10, 292);
             this.btnImprimir.Name = "btnImprimir";
-            this.btnImprimir.Size = new Size(105, 52);
+            this.btnImprimir.Size = new Size(105, 50);
             this.btnImprimir.Text = "Imprimir\n(F7)";
             this.btnImprimir.UseVisualStyleBackColor = true;
             this.btnImprimir.TabIndex = 6;
             this.btnImprimir.Click += new EventHandler(this.btnImprimir_Click);
             // btnEliminar
             this.btnEliminar.Enabled = false;
-            this.btnEliminar.Location = new Point(10, 375);
+            this.btnEliminar.Location = new Point(10, 348);
             this.btnEliminar.Name = "btnEliminar";
-            this.btnEliminar.Size = new Size(105, 52);
+            this.btnEliminar.Size = new Size(105, 50);
             this.btnEliminar.Text = "ELIMINAR";
             this.btnEliminar.UseVisualStyleBackColor = true;
             this.btnEliminar.TabIndex = 7;
             this.btnEliminar.Click += new EventHandler(this.btnEliminar_Click);
             // btnRegresar
-            this.btnRegresar.Location = new Point(10, 435);
+            this.btnRegresar.Location = new Point(10, 404);
             this.btnRegresar.Name = "btnRegresar";
-            this.btnRegresar.Size = new Size(105, 52);
+            this.btnRegresar.Size = new Size(105, 50);
             this.btnRegresar.Text = "REGRESAR";
             this.btnRegresar.UseVisualStyleBackColor = true;
             this.btnRegresar.TabIndex = 8;
@@ -1141,91 +1141,91 @@ namespace JalroZo
             // lblMensaje
             this.lblMensaje.AutoSize = true;
             this.lblMensaje.ForeColor = Color.Red;
-            this.lblMensaje.Location = new Point(10, 500);
+            this.lblMensaje.Location = new Point(10, 460);
             this.lblMensaje.Name = "lblMensaje";
             this.lblMensaje.Text = "PROCESANDO...";
             this.lblMensaje.Visible = false;
             this.lblMensaje.TabIndex = 9;
             // lblClienteID
             this.lblClienteID.AutoSize = true;
-            this.lblClienteID.Location = new Point(10, 525);
+            this.lblClienteID.Location = new Point(10, 400);
             this.lblClienteID.Name = "lblClienteID";
             this.lblClienteID.Text = "0";
             this.lblClienteID.Visible = false;
             this.lblClienteID.TabIndex = 10;
             // lblIdDirec
             this.lblIdDirec.AutoSize = true;
-            this.lblIdDirec.Location = new Point(35, 525);
+            this.lblIdDirec.Location = new Point(35, 400);
             this.lblIdDirec.Name = "lblIdDirec";
             this.lblIdDirec.Text = "0";
             this.lblIdDirec.Visible = false;
             this.lblIdDirec.TabIndex = 11;
             // lblPreVentaID
             this.lblPreVentaID.AutoSize = true;
-            this.lblPreVentaID.Location = new Point(60, 525);
+            this.lblPreVentaID.Location = new Point(60, 400);
             this.lblPreVentaID.Name = "lblPreVentaID";
             this.lblPreVentaID.Text = "";
             this.lblPreVentaID.Visible = false;
             this.lblPreVentaID.TabIndex = 12;
             // lblNroPreVenta
             this.lblNroPreVenta.AutoSize = true;
-            this.lblNroPreVenta.Location = new Point(85, 525);
+            this.lblNroPreVenta.Location = new Point(85, 400);
             this.lblNroPreVenta.Name = "lblNroPreVenta";
             this.lblNroPreVenta.Text = "";
             this.lblNroPreVenta.Visible = false;
             this.lblNroPreVenta.TabIndex = 13;
             // lblEmpleadoID
             this.lblEmpleadoID.AutoSize = true;
-            this.lblEmpleadoID.Location = new Point(10, 540);
+            this.lblEmpleadoID.Location = new Point(10, 415);
             this.lblEmpleadoID.Name = "lblEmpleadoID";
             this.lblEmpleadoID.Text = "0";
             this.lblEmpleadoID.Visible = false;
             this.lblEmpleadoID.TabIndex = 14;
             // lblFormaPago
             this.lblFormaPago.AutoSize = true;
-            this.lblFormaPago.Location = new Point(35, 540);
+            this.lblFormaPago.Location = new Point(35, 415);
             this.lblFormaPago.Name = "lblFormaPago";
             this.lblFormaPago.Text = "";
             this.lblFormaPago.Visible = false;
             this.lblFormaPago.TabIndex = 15;
             // lblidAlmacen
             this.lblidAlmacen.AutoSize = true;
-            this.lblidAlmacen.Location = new Point(60, 540);
+            this.lblidAlmacen.Location = new Point(60, 415);
             this.lblidAlmacen.Name = "lblidAlmacen";
             this.lblidAlmacen.Text = "0";
             this.lblidAlmacen.Visible = false;
             this.lblidAlmacen.TabIndex = 16;
             // lblNameCargo
             this.lblNameCargo.AutoSize = true;
-            this.lblNameCargo.Location = new Point(85, 540);
+            this.lblNameCargo.Location = new Point(85, 415);
             this.lblNameCargo.Name = "lblNameCargo";
             this.lblNameCargo.Text = "";
             this.lblNameCargo.Visible = false;
             this.lblNameCargo.TabIndex = 17;
             // lblUpdateCampos
             this.lblUpdateCampos.AutoSize = true;
-            this.lblUpdateCampos.Location = new Point(10, 555);
+            this.lblUpdateCampos.Location = new Point(10, 430);
             this.lblUpdateCampos.Name = "lblUpdateCampos";
             this.lblUpdateCampos.Text = "0";
             this.lblUpdateCampos.Visible = false;
             this.lblUpdateCampos.TabIndex = 18;
             // lblEliminar
             this.lblEliminar.AutoSize = true;
-            this.lblEliminar.Location = new Point(35, 555);
+            this.lblEliminar.Location = new Point(35, 430);
             this.lblEliminar.Name = "lblEliminar";
             this.lblEliminar.Text = "NO";
             this.lblEliminar.Visible = false;
             this.lblEliminar.TabIndex = 19;
             // lblTazaRegistrada
             this.lblTazaRegistrada.AutoSize = true;
-            this.lblTazaRegistrada.Location = new Point(60, 555);
+            this.lblTazaRegistrada.Location = new Point(60, 430);
             this.lblTazaRegistrada.Name = "lblTazaRegistrada";
             this.lblTazaRegistrada.Text = "1";
             this.lblTazaRegistrada.Visible = false;
             this.lblTazaRegistrada.TabIndex = 20;
             // lblCreditoMaxCliente
             this.lblCreditoMaxCliente.AutoSize = true;
-            this.lblCreditoMaxCliente.Location = new Point(85, 555);
+            this.lblCreditoMaxCliente.Location = new Point(85, 430);
             this.lblCreditoMaxCliente.Name = "lblCreditoMaxCliente";
             this.lblCreditoMaxCliente.Text = "0";
             this.lblCreditoMaxCliente.Visible = false;
@@ -1239,7 +1239,7 @@ namespace JalroZo
             this.dgvParaEliminar.AllowUserToDeleteRows = false;
             this.dgvParaEliminar.BackgroundColor = Color.White;
             this.dgvParaEliminar.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvParaEliminar.Location = new Point(10, 575);
+            this.dgvParaEliminar.Location = new Point(10, 400);
             this.dgvParaEliminar.MultiSelect = false;
             this.dgvParaEliminar.Name = "dgvParaEliminar";
             this.dgvParaEliminar.ReadOnly = true;
@@ -1266,7 +1266,7 @@ namespace JalroZo
             this.dgvProductosEliminar.AllowUserToDeleteRows = false;
             this.dgvProductosEliminar.BackgroundColor = Color.White;
             this.dgvProductosEliminar.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvProductosEliminar.Location = new Point(65, 575);
+            this.dgvProductosEliminar.Location = new Point(65, 400);
             this.dgvProductosEliminar.MultiSelect = false;
             this.dgvProductosEliminar.Name = "dgvProductosEliminar";
             this.dgvProductosEliminar.ReadOnly = true;
@@ -1293,7 +1293,7 @@ namespace JalroZo
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(1010, 650);
+            this.ClientSize = new Size(1100, 480);
             this.Controls.Add(this.gbSeries);
             this.Controls.Add(this.gbDatos);
             this.Controls.Add(this.groupBox4);

@@ -1,11 +1,13 @@
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 
 namespace JalroZo
 {
-    // Placeholder until the printing issue lands.
+    /// <summary>Shows a report: whoever opens it hands the document to CRVReporte.ReportSource, then ShowDialog.</summary>
     public partial class frmReportes : Form
     {
-        public CrystalReportViewer CRVReporte = new CrystalReportViewer();
+        public frmReportes()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -49,12 +50,13 @@ namespace JalroZo.Tests
         }
 
         // Searches the product (or service) in frmBuscarProducto, picks it and its first unit, then the quantity, price and warranty.
-        static void Agregar(frmPreVenta f, string cantidad, string precio = null, bool servicio = false)
+        static void Agregar(frmPreVenta f, string cantidad, string precio = null, bool servicio = false, string nombre = "")
         {
             Pantalla.AlAbrir<frmBuscarProducto>(b =>
             {
                 if (servicio) b.rbCargarServicios.Checked = true;
                 else C<CheckBox>(b, "cbNoFiltrarCat").Checked = true;
+                b.txtBuscarProd.Text = nombre;
                 Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             });
             C<Button>(f, "btnBuscarProducto").PerformClick();
@@ -295,6 +297,52 @@ namespace JalroZo.Tests
             Assert.Contains("STOCK INSUFICIENTE DE MOUSE OPTICO", Pantalla.Mensajes);
             Assert.Equal(0L, Valor("select count(*) from PreVenta"));
             Assert.Equal(10.0, Valor("select Stock from ProductoAlmacen"));
+        }
+
+        [Fact]
+        public void ImprimirConF7MuestraLasLineasYLosTotales()
+        {
+            Datos();
+            frmPreVenta f = Abrir();
+            Cliente(f);
+            Agregar(f, "2");
+            f.btnGuardar.PerformClick();
+            string texto = null;
+            Pantalla.AlAbrir<frmReportes>(r => { texto = r.CRVReporte.Controls[0].Text; r.Close(); });
+            Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F7));
+            Assert.Contains("2 | UNIDAD MOUSE OPTICO ;  | S/. 25.00 | S/. 50.00 | ", texto);
+            Assert.Contains("001-000001 | JUAN PEREZ | JR. LUNA 456 | 12345678 | ", texto);
+            Assert.Contains("| CONTADO | 0 DIAS | ", texto);
+            Assert.Contains("| S/. 50.00 | S/. 0.00 | CANCELADO | S/. 50.00 |  | SOLES | 0 % | VUELTO:", texto);
+            Assert.True(f.btnImprimir.Enabled);
+        }
+
+        [Fact]
+        public void ImprimirAgrupadoPideEntreCuantosDividir()
+        {
+            Datos();
+            BaseDatos.Consultar("insert into Producto (Codigo, NombreProducto) values ('T1', 'TECLADO'); " +
+                "insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock, PrecioVenta, PrecioCompra) values (2, 1, 5, 30, 10); " +
+                "insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad) values (2, 1, 'UNIDAD')");
+            frmPreVenta f = Abrir();
+            Agregar(f, "2", nombre: "MOUSE");
+            Agregar(f, "1", nombre: "TECLADO");
+            f.btnGuardar.PerformClick();
+            Timer reloj = new Timer { Interval = 50 };
+            reloj.Tick += (s, e) =>
+            {
+                Form caja = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == "Nro de Productos mayor a 1" && x.Visible);
+                if (caja == null) return;
+                reloj.Stop();
+                caja.Controls.OfType<TextBox>().First().Text = "4";
+                caja.AcceptButton.PerformClick();
+            };
+            reloj.Start();
+            string texto = null;
+            Pantalla.AlAbrir<frmReportes>(r => { texto = r.CRVReporte.Controls[0].Text; r.Close(); });
+            Pantalla.Respuesta = DialogResult.No;
+            f.btnImprimir.PerformClick();
+            Assert.Contains("4 | MOUSE OPTICO ; TECLADO ;  | S/. 20.00 | S/. 80.00 | ", texto);
         }
     }
 }
