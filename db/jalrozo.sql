@@ -160,6 +160,33 @@ create table Serie (
 
 -- == Mantenimiento ==
 
+-- A client blocked from the next-visit list has Estado 'BLOQUEADO' and the reason here.
+alter table Cliente add MotivoBloqueo varchar(300) not null default '';
+
+create table TipoManto (
+  TipoMantoID int auto_increment primary key,
+  TipoManto varchar(50) not null
+);
+
+insert into TipoManto (TipoManto) values ('PREVENTIVO'), ('CORRECTIVO'), ('INSTALACION');
+
+-- A maintenance visit to one address of a client: the service type, the product or service done,
+-- its date (FecEmision), the next visit's date and what it cost; PENDIENTE until ATENDIDO.
+create table Manto (
+  idManto int auto_increment primary key,
+  ClienteID int not null references Cliente(ClienteID),
+  DirecID int not null references DireccionCliente(DirecID),
+  TipoMantoID int not null references TipoManto(TipoMantoID),
+  ProductoID int not null references Producto(ProductoID),
+  FecEmision date not null,
+  FecProxManto date not null,
+  Monto double not null default 0,
+  Ocurrencia varchar(300) not null default '',
+  Estado varchar(20) not null default 'PENDIENTE',
+  EmpleadoID int null references Empleado(EmpleadoID),
+  DatosAlmacenID int null references DatosAlmacen(DatosAlmacenID)
+);
+
 -- == Servicios, herramientas, vehiculos, ensamblados ==
 
 -- == Filas para empezar ==

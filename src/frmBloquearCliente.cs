@@ -1,18 +1,34 @@
 using System;
 using System.Windows.Forms;
+using BL;
 
 namespace JalroZo
 {
-    // Placeholder until its issue lands.
     public partial class frmBloquearCliente : Form
     {
+        ClienteBL elClienteBL = new ClienteBL();
+
         public frmBloquearCliente()
         {
-            Name = "frmBloquearCliente";
+            InitializeComponent();
         }
 
-        public Label lblNameCliente = new Label();
-        public Label lblIdCliente = new Label();
-        public TextBox txtDescripcion = new TextBox();
+        /// <summary>
+        /// Blocks the client chosen in frmNextManto with the reason typed; its visits no longer appear
+        /// in the next-visit list.
+        /// </summary>
+        private void btnBloquear_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                elClienteBL.BloquearCliente(Convert.ToInt32(lblIdCliente.Text), txtDescripcion.Text.Trim());
+                MessageBox.Show("CLIENTE BLOQUEADO CORRECTAMENTE");
+                Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }

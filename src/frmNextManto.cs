@@ -370,7 +370,7 @@ namespace JalroZo
                             elMantoBL.CambiarEstadoAtentido(Convert.ToInt32(dgvListaMantos["idManto", Cont].Value));
                             // The row is removed locally after the update, without reloading the
                             // list.
-                            dgvListaMantos.Rows.RemoveAt(Cont);
+                            filtrador.RemoveAt(Cont);
                         }
                     }
                     else 
@@ -550,10 +550,10 @@ namespace JalroZo
                     cmbTipoManto.Enabled = false;
 
                     if (cbNoFiltrarXdepartamento.Checked)
-                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), cmbTipoManto.Text.Trim().ToUpper(), "Todo");
+                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", "Todo");
 
                     if (!cbNoFiltrarXdepartamento.Checked)
-                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), cmbTipoManto.Text.Trim().ToUpper(), cmbDepartamento.Text.Trim().ToUpper());
+                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", cmbDepartamento.Text.Trim().ToUpper());
 
                     
                     }
@@ -586,7 +586,7 @@ namespace JalroZo
                 if (cbNoFiltrar.Checked)
                     ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", cmbDepartamento.Text.Trim().ToUpper());
 
-                if (!cbNoFiltrarXdepartamento.Checked)
+                if (!cbNoFiltrar.Checked)
                     ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(),
                         cmbTipoManto.Text.Trim().ToUpper(), cmbDepartamento.Text.Trim().ToUpper());
             }
@@ -609,10 +609,10 @@ namespace JalroZo
                     cmbDepartamento.Enabled = false;
 
                     if (cbNoFiltrar.Checked)
-                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", cmbDepartamento.Text.Trim().ToUpper());
+                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", "Todo");
 
-                    if (!cbNoFiltrarXdepartamento.Checked)
-                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), cmbTipoManto.Text.Trim().ToUpper(), cmbDepartamento.Text.Trim().ToUpper());
+                    if (!cbNoFiltrar.Checked)
+                        ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), cmbTipoManto.Text.Trim().ToUpper(), "Todo");
 
 
                 }
@@ -625,7 +625,7 @@ namespace JalroZo
                     if (cbNoFiltrar.Checked)
                         ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(), "Todo", cmbDepartamento.Text.Trim().ToUpper());
 
-                    if (!cbNoFiltrarXdepartamento.Checked)
+                    if (!cbNoFiltrar.Checked)
                         ObtenerlistaProximosMantos(dtpFecInicio.Text, dtpFecFin.Text, ObtenerCadena(),
                             cmbTipoManto.Text.Trim().ToUpper(), cmbDepartamento.Text.Trim().ToUpper());
                 }

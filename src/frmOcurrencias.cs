@@ -1,19 +1,34 @@
 using System;
 using System.Windows.Forms;
+using BL;
 
 namespace JalroZo
 {
-    // Placeholder until its issue lands.
     public partial class frmOcurrencias : Form
     {
+        MantoBL elMantoBL = new MantoBL();
+
         public frmOcurrencias()
         {
-            Name = "frmOcurrencias";
+            InitializeComponent();
         }
 
-        public Label lblNameCliente = new Label();
-        public Label lblidManto = new Label();
-        public DateTimePicker dtpFecNueva = new DateTimePicker();
-        public Label lblFecActualManto = new Label();
+        /// <summary>
+        /// Notes what happened on the visit chosen in frmNextManto and moves its next date to the one
+        /// picked (it starts at the current one).
+        /// </summary>
+        private void btnGuardar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                elMantoBL.RegistrarOcurrencia(Convert.ToInt32(lblidManto.Text), txtOcurrencia.Text.Trim(), dtpFecNueva.Text);
+                MessageBox.Show("OCURRENCIA REGISTRADA CORRECTAMENTE");
+                Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }

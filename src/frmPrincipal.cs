@@ -584,7 +584,7 @@ namespace JalroZo
         {
             try
             {
-                if (Application.OpenForms["frmNextManto"] == null)
+                if (Application.OpenForms["frmHistorialClienteXtrabajos"] == null)
                 {
                     lblMensaje.Visible = true;
                     lblMensaje.Refresh();
