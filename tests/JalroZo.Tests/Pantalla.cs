@@ -16,14 +16,16 @@ namespace JalroZo.Tests
         public static readonly List<string> Mensajes = new List<string>();
         public static DialogResult Respuesta = DialogResult.Yes;
         static readonly List<KeyValuePair<Type, Action<Form>>> pendientes = new List<KeyValuePair<Type, Action<Form>>>();
+        static readonly HashSet<Form> vistas = new HashSet<Form>();
         static Timer reloj;
 
         /// <summary>Starts from a fresh database with no windows, messages or pending actions.</summary>
         public static void Iniciar()
         {
             BaseDatos.Recrear();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(vistas).ToArray())
                 f.Dispose();
+            vistas.Clear();
             Mensajes.Clear();
             pendientes.Clear();
             Respuesta = DialogResult.Yes;
@@ -32,6 +34,12 @@ namespace JalroZo.Tests
                 reloj = new Timer { Interval = 50 };
                 reloj.Tick += Revisar;
                 reloj.Start();
+                // A window left to the finalizer lays itself out again after the display is gone.
+                AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Concat(vistas).ToArray())
+                        GC.SuppressFinalize(f);
+                };
             }
         }
 
@@ -46,6 +54,7 @@ namespace JalroZo.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (!f.Visible) continue;
+                vistas.Add(f);
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Mensajes.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
