@@ -152,6 +152,7 @@ namespace JalroZo
             this.txtRUCProv.TabIndex = 9;
             this.txtRUCProv.Enter += new System.EventHandler(this.txtRUCProv_Enter);
             this.txtRUCProv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRUCProv_KeyPress);
+            this.txtRUCProv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRUCProv_KeyDown);
             this.txtRUCProv.Leave += new System.EventHandler(this.txtRUCProv_Leave);
             // 
             // lblRucCopy

@@ -174,6 +174,7 @@ namespace JalroZo
             this.txtRUCTransp.TabIndex = 7;
             this.txtRUCTransp.Enter += new System.EventHandler(this.txtRUCTransp_Enter);
             this.txtRUCTransp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRUCTransp_KeyPress);
+            this.txtRUCTransp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRUCTransp_KeyDown);
             this.txtRUCTransp.Leave += new System.EventHandler(this.txtRUCTransp_Leave);
             // 
             // txtCaptcha

@@ -547,6 +547,17 @@ namespace JalroZo
             }
         }
 
+        // Under Mono a masked box never raises KeyPress: Enter is taken here and handed to
+        // txtRUCTransp_KeyPress (SuppressKeyPress keeps Windows from running it twice).
+        private void txtRUCTransp_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                txtRUCTransp_KeyPress(sender, new KeyPressEventArgs((char)13));
+            }
+        }
+
         private void txtCaptcha_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
