@@ -12,10 +12,10 @@ namespace Stubs
         private const string Letras = "ABCDEFGHJKLMNPQRSTUVWXYZ23456789";
         private static readonly Random azar = new Random();
 
-        // A new image with 4 or 5 random letters/digits; the text is also put in the image's Tag.
+        // A new image with 4 random letters/digits (the forms send a 4-character answer); the text is also put in the image's Tag.
         public static Image DibujarCaptcha(out string texto)
         {
-            char[] c = new char[azar.Next(4, 6)];
+            char[] c = new char[4];
             for (int i = 0; i < c.Length; i++) c[i] = Letras[azar.Next(Letras.Length)];
             texto = new string(c);
 
