@@ -20,14 +20,18 @@ namespace BL
             return id;
         }
 
+        /// <summary>"Todos" lists every client; "TodosFac" (sale notes) only the active ones.</summary>
         public DataTable ObtenerClientes(string Tipo)
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select RUCDNI as 'RUC-DNI', ClienteID, Nombre as Cliente from Cliente where @tipo = 'Todos' or Estado = 'ACTIVO' order by Nombre", "@tipo", Tipo);
         }
 
         public List<Cliente.DetalleCliente> ObtenerListaDireccionesXcliente(int idCliente)
         {
-            throw new NotImplementedException();
+            List<Cliente.DetalleCliente> lista = new List<Cliente.DetalleCliente>();
+            foreach (DataRow fila in Conexion.Tabla("select DirecID, Direccion from DireccionCliente where ClienteID = @id order by DirecID", "@id", idCliente).Rows)
+                lista.Add(new Cliente.DetalleCliente { DirecID = Convert.ToInt32(fila["DirecID"]), DirecCliente = Convert.ToString(fila["Direccion"]) });
+            return lista;
         }
 
         public DataTable ObtenerListaDepartamentos()
