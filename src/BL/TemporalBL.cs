@@ -9,7 +9,16 @@ namespace BL
     {
         public List<Temporal> ObtenerActualesDatos()
         {
-            throw new NotImplementedException();
+            List<Temporal> lista = new List<Temporal>();
+            foreach (DataRow fila in Conexion.Tabla("select TasaCambio, IGV, MonedaVentas from Temporal order by TemporalID").Rows)
+                lista.Add(new Temporal { TasaCambio = Convert.ToDouble(fila["TasaCambio"]), IGV = Convert.ToDouble(fila["IGV"]), MonedaVentas = Convert.ToString(fila["MonedaVentas"]) });
+            return lista;
+        }
+
+        public void ActualizarDatos(Temporal elTemporal)
+        {
+            Conexion.Ejecutar("update Temporal set TasaCambio = @tasa, IGV = @igv, MonedaVentas = @moneda",
+                "@tasa", elTemporal.TasaCambio, "@igv", elTemporal.IGV, "@moneda", elTemporal.MonedaVentas);
         }
 
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
