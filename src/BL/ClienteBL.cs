@@ -20,10 +20,10 @@ namespace BL
             return id;
         }
 
-        /// <summary>"Todos" lists every client; "TodosFac" (sale notes) only the active ones.</summary>
+        /// <summary>Every client, for "Todos" (the client screen) and "TodosFac" (sale notes) alike.</summary>
         public DataTable ObtenerClientes(string Tipo)
         {
-            return Conexion.Tabla("select RUCDNI as 'RUC-DNI', ClienteID, Nombre as Cliente from Cliente where @tipo = 'Todos' or Estado = 'ACTIVO' order by Nombre", "@tipo", Tipo);
+            return Conexion.Tabla("select RUCDNI as 'RUC-DNI', ClienteID, Nombre as Cliente from Cliente order by Nombre");
         }
 
         public List<Cliente.DetalleCliente> ObtenerListaDireccionesXcliente(int idCliente)
@@ -36,7 +36,23 @@ namespace BL
 
         public DataTable ObtenerListaDepartamentos()
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select distinct Departamento from DireccionCliente where Departamento <> '' order by Departamento");
+        }
+
+        public DataTable ObtenerListaClientes()
+        {
+            return Conexion.Tabla("select ClienteID, Nombre as 'CLIENTE' from Cliente order by Nombre");
+        }
+
+        public DataTable ObtenerDireccionesCliente(int idCliente)
+        {
+            return Conexion.Tabla("select DirecID, Direccion from DireccionCliente where ClienteID = @id order by DirecID", "@id", idCliente);
+        }
+
+        /// <summary>Leaves the client out of the next-visit list, keeping the reason.</summary>
+        public void BloquearCliente(int idCliente, string Motivo)
+        {
+            Conexion.Ejecutar("update Cliente set Estado = 'BLOQUEADO', MotivoBloqueo = @motivo where ClienteID = @id", "@motivo", Motivo, "@id", idCliente);
         }
     }
 }

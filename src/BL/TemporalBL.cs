@@ -11,7 +11,12 @@ namespace BL
         {
             List<Temporal> lista = new List<Temporal>();
             foreach (DataRow fila in Conexion.Tabla("select TasaCambio, IGV, MonedaVentas from Temporal order by TemporalID").Rows)
-                lista.Add(new Temporal { TasaCambio = Convert.ToDouble(fila["TasaCambio"]), IGV = Convert.ToDouble(fila["IGV"]), MonedaVentas = Convert.ToString(fila["MonedaVentas"]) });
+                lista.Add(new Temporal
+                {
+                    TasaCambio = Convert.ToDouble(fila["TasaCambio"]),
+                    IGV = Convert.ToDouble(fila["IGV"]),
+                    MonedaVentas = fila["MonedaVentas"].ToString()
+                });
             return lista;
         }
 
@@ -21,9 +26,15 @@ namespace BL
                 "@tasa", elTemporal.TasaCambio, "@igv", elTemporal.IGV, "@moneda", elTemporal.MonedaVentas);
         }
 
+        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it), "0" when none is stored.</summary>
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
         {
-            throw new NotImplementedException();
+            object total = null;
+            if (TipoDoc == "NOTAVENTA")
+                total = Conexion.Escalar("select MontoTotal from PreVenta where Nro = @nro", "@nro", NroDoc);
+            else if (TipoDoc == "REGCOMPRA")
+                total = Conexion.Escalar("select Total from RegCompra where NroRegCompra = @nro order by RegCompraID desc limit 1", "@nro", NroDoc);
+            return Convert.ToString(total ?? 0);
         }
     }
 }
