@@ -34,7 +34,7 @@ namespace JalroZo
             //
             this.cmbCliente.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbCliente.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cmbCliente.DisplayMember = "CLIENTE";
+            this.cmbCliente.DisplayMember = "Cliente";
             this.cmbCliente.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCliente.Location = new System.Drawing.Point(80, 12);
             this.cmbCliente.Name = "cmbCliente";

@@ -21,7 +21,7 @@ namespace JalroZo
         {
             try
             {
-                cmbCliente.DataSource = elClienteBL.ObtenerListaClientes();
+                cmbCliente.DataSource = elClienteBL.ObtenerClientes("Todos");
             }
             catch (Exception ex)
             {

@@ -25,7 +25,7 @@ namespace JalroZo
             {
                 cmbTipoManto.DataSource = elMantoBL.ObtenerListaTipoManto();
                 cmbProducto.DataSource = elMantoBL.ObtenerListaProductos();
-                cmbCliente.DataSource = elClienteBL.ObtenerListaClientes();
+                cmbCliente.DataSource = elClienteBL.ObtenerClientes("Todos");
             }
             catch (Exception ex)
             {
@@ -40,7 +40,7 @@ namespace JalroZo
         {
             try
             {
-                cmbDireccion.DataSource = elClienteBL.ObtenerDireccionesCliente(Convert.ToInt32(cmbCliente.SelectedValue));
+                cmbDireccion.DataSource = elClienteBL.ObtenerListaDireccionesXcliente(Convert.ToInt32(cmbCliente.SelectedValue));
                 ListarMantosCliente();
             }
             catch (Exception ex)

@@ -39,16 +39,6 @@ namespace BL
             return Conexion.Tabla("select distinct Departamento from DireccionCliente where Departamento <> '' order by Departamento");
         }
 
-        public DataTable ObtenerListaClientes()
-        {
-            return Conexion.Tabla("select ClienteID, Nombre as 'CLIENTE' from Cliente order by Nombre");
-        }
-
-        public DataTable ObtenerDireccionesCliente(int idCliente)
-        {
-            return Conexion.Tabla("select DirecID, Direccion from DireccionCliente where ClienteID = @id order by DirecID", "@id", idCliente);
-        }
-
         /// <summary>Leaves the client out of the next-visit list, keeping the reason.</summary>
         public void BloquearCliente(int idCliente, string Motivo)
         {
