@@ -1,11 +1,13 @@
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 
 namespace JalroZo
 {
-    // Placeholder until the printing issue lands.
+    /// <summary>The report viewer: frmPreVenta sets CRVReporte's ReportSource to the sale note's report and shows it modally.</summary>
     public partial class frmReportes : Form
     {
-        public CrystalReportViewer CRVReporte = new CrystalReportViewer();
+        public frmReportes()
+        {
+            InitializeComponent();
+        }
     }
 }
