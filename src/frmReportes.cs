@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace JalroZo
 {
-    /// <summary>Shows a report: whoever opens it hands the document to CRVReporte.ReportSource, then ShowDialog.</summary>
+    /// <summary>The report viewer: frmPreVenta sets CRVReporte's ReportSource to the sale note's report and shows it modally.</summary>
     public partial class frmReportes : Form
     {
         public frmReportes()

@@ -15,6 +15,12 @@ namespace BL
             return lista;
         }
 
+        public void ActualizarDatos(Temporal elTemporal)
+        {
+            Conexion.Ejecutar("update Temporal set TasaCambio = @tasa, IGV = @igv, MonedaVentas = @moneda",
+                "@tasa", elTemporal.TasaCambio, "@igv", elTemporal.IGV, "@moneda", elTemporal.MonedaVentas);
+        }
+
         /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it), "0" when none is stored.</summary>
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
         {

@@ -1,22 +1,24 @@
 using System.Data;
-using System.Linq;
 
 namespace JalroZo.ReportPrint
 {
-    /// <summary>A printed sale note: its lines (DetalleDoc) and its header, payment and totals (DatosDoc), all as text.</summary>
+    /// <summary>
+    /// The data of a printed sale note (crPreVenta.rpt): its lines in DetalleDoc and one row of the note's
+    /// own data in DatosDoc, both filled by frmPreVenta's CargarDatosImprimir in column order, as text.
+    /// </summary>
     public class dsPrint : DataSet
     {
         public dsPrint()
         {
             DataSetName = "dsPrint";
-            Tables.Add("DetalleDoc").Columns.AddRange(Columnas("Cantidad", "Descripcion", "PrecioUnitario", "Importe", "Observacion"));
-            Tables.Add("DatosDoc").Columns.AddRange(Columnas("NroDoc", "Cliente", "Direccion", "RucDni", "FecEmision", "FormaPago", "NroDias",
-                "FecVence", "PagoCon", "VueltoSaldo", "EstadoPago", "Total", "Canje", "TipoCambio", "Descuento", "NameVueltoSaldo"));
+            Columnas(Tables.Add("DetalleDoc"), "Cantidad", "Descripcion", "PrecioUnitario", "Importe", "Observacion");
+            Columnas(Tables.Add("DatosDoc"), "NroDocumento", "Cliente", "Direccion", "RucDni", "FechaEmision", "FormaPago",
+                "Dias", "FechaVence", "Pago", "Vuelto", "EstadoPago", "Total", "Garantia", "TipoCambio", "Descuento", "VueltoSaldo");
         }
 
-        private static DataColumn[] Columnas(params string[] nombres)
+        static void Columnas(DataTable tabla, params string[] nombres)
         {
-            return nombres.Select(n => new DataColumn(n)).ToArray();
+            foreach (string nombre in nombres) tabla.Columns.Add(nombre);
         }
     }
 }
