@@ -9,15 +9,27 @@ namespace BL
     {
         public List<Temporal> ObtenerActualesDatos()
         {
-            throw new NotImplementedException();
+            List<Temporal> lista = new List<Temporal>();
+            foreach (DataRow fila in Conexion.Tabla("select TasaCambio, IGV, MonedaVentas from Temporal order by TemporalID").Rows)
+                lista.Add(new Temporal { TasaCambio = Convert.ToDouble(fila["TasaCambio"]), IGV = Convert.ToDouble(fila["IGV"]), MonedaVentas = Convert.ToString(fila["MonedaVentas"]) });
+            return lista;
         }
 
+        public void ActualizarDatos(Temporal elTemporal)
+        {
+            Conexion.Ejecutar("update Temporal set TasaCambio = @tasa, IGV = @igv, MonedaVentas = @moneda",
+                "@tasa", elTemporal.TasaCambio, "@igv", elTemporal.IGV, "@moneda", elTemporal.MonedaVentas);
+        }
+
+        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it), "0" when none is stored.</summary>
         public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
         {
-            // The total stored for the last document with this number, "0" when none was stored.
-            if (TipoDoc == "REGCOMPRA")
-                return Convert.ToString(Conexion.Escalar("select coalesce((select Total from RegCompra where NroRegCompra = @nro order by RegCompraID desc limit 1), 0)", "@nro", NroDoc));
-            throw new NotImplementedException();
+            object total = null;
+            if (TipoDoc == "NOTAVENTA")
+                total = Conexion.Escalar("select MontoTotal from PreVenta where Nro = @nro", "@nro", NroDoc);
+            else if (TipoDoc == "REGCOMPRA")
+                total = Conexion.Escalar("select Total from RegCompra where NroRegCompra = @nro order by RegCompraID desc limit 1", "@nro", NroDoc);
+            return Convert.ToString(total ?? 0);
         }
     }
 }
