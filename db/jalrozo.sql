@@ -372,7 +372,7 @@ create table Vehiculo (
   Descripcion varchar(200) not null default ''
 );
 
--- The parts of an assembled product (Producto.Tipo 'ENSAMBLADO'): which product and how many of it.
+-- The parts of an assembled product: which product and how many of it.
 create table ProductoEnsamblado (
   ProductoEnsambladoID int auto_increment primary key,
   ProductoID int not null references Producto(ProductoID),

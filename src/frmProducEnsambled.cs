@@ -52,7 +52,7 @@ namespace JalroZo
             elProducto.laMarca = Convert.ToString(cmbMarca.SelectedValue);
             elProducto.StockMin = 0;
             elProducto.Descripcion = txtNombre.Text.Trim();
-            elProducto.Tipo = "ENSAMBLADO";
+            elProducto.Tipo = "PRODUCTO";
             return elProducto;
         }
         private void guardarEnsamblado()

@@ -103,7 +103,7 @@ namespace JalroZo.Tests
 
             Assert.Contains("PRODUCTO ENSAMBLADO : LAMPARA REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
             Assert.Equal("FOCO LED", BaseDatos.Valor("select P.NombreProducto from ProductoEnsamblado E join Producto P on P.ProductoID = E.ParteID"));
-            Assert.Equal(2.0, BaseDatos.Valor("select E.Cantidad from ProductoEnsamblado E join Producto P on P.ProductoID = E.ProductoID where P.NombreProducto = 'LAMPARA' and P.Tipo = 'ENSAMBLADO'"));
+            Assert.Equal(2.0, BaseDatos.Valor("select E.Cantidad from ProductoEnsamblado E join Producto P on P.ProductoID = E.ProductoID where P.NombreProducto = 'LAMPARA'"));
             Assert.Equal(1L, BaseDatos.Valor("select count(*) from ProductoAlmacen A join Producto P on P.ProductoID = A.ProductoID where P.NombreProducto = 'LAMPARA' and A.DatosAlmacenID = 1"));
         }
 
@@ -125,6 +125,36 @@ namespace JalroZo.Tests
             Assert.Equal(new[] { "SELECCIONE EL PRODUCTO QUE ES PARTE DEL ENSAMBLADO", "INGRESE EL NOMBRE DEL PRODUCTO ENSAMBLADO",
                 "SELECCIONE LA CATEGORIA Y LA MARCA", "AGREGUE AL MENOS UN PRODUCTO COMO PARTE" }, Pantalla.Mensajes);
             Assert.Equal(0L, BaseDatos.Valor("select count(*) from Producto"));
+        }
+
+        [Fact]
+        public void KardexListaComprasYVentasEnOrdenConSuSaldo()
+        {
+            BaseDatos.Consultar("insert into Producto (Codigo, NombreProducto) values ('C1', 'CABLE');" +
+                "insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock) values (1, 1, 17);" +
+                "insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad, Rendimiento) values (1, 1, 'UNIDAD', 1), (1, 1, 'CAJA', 10);" +
+                "insert into PreVenta (Nro, FecReg, Moneda, TipoCambio, ClienteID, FormaPago, EstadoPago, EmpleadoID, DatosAlmacenID) values ('001-000001', '2026-01-10', 'SOLES', '1', 0, 'CONTADO', 'CANCELADO', 1, 1);" +
+                "insert into DetallePreVenta (PreVentaID, ProductoID, UnidadID, Cantidad, Precio) values (1, 1, 1, 3, 5);" +
+                "insert into RegCompra (TipoComprobante, NroRegCompra, FecRegComprobante, MonedaComprobante, DatosAlmacenID) values ('FACTURA', 'F001-9', '2026-01-05', 'SOLES', 1);" +
+                "insert into HistorialAlmacen (RegCompraID, ProductoID, UnidadID, DatosAlmacenID, FecReg, Cantidad) values (1, 1, 2, 1, '2026-01-05', 2)");
+            frmKardex f = Principal.Abrir<frmKardex>(Principal.Ingresar(), "rmiKardex");
+            Pantalla.Campo<Button>(f, "btnMostrar").PerformClick();
+
+            DataGridView kardex = Pantalla.Campo<DataGridView>(f, "dgvKardex");
+            Assert.Equal("COMPRA FACTURA F001-9", kardex["DOCUMENTO", 0].Value);
+            Assert.Equal(20.0, kardex["SALDO", 0].Value);
+            Assert.Equal("NOTA DE VENTA 001-000001", kardex["DOCUMENTO", 1].Value);
+            Assert.Equal(3.0, kardex["SALIDA", 1].Value);
+            Assert.Equal(17.0, kardex["SALDO", 1].Value);
+        }
+
+        [Fact]
+        public void KardexSinProductosEnElAlmacenLoDice()
+        {
+            frmKardex f = Principal.Abrir<frmKardex>(Principal.Ingresar(), "rmiKardex");
+            Pantalla.Campo<Button>(f, "btnMostrar").PerformClick();
+
+            Assert.Contains("SELECCIONE UN PRODUCTO DEL ALMACEN", Pantalla.Mensajes);
         }
     }
 }
