@@ -156,5 +156,43 @@ namespace JalroZo.Tests
 
             Assert.Contains("SELECCIONE UN PRODUCTO DEL ALMACEN", Pantalla.Mensajes);
         }
+
+        [Fact]
+        public void ServicioRegistradoSeListaYLaNotaDeVentaLoVende()
+        {
+            frmPrincipal principal = Principal.Ingresar();
+            frmServicio f = Principal.Abrir<frmServicio>(principal, "rmiServicio");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtServicio").Text = "INSTALACION";
+            Pantalla.Campo<TextBox>(f, "txtDescripcion").Text = "INSTALACION DE WINDOWS";
+            Pantalla.Campo<NumericUpDown>(f, "nudCosto").Value = 40;
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Contains("SERVICIO : INSTALACION REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal("INSTALACION", Pantalla.Campo<DataGridView>(f, "dgvListaServicios")["Servicio", 0].Value);
+            frmPreVenta v = Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
+            Pantalla.AlAbrir<frmBuscarProducto>(b =>
+            {
+                b.rbCargarServicios.Checked = true;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Pantalla.Campo<DataGridView>(b, "dgvListaProducto"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+            });
+            Pantalla.Campo<Button>(v, "btnBuscarProducto").PerformClick();
+            Pantalla.Campo<ToolStripButton>(v, "btnAgregarProducto").PerformClick();
+            Assert.Equal(" - INSTALACION DE WINDOWS", v.dgvDetallePreVenta["NameProduc", 0].Value);
+            Assert.Equal("40.00", v.txtTotal.Text);
+        }
+
+        [Fact]
+        public void ServicioSinDescripcionNoSeRegistra()
+        {
+            frmServicio f = Principal.Abrir<frmServicio>(Principal.Ingresar(), "rmiServicio");
+            Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<TextBox>(f, "txtServicio").Text = "INSTALACION";
+            Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
+
+            Assert.Contains("INGRESE EL NOMBRE Y LA DESCRIPCION DEL SERVICIO", Pantalla.Mensajes);
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from Servicio"));
+        }
     }
 }
