@@ -57,9 +57,9 @@ namespace JalroZo
             frm.cmbTipoMoneda.Text = Convert.ToString(compra["MonedaComprobante"]);
             frm.txtTCambioComprob.Text = Convert.ToString(compra["TCambioComprobante"]);
             frm.lblImpuesto.Text = Convert.ToString(compra["IGV"]);
-            frm.cmbListaProvedores.SelectedValue = Convert.ToString(compra["RUCProvedor"]);
+            frm.cmbListaProvedores.Text = Convert.ToString(compra["Provedor"]);
             frm.cmbCiudad.Text = Convert.ToString(compra["ProvCiudad"]);
-            frm.cmbTransportista.SelectedValue = Convert.ToString(compra["RUCTransportista"]);
+            frm.cmbTransportista.Text = Convert.ToString(compra["Transportista"]);
             frm.txtCostoTrans.Text = Convert.ToString(compra["CostoTrans"]);
             frm.cmbTipoDocFlete.Text = Convert.ToString(compra["TipoDocFlete"]);
             frm.dtpFecFlete.Value = Convert.ToDateTime(compra["FecFlete"]);

@@ -536,8 +536,6 @@ namespace JalroZo
             // 
             this.tabPage2.Controls.Add(this.label26);
             this.tabPage2.Controls.Add(this.cmbTipoDocFlete);
-            this.tabPage2.Controls.Add(this.label21);
-            this.tabPage2.Controls.Add(this.dtpFecFlete);
             this.tabPage2.Controls.Add(this.label25);
             this.tabPage2.Controls.Add(this.txtNroDocFlete);
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -571,24 +569,24 @@ namespace JalroZo
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(6, 30);
+            this.label21.Location = new System.Drawing.Point(740, 62);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(45, 13);
+            this.label21.Size = new System.Drawing.Size(75, 13);
             this.label21.TabIndex = 35;
-            this.label21.Text = "FECHA";
+            this.label21.Text = "FEC. FLETE";
             // 
             // dtpFecFlete
             // 
             this.dtpFecFlete.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpFecFlete.Location = new System.Drawing.Point(80, 27);
+            this.dtpFecFlete.Location = new System.Drawing.Point(830, 59);
             this.dtpFecFlete.Name = "dtpFecFlete";
-            this.dtpFecFlete.Size = new System.Drawing.Size(120, 20);
+            this.dtpFecFlete.Size = new System.Drawing.Size(100, 20);
             this.dtpFecFlete.TabIndex = 36;
             // 
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(6, 52);
+            this.label25.Location = new System.Drawing.Point(6, 36);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(70, 13);
             this.label25.TabIndex = 37;
@@ -596,7 +594,7 @@ namespace JalroZo
             // 
             // txtNroDocFlete
             // 
-            this.txtNroDocFlete.Location = new System.Drawing.Point(80, 49);
+            this.txtNroDocFlete.Location = new System.Drawing.Point(80, 33);
             this.txtNroDocFlete.Name = "txtNroDocFlete";
             this.txtNroDocFlete.Size = new System.Drawing.Size(120, 20);
             this.txtNroDocFlete.TabIndex = 38;
@@ -687,7 +685,7 @@ namespace JalroZo
             this.lblMensaje.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.lblMensaje.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblMensaje.Visible = false;
-            this.lblMensaje.Location = new System.Drawing.Point(740, 62);
+            this.lblMensaje.Location = new System.Drawing.Point(740, 86);
             this.lblMensaje.Name = "lblMensaje";
             this.lblMensaje.Size = new System.Drawing.Size(200, 16);
             this.lblMensaje.TabIndex = 48;
@@ -1489,6 +1487,8 @@ namespace JalroZo
             this.Controls.Add(this.gbDatosComprobante);
             this.Controls.Add(this.gbProvedor);
             this.Controls.Add(this.tcTransporte);
+            this.Controls.Add(this.label21);
+            this.Controls.Add(this.dtpFecFlete);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.txtnameAlmacen);
             this.Controls.Add(this.label17);

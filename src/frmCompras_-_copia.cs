@@ -235,7 +235,7 @@ namespace JalroZo
                     cmbUnidad.DataSource = null;
                     DataTable nUnidadOrigen = new DataTable();
                     nUnidadOrigen.Columns.Add("U");
-                    nUnidadOrigen.Columns.Add("E");
+                    nUnidadOrigen.Columns.Add("E", typeof(int));
                     foreach (var item in ListaU)
                     {
                         DataRow FilaU = nUnidadOrigen.NewRow();

@@ -49,7 +49,8 @@ namespace BL
 
         public DataTable ObtenerRegCompra(int idRegCompra)
         {
-            return Conexion.Tabla("select * from RegCompra where RegCompraID = @id", "@id", idRegCompra);
+            return Conexion.Tabla("select r.*, p.RazonSocial as Provedor, t.RazonSocial as Transportista from RegCompra r left join EmpresaProvedor p on p.RUC = r.RUCProvedor " +
+                "left join Transportista t on t.RUCTrans = r.RUCTransportista where r.RegCompraID = @id", "@id", idRegCompra);
         }
 
         /// <summary>The lines of a purchase as frmCompras shows them.</summary>

@@ -1,0 +1,261 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JalroZo.Tests
+{
+    public class CompraTests
+    {
+        public CompraTests() { Pantalla.Iniciar(); }
+
+        static void Evento(Control c, string metodo, EventArgs e)
+        {
+            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+        }
+
+        static T C<T>(object f, string nombre) { return Pantalla.Campo<T>(f, nombre); }
+
+        static double Stock() { return Convert.ToDouble(BaseDatos.Valor("select Stock from ProductoAlmacen where ProductoID = 1 and DatosAlmacenID = 1")); }
+
+        /// <summary>A laptop (unit UND, 1 base unit, cost 100) and a box of cables (unit CAJA of 10), a supplier and a carrier.</summary>
+        static void Datos()
+        {
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('COMPUTO'); " +
+                "insert into Producto (Codigo, NombreProducto, CategoriaID) values ('P1', 'LAPTOP HP', 1), ('P2', 'CABLE UTP', 1); " +
+                "insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad, Rendimiento, CostoCompra) values (1, 1, 'UND', 1, 100), (2, 1, 'CAJA', 10, 50); " +
+                "insert into EmpresaProvedor (RazonSocial, RUC) values ('DISTRIBUIDORA SUR SAC', '20100000001'); " +
+                "insert into Transportista (RazonSocial, RUCTrans) values ('TRANSPORTES RAPIDO SAC', '20200000002')");
+        }
+
+        /// <summary>NUEVO, then the voucher, supplier, city, carrier and prices with IGV.</summary>
+        static frmCompras Nueva()
+        {
+            Datos();
+            frmCompras frm = Principal.Abrir<frmCompras>(Principal.Ingresar(), "rmiGestionarCompras");
+            frm.btnNuevo.PerformClick();
+            frm.cmbTipoComprobante.SelectedIndex = 0;
+            frm.cmbListaProvedores.Text = "DISTRIBUIDORA SUR SAC";
+            frm.cmbCiudad.Text = "LIMA";
+            frm.cmbTransportista.Text = "TRANSPORTES RAPIDO SAC";
+            frm.txtCostoTrans.Text = "20";
+            frm.rbSIIncluyeIGV.Checked = true;
+            return frm;
+        }
+
+        /// <summary>Picks the product by name, its unit and quantity, and adds the line (Enter in DSCTO. MAX.) with the serials given.</summary>
+        static void Linea(frmCompras frm, string producto, string cantidad, string costo, string venta, params string[] series)
+        {
+            C<CheckBox>(frm, "cbNoFiltrarCat").Checked = true;
+            C<TextBox>(frm, "txtFiltroProd").Text = producto;
+            DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
+            lista.CurrentCell = lista["Descripcion", 0];
+            Evento(lista, "OnCellDoubleClick", new DataGridViewCellEventArgs(lista.Columns["Descripcion"].Index, 0));
+            C<TextBox>(frm, "txtCantidad").Text = cantidad;
+            ComboBox unidad = C<ComboBox>(frm, "cmbUnidad");
+            unidad.SelectedIndex = 0;
+            Evento(unidad, "OnLeave", EventArgs.Empty);
+            if (costo != null) C<TextBox>(frm, "txtCostoUnid").Text = costo;
+            if (costo == "") C<TextBox>(frm, "txtImporte").Text = "";
+            C<TextBox>(frm, "txtPrecioVenta").Text = venta;
+            C<TextBox>(frm, "txtDescuentoProd").Text = venta;
+            Pantalla.AlAbrir<frmRegSerie>(s =>
+            {
+                foreach (string serie in series)
+                {
+                    s.txtSerie.Text = serie;
+                    s.txtGarantia.Text = "1 AÑO";
+                    C<Button>(s, "btnAgregar").PerformClick();
+                }
+                s.Close();
+            });
+            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>A stored purchase of 2 laptops (118.00 each, with IGV) and 3 boxes of cables, found again through BUSCAR.</summary>
+        static frmCompras Guardada()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "LAPTOP", "2", "118", "150", "SN-1", "SN-2");
+            Linea(frm, "CABLE", "3", null, "80");
+            frm.btnRegistrar.PerformClick();
+            Pantalla.AlAbrir<frmBuscarRegCompra>(b => Evento(C<DataGridView>(b, "dgvListaCompras"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)));
+            frm.btnBuscar.PerformClick();
+            Pantalla.Esperar(() => Application.OpenForms["frmBuscarRegCompra"] == null);
+            return (frmCompras)Application.OpenForms["frmCompras"];
+        }
+
+        [Fact]
+        public void NuevoDaElSiguienteNumeroDelTipoDeComprobante()
+        {
+            Datos();
+            BaseDatos.Consultar("insert into RegCompra (TipoComprobante, NroRegCompra, FecRegComprobante, MonedaComprobante, DatosAlmacenID) values ('FACTURA', '001-000041', curdate(), 'SOLES', 1)");
+            frmCompras frm = Principal.Abrir<frmCompras>(Principal.Ingresar(), "rmiGestionarCompras");
+
+            frm.btnNuevo.PerformClick();
+            Assert.Equal("001", frm.txtSerieComprob.Text);
+            Assert.Equal("SOLES", frm.cmbTipoMoneda.Text);
+            Assert.Equal(1, frm.cmbListaProvedores.Items.Count);
+            frm.cmbTipoComprobante.SelectedIndex = 0;
+            Assert.Equal("001-000042", frm.txtSerieComprob.Text);
+        }
+
+        [Fact]
+        public void ProveedorYTransportistaNuevosSeRegistranDesdeLaCompraYQuedanElegidos()
+        {
+            frmCompras frm = Nueva();
+            Pantalla.AlAbrir<frmProvedor>(p =>
+            {
+                C<TextBox>(p, "txtNameProv").Text = "DISTRIBUIDORA NORTE SAC";
+                C<MaskedTextBox>(p, "txtRUCProv").Text = "20111111111";
+                C<Button>(p, "btnRegistrarProv").PerformClick();
+            });
+            C<Button>(frm, "btnAgregarProvedor").PerformClick();
+            Pantalla.AlAbrir<frmTransportista>(t =>
+            {
+                C<TextBox>(t, "txtNameTrans").Text = "TRANSPORTES NORTE SAC";
+                C<MaskedTextBox>(t, "txtRUCTransp").Text = "20222222222";
+                C<Button>(t, "btnNewTransp").PerformClick();
+            });
+            C<Button>(frm, "btnAgregarTransportista").PerformClick();
+
+            Assert.Equal("20111111111", frm.cmbListaProvedores.SelectedValue);
+            Assert.Equal("DISTRIBUIDORA NORTE SAC", frm.cmbListaProvedores.Text);
+            Assert.Equal("20222222222", frm.cmbTransportista.SelectedValue);
+            Assert.Equal("TRANSPORTES NORTE SAC", frm.cmbTransportista.Text);
+        }
+
+        [Fact]
+        public void RegistrarGuardaLaCompraSubeElStockYGuardaLasSeriesActivas()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "LAPTOP", "2", "118", "150", "SN-1", "SN-2");
+            Linea(frm, "CABLE", "3", null, "80");
+            Assert.Equal("386.00", frm.txtTotal.Text);
+
+            frm.btnRegistrar.PerformClick();
+
+            Assert.Contains("REGISTRO DE COMPRA REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal(386.0, BaseDatos.Valor("select Total from RegCompra where NroRegCompra = '001-000001' and RUCProvedor = '20100000001' and MontoCaja = 386"));
+            Assert.Equal(2.0, Stock());
+            Assert.Equal(30.0, BaseDatos.Valor("select Stock from ProductoAlmacen where ProductoID = 2"));
+            Assert.Equal(150.0, BaseDatos.Valor("select PrecioVenta from ProductoAlmacen where ProductoID = 1"));
+            Assert.Equal(2L, BaseDatos.Valor("select count(*) from HistorialAlmacen where RegCompraID = 1"));
+            Assert.Equal(2L, BaseDatos.Valor("select count(*) from Serie where ProductoID = 1 and DatosAlmacenID = 1 and RegCompraID = 1 and Estado = 'ACTIVO'"));
+            Assert.False(frm.btnRegistrar.Enabled);
+        }
+
+        [Fact]
+        public void ConPreciosSinIgvElAlmacenGuardaLosPreciosConIgv()
+        {
+            frmCompras frm = Nueva();
+            frm.rbNOIcluyeIGV.Checked = true;
+            Linea(frm, "LAPTOP", "1", "100", "200");
+            Assert.Equal("118.00", frm.txtTotal.Text);
+
+            frm.btnRegistrar.PerformClick();
+
+            Assert.Equal(236.0, Convert.ToDouble(BaseDatos.Valor("select PrecioVenta from ProductoAlmacen where ProductoID = 1")), 6);
+            Assert.Equal(118.0, Convert.ToDouble(BaseDatos.Valor("select PrecioCompra from ProductoAlmacen where ProductoID = 1")), 6);
+        }
+
+        [Fact]
+        public void BuscarAbreLaCompraGuardadaConSusLineasYSeries()
+        {
+            frmCompras frm = Guardada();
+
+            Assert.Equal("1", frm.lblRegCompraID.Text);
+            Assert.Equal("001-000001", frm.txtSerieComprob.Text);
+            Assert.Equal("DISTRIBUIDORA SUR SAC", frm.cmbListaProvedores.Text);
+            Assert.Equal(2, frm.dgvDetalleCompra.Rows.Count);
+            Assert.Equal("LAPTOP HP", frm.dgvDetalleCompra["Producto", 0].Value);
+            Assert.Equal("386.00", frm.txtTotal.Text);
+            Assert.True(frm.btnActualizar.Enabled);
+            Assert.Equal(2, C<frmRegSerie>(frm, "formSerie").CantidadProducto(1));
+        }
+
+        [Fact]
+        public void ActualizarCambiaLaCantidadYQuitaLasLineasEliminadasDelStock()
+        {
+            frmCompras frm = Guardada();
+            Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
+            frm.dgvDetalleCompra.CurrentCell = frm.dgvDetalleCompra["Cantidad", 0];
+            Evento(frm.dgvDetalleCompra, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            C<TextBox>(frm, "txtCantidad").Text = "3";
+            Pantalla.AlAbrir<frmRegSerie>(s => { s.txtSerie.Text = "SN-3"; C<Button>(s, "btnAgregar").PerformClick(); s.Close(); });
+            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+
+            frm.btnActualizar.PerformClick();
+
+            Assert.Contains("REGISTRO DE COMPRA ACTUALIZADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal(3.0, Stock());
+            Assert.Equal(0.0, BaseDatos.Valor("select Stock from ProductoAlmacen where ProductoID = 2"));
+            Assert.Equal(354.0, BaseDatos.Valor("select Total from RegCompra"));
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from HistorialAlmacen"));
+            Assert.Equal(3L, BaseDatos.Valor("select count(*) from Serie where Estado = 'ACTIVO'"));
+        }
+
+        [Fact]
+        public void EliminarBorraLaCompraYDevuelveElStock()
+        {
+            frmCompras frm = Guardada();
+
+            frm.btnEliminar.PerformClick();
+
+            Assert.Contains("COMPRA ELIMINADO CORRECTAMENTE", Pantalla.Mensajes);
+            Assert.Equal(0.0, Stock());
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from RegCompra"));
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from Serie"));
+            Assert.Equal(0, frm.dgvDetalleCompra.Rows.Count);
+        }
+
+        [Fact]
+        public void CancelarLimpiaLaCompraSinGuardar()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "CABLE", "3", null, "80");
+
+            frm.btnCancelar.PerformClick();
+
+            Assert.Equal(0, frm.dgvDetalleCompra.Rows.Count);
+            Assert.True(frm.btnNuevo.Enabled);
+            Assert.False(frm.gbDatosComprobante.Enabled);
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from RegCompra"));
+        }
+
+        [Fact]
+        public void SinProveedorNoRegistra()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "CABLE", "3", null, "80");
+            frm.cmbListaProvedores.SelectedIndex = -1;
+            frm.cmbListaProvedores.Text = "";
+
+            frm.btnRegistrar.PerformClick();
+
+            Assert.Equal("Selecione Provedor", C<ErrorProvider>(frm, "Error").GetError(frm.cmbListaProvedores));
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from RegCompra"));
+        }
+
+        [Fact]
+        public void SinProductosNoRegistra()
+        {
+            frmCompras frm = Nueva();
+
+            frm.btnRegistrar.PerformClick();
+
+            Assert.Equal(new[] { "INGRESE PRODUCTOS" }, Pantalla.Mensajes);
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from RegCompra"));
+        }
+
+        [Fact]
+        public void SinCostoNoAgregaLaLinea()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "CABLE", "3", "", "80");
+
+            Assert.Equal("Costo Incorrecto", C<ErrorProvider>(frm, "Error").GetError(C<TextBox>(frm, "txtImporte")));
+            Assert.Equal(0, frm.dgvDetalleCompra.Rows.Count);
+        }
+    }
+}
