@@ -43,10 +43,12 @@ namespace JalroZo.Tests
             return frm;
         }
 
-        /// <summary>Picks the product by name, its unit and quantity, and adds the line (Enter in DSCTO. MAX.) with the serials given.</summary>
+        /// <summary>Picks the product by category and name, its unit and quantity, and adds the line (Enter in DSCTO. MAX.) with the serials given.</summary>
         static void Linea(frmCompras frm, string producto, string cantidad, string costo, string venta, params string[] series)
         {
-            C<CheckBox>(frm, "cbNoFiltrarCat").Checked = true;
+            ComboBox categoria = C<ComboBox>(frm, "cmbFiltrarCategoria");
+            categoria.SelectedValue = 1;
+            Evento(categoria, "OnLeave", EventArgs.Empty);
             C<TextBox>(frm, "txtFiltroProd").Text = producto;
             DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
             lista.CurrentCell = lista["Descripcion", 0];
