@@ -138,9 +138,130 @@ create table Unidad (
   PorcentajeDescuentoMax double not null default 0
 );
 
+-- The unit names offered when adding units to a product, with their usual yield.
+create table UnidadMedida (
+  UnidadMedidaID int auto_increment primary key,
+  NameUnidad varchar(50) not null,
+  Rendimiento double not null default 1
+);
+insert into UnidadMedida (NameUnidad, Rendimiento) values ('UNIDAD', 1), ('DOCENA', 12), ('CIENTO', 100), ('CAJA', 1), ('PAQUETE', 1), ('METRO', 1), ('ROLLO', 1);
+
+-- The numbered characteristics of a product.
+create table CaracteristicasProd (
+  idCaracProd int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  NroItem int not null,
+  Descripcion varchar(200) not null
+);
+
 -- == Personas: hijos, proveedores, transportistas ==
 
+-- The children of each employee (frmEmpleado's HIJO(s) tab).
+create table HijoEmpleado (
+  HijoID int auto_increment primary key,
+  EmpleadoID int not null references Empleado(EmpleadoID),
+  Nombre varchar(150) not null,
+  DNI varchar(8) not null default '',
+  FecNac date null,
+  EstadoCivil varchar(20) not null default '',
+  Direccion varchar(200) not null default '',
+  Telefono varchar(30) not null default '',
+  Profesion varchar(100) not null default ''
+);
+
+create table EmpresaProvedor (
+  EmpresaProvedorID int auto_increment primary key,
+  RazonSocial varchar(150) not null,
+  RUC varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  Rubro varchar(100) not null default '',
+  Telefono varchar(30) not null default '',
+  FecReg date null
+);
+
+create table Transportista (
+  TransportistaID int auto_increment primary key,
+  RazonSocial varchar(150) not null,
+  RUCTrans varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  Telefono varchar(30) not null default '',
+  Email varchar(100) not null default '',
+  FecReg date null
+);
+
 -- == Notas de venta ==
+
+-- A sale note. ClienteID 0 (or 1 with no name) is a walk-in client: the name, document and address
+-- typed on the note are kept with it. Nro is "00" + warehouse + "-" + six digits.
+create table PreVenta (
+  PreVentaID int auto_increment primary key,
+  Nro varchar(11) not null,
+  FecReg date not null,
+  Moneda varchar(10) not null,
+  TipoCambio varchar(10) not null,
+  ClienteID int not null,
+  NombreCliente varchar(150) not null default '',
+  RUCDNI varchar(11) not null default '',
+  Direccion varchar(200) not null default '',
+  IdDirecCliente int not null default 0,
+  FormaPago varchar(10) not null,
+  NroDiaPlaso int not null default 0,
+  FecVence date null,
+  PagoCon double not null default 0,
+  VueltoSaldo double not null default 0,
+  EstadoPago varchar(20) not null,
+  SubTotal double not null default 0,
+  Impuesto double not null default 0,
+  MontoTotal double not null default 0,
+  NroProforma varchar(20) not null default '',
+  UtilidadTotal double not null default 0,
+  EmpleadoID int not null references Empleado(EmpleadoID),
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID),
+  MontoXRecibo double not null default 0,
+  NroRecIngreso varchar(20) not null default '',
+  DescripDoc varchar(200) not null default '',
+  CanjeXCliente varchar(2) not null default 'NO',
+  Descuento double not null default 0
+);
+
+-- Its lines: Cantidad units of UnidadID, each of Unidad.Rendimiento base units taken from the stock.
+create table DetallePreVenta (
+  DetallePreVentaID int auto_increment primary key,
+  PreVentaID int not null references PreVenta(PreVentaID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  Cantidad double not null,
+  Precio double not null,
+  Utilidad double not null default 0,
+  Garantia int not null default 0
+);
+
+-- Quotes whose lines a sale note can take over.
+create table Proforma (
+  ProformaID int auto_increment primary key,
+  Nro varchar(11) not null,
+  FecReg date not null,
+  DatosAlmacenID int not null references DatosAlmacen(DatosAlmacenID)
+);
+
+create table DetalleProforma (
+  DetalleProformaID int auto_increment primary key,
+  ProformaID int not null references Proforma(ProformaID),
+  ProductoID int not null references Producto(ProductoID),
+  UnidadID int not null references Unidad(UnidadID),
+  Cantidad int not null,
+  Precio double not null,
+  Garantia int not null default 0
+);
+
+-- Instalments paid on a document sold on credit (TipoDocumento 'NOTA-VENTA', NroDocumento its Nro).
+create table CuotaCredito (
+  CuotaCreditoID int auto_increment primary key,
+  NroDocumento varchar(20) not null,
+  TipoDocumento varchar(20) not null,
+  Monto double not null,
+  FecPago date not null
+);
 
 -- == Compras y series ==
 
@@ -206,7 +327,59 @@ create table Serie (
 
 -- == Mantenimiento ==
 
+-- A client blocked from the next-visit list has Estado 'BLOQUEADO' and the reason here.
+alter table Cliente add MotivoBloqueo varchar(300) not null default '';
+
+create table TipoManto (
+  TipoMantoID int auto_increment primary key,
+  TipoManto varchar(50) not null
+);
+
+insert into TipoManto (TipoManto) values ('PREVENTIVO'), ('CORRECTIVO'), ('INSTALACION');
+
+-- A maintenance visit to one address of a client: the service type, the product or service done,
+-- its date (FecEmision), the next visit's date and what it cost; PENDIENTE until ATENDIDO.
+create table Manto (
+  idManto int auto_increment primary key,
+  ClienteID int not null references Cliente(ClienteID),
+  DirecID int not null references DireccionCliente(DirecID),
+  TipoMantoID int not null references TipoManto(TipoMantoID),
+  ProductoID int not null references Producto(ProductoID),
+  FecEmision date not null,
+  FecProxManto date not null,
+  Monto double not null default 0,
+  Ocurrencia varchar(300) not null default '',
+  Estado varchar(20) not null default 'PENDIENTE',
+  EmpleadoID int null references Empleado(EmpleadoID),
+  DatosAlmacenID int null references DatosAlmacen(DatosAlmacenID)
+);
+
 -- == Servicios, herramientas, vehiculos, ensamblados ==
+
+-- The shop's own tools and vehicles (not for sale).
+create table Herramienta (
+  HerramientaID int auto_increment primary key,
+  Nombre varchar(100) not null,
+  Descripcion varchar(200) not null default '',
+  Cantidad int not null default 0
+);
+
+create table Vehiculo (
+  VehiculoID int auto_increment primary key,
+  Placa varchar(10) not null,
+  Marca varchar(50) not null default '',
+  Modelo varchar(50) not null default '',
+  Descripcion varchar(200) not null default ''
+);
+
+-- A service is a product of Tipo 'SERVICIO' (its units in Unidad, its text in Descripcion), sold at
+-- Costo, with CostoManoObra its labour cost.
+create table Servicio (
+  ServicioID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  Costo double not null default 0,
+  CostoManoObra double not null default 0
+);
 
 -- == Filas para empezar ==
 

@@ -584,7 +584,7 @@ namespace JalroZo
         {
             try
             {
-                if (Application.OpenForms["frmNextManto"] == null)
+                if (Application.OpenForms["frmHistorialClienteXtrabajos"] == null)
                 {
                     lblMensaje.Visible = true;
                     lblMensaje.Refresh();
@@ -631,7 +631,7 @@ namespace JalroZo
         {
             try
             {
-                if (Application.OpenForms["frmProducto"] == null)
+                if (Application.OpenForms["frmProductoFinal"] == null)
                 {
                     frmProductoFinal frm = new frmProductoFinal();
                     frm.MdiParent = this;

@@ -20,19 +20,29 @@ namespace BL
             return id;
         }
 
+        /// <summary>Every client, for "Todos" (the client screen) and "TodosFac" (sale notes) alike.</summary>
         public DataTable ObtenerClientes(string Tipo)
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select RUCDNI as 'RUC-DNI', ClienteID, Nombre as Cliente from Cliente order by Nombre");
         }
 
         public List<Cliente.DetalleCliente> ObtenerListaDireccionesXcliente(int idCliente)
         {
-            throw new NotImplementedException();
+            List<Cliente.DetalleCliente> lista = new List<Cliente.DetalleCliente>();
+            foreach (DataRow fila in Conexion.Tabla("select DirecID, Direccion from DireccionCliente where ClienteID = @id order by DirecID", "@id", idCliente).Rows)
+                lista.Add(new Cliente.DetalleCliente { DirecID = Convert.ToInt32(fila["DirecID"]), DirecCliente = Convert.ToString(fila["Direccion"]) });
+            return lista;
         }
 
         public DataTable ObtenerListaDepartamentos()
         {
-            throw new NotImplementedException();
+            return Conexion.Tabla("select distinct Departamento from DireccionCliente where Departamento <> '' order by Departamento");
+        }
+
+        /// <summary>Leaves the client out of the next-visit list, keeping the reason.</summary>
+        public void BloquearCliente(int idCliente, string Motivo)
+        {
+            Conexion.Ejecutar("update Cliente set Estado = 'BLOQUEADO', MotivoBloqueo = @motivo where ClienteID = @id", "@motivo", Motivo, "@id", idCliente);
         }
     }
 }
