@@ -70,7 +70,7 @@ namespace JalroZo
             foreach (DataRow linea in elRegistroCompraBL.ObtenerDetalleRegCompra(idRegCompra).Rows)
             {
                 double cantidad = Convert.ToDouble(linea["Cantidad"]), costo = Convert.ToDouble(linea["CostoTotal"]);
-                frm.dgvDetalleCompra.Rows.Add(cantidad, linea["NameUnidad"], linea["NombreProducto"], string.Format("{0:F}", costo / cantidad),
+                frm.dgvDetalleCompra.Rows.Add(cantidad, linea["NameUnidad"], linea["Descripcion"], string.Format("{0:F}", costo / cantidad),
                     string.Format("{0:F}", costo), linea["ProductoID"], string.Format("{0:F}", linea["PrecioVenta"]),
                     string.Format("{0:F}", linea["DescuentoMax"]), linea["HistorialAlmacenID"], "R", "E", cantidad, linea["UnidadID"]);
             }

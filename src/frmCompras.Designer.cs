@@ -244,6 +244,7 @@ namespace JalroZo
             this.txtSerieComprob.Enter += new System.EventHandler(this.txtSerieComprob_Enter);
             this.txtSerieComprob.Leave += new System.EventHandler(this.txtSerieComprob_Leave);
             this.txtSerieComprob.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSerieComprob_KeyPress);
+            this.txtSerieComprob.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label5
             // 
@@ -263,6 +264,7 @@ namespace JalroZo
             this.txtNroGuiaR.Enter += new System.EventHandler(this.txtNroGuiaR_Enter);
             this.txtNroGuiaR.Leave += new System.EventHandler(this.txtNroGuiaR_Leave);
             this.txtNroGuiaR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNroGuiaR_KeyPress);
+            this.txtNroGuiaR.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label23
             // 
@@ -599,6 +601,7 @@ namespace JalroZo
             this.txtNroDocFlete.Size = new System.Drawing.Size(120, 20);
             this.txtNroDocFlete.TabIndex = 38;
             this.txtNroDocFlete.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNroDocFlete_KeyPress);
+            this.txtNroDocFlete.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label7
             // 
@@ -1591,6 +1594,20 @@ namespace JalroZo
         {
             if (cmbTipoComprobante.SelectedIndex >= 0)
                 GenerarNroRegCompraXlibre_Prestamo(cmbTipoComprobante.Text);
+        }
+
+        // Under Mono a masked box never raises KeyPress: Enter is taken here and handed to the box's
+        // KeyPress handler (SuppressKeyPress keeps Windows from running it twice).
+        private void txtMascara_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                KeyPressEventArgs enter = new KeyPressEventArgs((char)13);
+                if (sender == txtSerieComprob) txtSerieComprob_KeyPress(sender, enter);
+                if (sender == txtNroGuiaR) txtNroGuiaR_KeyPress(sender, enter);
+                if (sender == txtNroDocFlete) txtNroDocFlete_KeyPress(sender, enter);
+            }
         }
 
         private void txtDescuentoDoc_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -193,7 +193,7 @@ namespace JalroZo
                 dgvListaProductos.Columns["SubLineaID"].Visible = false;
                 dgvListaProductos.Columns["MarcaID"].Visible = false;
                 dgvListaProductos.Columns["AlmacenCod"].Visible = false;
-                dgvListaProductos.Columns["PRODUCTO"].Visible = false;
+                dgvListaProductos.Columns["Producto"].Visible = false;
 
                 dgvListaProductos.Columns["Descripcion"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 dgvListaProductos.Columns["Descripcion"].HeaderText = "PRODUCTO";

@@ -56,7 +56,7 @@ namespace BL
         /// <summary>The lines of a purchase as frmCompras shows them.</summary>
         public DataTable ObtenerDetalleRegCompra(int idRegCompra)
         {
-            return Conexion.Tabla("select h.HistorialAlmacenID, h.ProductoID, p.NombreProducto, h.UnidadID, u.NameUnidad, h.Cantidad, h.CostoTotal, h.PrecioVenta, h.DescuentoMax " +
+            return Conexion.Tabla("select h.HistorialAlmacenID, h.ProductoID, p.Descripcion, h.UnidadID, u.NameUnidad, h.Cantidad, h.CostoTotal, h.PrecioVenta, h.DescuentoMax " +
                 "from HistorialAlmacen h join Producto p on p.ProductoID = h.ProductoID join Unidad u on u.UnidadID = h.UnidadID where h.RegCompraID = @id order by h.HistorialAlmacenID",
                 "@id", idRegCompra);
         }

@@ -22,7 +22,7 @@ namespace JalroZo.Tests
         static void Datos()
         {
             BaseDatos.Consultar("insert into Categoria (Nombre) values ('COMPUTO'); " +
-                "insert into Producto (Codigo, NombreProducto, CategoriaID) values ('P1', 'LAPTOP HP', 1), ('P2', 'CABLE UTP', 1); " +
+                "insert into Producto (Codigo, NombreProducto, CategoriaID, Descripcion) values ('P1', '15-DY', 1, 'LAPTOP HP 15-DY'), ('P2', 'CAT6', 1, 'CABLE UTP CAT6'); " +
                 "insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad, Rendimiento, CostoCompra) values (1, 1, 'UND', 1, 100), (2, 1, 'CAJA', 10, 50); " +
                 "insert into EmpresaProvedor (RazonSocial, RUC) values ('DISTRIBUIDORA SUR SAC', '20100000001'); " +
                 "insert into Transportista (RazonSocial, RUCTrans) values ('TRANSPORTES RAPIDO SAC', '20200000002')");
@@ -97,7 +97,7 @@ namespace JalroZo.Tests
             frm.btnNuevo.PerformClick();
             Assert.Equal("001", frm.txtSerieComprob.Text);
             Assert.Equal("SOLES", frm.cmbTipoMoneda.Text);
-            Assert.Equal(1, frm.cmbListaProvedores.Items.Count);
+            Assert.Single(frm.cmbListaProvedores.Items);
             frm.cmbTipoComprobante.SelectedIndex = 0;
             Assert.Equal("001-000042", frm.txtSerieComprob.Text);
         }
@@ -128,6 +128,33 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void ProductoNuevoRegistradoDesdeLaCompraQuedaEnLaLista()
+        {
+            frmCompras frm = Nueva();
+            BaseDatos.Consultar("insert into Marca (Nombre) values ('HP')");
+            Pantalla.AlAbrir<frmProductoFinal>(p =>
+            {
+                p.txtNameProd.Text = "15-DW";
+                p.cmbCategoria.Focus();
+                p.cmbCategoria.Text = "COMPUTO";
+                p.cmbMarcaProd.Text = "HP";
+                C<TextBox>(p, "txtDescripcion").Text = "LAPTOP HP 15-DW";
+                p.cmbUnidad.Text = "UND";
+                C<TextBox>(p, "txtRendimiento").Text = "1";
+                Evento(C<TextBox>(p, "txtRendimiento"), "OnKeyPress", new KeyPressEventArgs('\r'));
+                C<Button>(p, "btnGenerarCodigo").PerformClick();
+                p.btnRegistrar.PerformClick();
+                if (p.Visible) p.Close();
+            });
+            C<Button>(frm, "btnRegProducto").PerformClick();
+
+            DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
+            Assert.Equal("15-DW", C<TextBox>(frm, "txtFiltroProd").Text);
+            Assert.Single(lista.Rows);
+            Assert.Equal("LAPTOP HP 15-DW", lista["Descripcion", 0].Value);
+        }
+
+        [Fact]
         public void RegistrarGuardaLaCompraSubeElStockYGuardaLasSeriesActivas()
         {
             frmCompras frm = Nueva();
@@ -145,6 +172,10 @@ namespace JalroZo.Tests
             Assert.Equal(2L, BaseDatos.Valor("select count(*) from HistorialAlmacen where RegCompraID = 1"));
             Assert.Equal(2L, BaseDatos.Valor("select count(*) from Serie where ProductoID = 1 and DatosAlmacenID = 1 and RegCompraID = 1 and Estado = 'ACTIVO'"));
             Assert.False(frm.btnRegistrar.Enabled);
+            frmPreVenta nota = Principal.Abrir<frmPreVenta>((frmPrincipal)frm.MdiParent, "rmiNotaVenta");
+            nota.CargarSeriePorProducto(1);
+            Assert.Equal("SN-1", nota.dgvListaSerieActivas["SERIE", 0].Value);
+            Assert.Equal(2, nota.dgvListaSerieActivas.Rows.Count);
         }
 
         [Fact]
@@ -170,7 +201,7 @@ namespace JalroZo.Tests
             Assert.Equal("001-000001", frm.txtSerieComprob.Text);
             Assert.Equal("DISTRIBUIDORA SUR SAC", frm.cmbListaProvedores.Text);
             Assert.Equal(2, frm.dgvDetalleCompra.Rows.Count);
-            Assert.Equal("LAPTOP HP", frm.dgvDetalleCompra["Producto", 0].Value);
+            Assert.Equal("LAPTOP HP 15-DY", frm.dgvDetalleCompra["Producto", 0].Value);
             Assert.Equal("386.00", frm.txtTotal.Text);
             Assert.True(frm.btnActualizar.Enabled);
             Assert.Equal(2, C<frmRegSerie>(frm, "formSerie").CantidadProducto(1));
