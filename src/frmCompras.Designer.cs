@@ -244,6 +244,7 @@ namespace JalroZo
             this.txtSerieComprob.Enter += new System.EventHandler(this.txtSerieComprob_Enter);
             this.txtSerieComprob.Leave += new System.EventHandler(this.txtSerieComprob_Leave);
             this.txtSerieComprob.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSerieComprob_KeyPress);
+            this.txtSerieComprob.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label5
             // 
@@ -263,6 +264,7 @@ namespace JalroZo
             this.txtNroGuiaR.Enter += new System.EventHandler(this.txtNroGuiaR_Enter);
             this.txtNroGuiaR.Leave += new System.EventHandler(this.txtNroGuiaR_Leave);
             this.txtNroGuiaR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNroGuiaR_KeyPress);
+            this.txtNroGuiaR.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label23
             // 
@@ -536,8 +538,6 @@ namespace JalroZo
             // 
             this.tabPage2.Controls.Add(this.label26);
             this.tabPage2.Controls.Add(this.cmbTipoDocFlete);
-            this.tabPage2.Controls.Add(this.label21);
-            this.tabPage2.Controls.Add(this.dtpFecFlete);
             this.tabPage2.Controls.Add(this.label25);
             this.tabPage2.Controls.Add(this.txtNroDocFlete);
             this.tabPage2.UseVisualStyleBackColor = true;
@@ -571,24 +571,24 @@ namespace JalroZo
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(6, 30);
+            this.label21.Location = new System.Drawing.Point(740, 62);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(45, 13);
+            this.label21.Size = new System.Drawing.Size(75, 13);
             this.label21.TabIndex = 35;
-            this.label21.Text = "FECHA";
+            this.label21.Text = "FEC. FLETE";
             // 
             // dtpFecFlete
             // 
             this.dtpFecFlete.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpFecFlete.Location = new System.Drawing.Point(80, 27);
+            this.dtpFecFlete.Location = new System.Drawing.Point(830, 59);
             this.dtpFecFlete.Name = "dtpFecFlete";
-            this.dtpFecFlete.Size = new System.Drawing.Size(120, 20);
+            this.dtpFecFlete.Size = new System.Drawing.Size(100, 20);
             this.dtpFecFlete.TabIndex = 36;
             // 
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(6, 52);
+            this.label25.Location = new System.Drawing.Point(6, 36);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(70, 13);
             this.label25.TabIndex = 37;
@@ -596,11 +596,12 @@ namespace JalroZo
             // 
             // txtNroDocFlete
             // 
-            this.txtNroDocFlete.Location = new System.Drawing.Point(80, 49);
+            this.txtNroDocFlete.Location = new System.Drawing.Point(80, 33);
             this.txtNroDocFlete.Name = "txtNroDocFlete";
             this.txtNroDocFlete.Size = new System.Drawing.Size(120, 20);
             this.txtNroDocFlete.TabIndex = 38;
             this.txtNroDocFlete.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNroDocFlete_KeyPress);
+            this.txtNroDocFlete.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMascara_KeyDown);
             // 
             // label7
             // 
@@ -687,7 +688,7 @@ namespace JalroZo
             this.lblMensaje.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.lblMensaje.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblMensaje.Visible = false;
-            this.lblMensaje.Location = new System.Drawing.Point(740, 62);
+            this.lblMensaje.Location = new System.Drawing.Point(740, 86);
             this.lblMensaje.Name = "lblMensaje";
             this.lblMensaje.Size = new System.Drawing.Size(200, 16);
             this.lblMensaje.TabIndex = 48;
@@ -1489,6 +1490,8 @@ namespace JalroZo
             this.Controls.Add(this.gbDatosComprobante);
             this.Controls.Add(this.gbProvedor);
             this.Controls.Add(this.tcTransporte);
+            this.Controls.Add(this.label21);
+            this.Controls.Add(this.dtpFecFlete);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.txtnameAlmacen);
             this.Controls.Add(this.label17);
@@ -1591,6 +1594,20 @@ namespace JalroZo
         {
             if (cmbTipoComprobante.SelectedIndex >= 0)
                 GenerarNroRegCompraXlibre_Prestamo(cmbTipoComprobante.Text);
+        }
+
+        // Under Mono a masked box never raises KeyPress: Enter is taken here and handed to the box's
+        // KeyPress handler (SuppressKeyPress keeps Windows from running it twice).
+        private void txtMascara_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                KeyPressEventArgs enter = new KeyPressEventArgs((char)13);
+                if (sender == txtSerieComprob) txtSerieComprob_KeyPress(sender, enter);
+                if (sender == txtNroGuiaR) txtNroGuiaR_KeyPress(sender, enter);
+                if (sender == txtNroDocFlete) txtNroDocFlete_KeyPress(sender, enter);
+            }
         }
 
         private void txtDescuentoDoc_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

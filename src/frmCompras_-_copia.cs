@@ -193,7 +193,7 @@ namespace JalroZo
                 dgvListaProductos.Columns["SubLineaID"].Visible = false;
                 dgvListaProductos.Columns["MarcaID"].Visible = false;
                 dgvListaProductos.Columns["AlmacenCod"].Visible = false;
-                dgvListaProductos.Columns["PRODUCTO"].Visible = false;
+                dgvListaProductos.Columns["Producto"].Visible = false;
 
                 dgvListaProductos.Columns["Descripcion"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 dgvListaProductos.Columns["Descripcion"].HeaderText = "PRODUCTO";
@@ -235,7 +235,7 @@ namespace JalroZo
                     cmbUnidad.DataSource = null;
                     DataTable nUnidadOrigen = new DataTable();
                     nUnidadOrigen.Columns.Add("U");
-                    nUnidadOrigen.Columns.Add("E");
+                    nUnidadOrigen.Columns.Add("E", typeof(int));
                     foreach (var item in ListaU)
                     {
                         DataRow FilaU = nUnidadOrigen.NewRow();

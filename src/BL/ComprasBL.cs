@@ -49,13 +49,14 @@ namespace BL
 
         public DataTable ObtenerRegCompra(int idRegCompra)
         {
-            return Conexion.Tabla("select * from RegCompra where RegCompraID = @id", "@id", idRegCompra);
+            return Conexion.Tabla("select r.*, p.RazonSocial as Provedor, t.RazonSocial as Transportista from RegCompra r left join EmpresaProvedor p on p.RUC = r.RUCProvedor " +
+                "left join Transportista t on t.RUCTrans = r.RUCTransportista where r.RegCompraID = @id", "@id", idRegCompra);
         }
 
         /// <summary>The lines of a purchase as frmCompras shows them.</summary>
         public DataTable ObtenerDetalleRegCompra(int idRegCompra)
         {
-            return Conexion.Tabla("select h.HistorialAlmacenID, h.ProductoID, p.NombreProducto, h.UnidadID, u.NameUnidad, h.Cantidad, h.CostoTotal, h.PrecioVenta, h.DescuentoMax " +
+            return Conexion.Tabla("select h.HistorialAlmacenID, h.ProductoID, p.Descripcion, h.UnidadID, u.NameUnidad, h.Cantidad, h.CostoTotal, h.PrecioVenta, h.DescuentoMax " +
                 "from HistorialAlmacen h join Producto p on p.ProductoID = h.ProductoID join Unidad u on u.UnidadID = h.UnidadID where h.RegCompraID = @id order by h.HistorialAlmacenID",
                 "@id", idRegCompra);
         }
