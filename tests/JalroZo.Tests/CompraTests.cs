@@ -172,6 +172,8 @@ namespace JalroZo.Tests
             Assert.Equal(2L, BaseDatos.Valor("select count(*) from HistorialAlmacen where RegCompraID = 1"));
             Assert.Equal(2L, BaseDatos.Valor("select count(*) from Serie where ProductoID = 1 and DatosAlmacenID = 1 and RegCompraID = 1 and Estado = 'ACTIVO'"));
             Assert.False(frm.btnRegistrar.Enabled);
+            frm.btnNuevo.PerformClick();
+            Assert.Empty(frm.dgvDetalleCompra.Rows);
             frmPreVenta nota = Principal.Abrir<frmPreVenta>((frmPrincipal)frm.MdiParent, "rmiNotaVenta");
             nota.CargarSeriePorProducto(1);
             Assert.Equal("SN-1", nota.dgvListaSerieActivas["SERIE", 0].Value);
