@@ -372,6 +372,14 @@ create table Vehiculo (
   Descripcion varchar(200) not null default ''
 );
 
+-- The parts of an assembled product: which product and how many of it.
+create table ProductoEnsamblado (
+  ProductoEnsambladoID int auto_increment primary key,
+  ProductoID int not null references Producto(ProductoID),
+  ParteID int not null references Producto(ProductoID),
+  Cantidad double not null
+);
+
 -- A service is a product of Tipo 'SERVICIO' (its units in Unidad, its text in Descripcion), sold at
 -- Costo, with CostoManoObra its labour cost.
 create table Servicio (
