@@ -8,6 +8,7 @@ namespace JalroZo
     {
         MantoBL elMantoBL = new MantoBL();
         ClienteBL elClienteBL = new ClienteBL();
+        ProductoBL elProductoBL = new ProductoBL();
 
         public frmMantto()
         {
@@ -24,7 +25,7 @@ namespace JalroZo
             try
             {
                 cmbTipoManto.DataSource = elMantoBL.ObtenerListaTipoManto();
-                cmbProducto.DataSource = elMantoBL.ObtenerListaProductos();
+                cmbProducto.DataSource = elProductoBL.ObtenerListaProductos(0, -1);
                 cmbCliente.DataSource = elClienteBL.ObtenerClientes("Todos");
             }
             catch (Exception ex)

@@ -35,11 +35,6 @@ namespace BL
             Conexion.Ejecutar("update Manto set Estado = 'ATENDIDO' where idManto = @id", "@id", idManto);
         }
 
-        public DataTable ObtenerListaProductos()
-        {
-            return Conexion.Tabla("select ProductoID, NombreProducto from Producto order by NombreProducto");
-        }
-
         public void GuardarManto(int idCliente, int idDireccion, int idTipoManto, int idProducto, string FecEmision, string FecProxManto,
             double Monto, int idEmpleado, int idAlmacen)
         {
