@@ -397,3 +397,6 @@ insert into Area (Nombre, Descripcion) values ('ADMINISTRACION', 'SIN DESCRIPCIO
 insert into Empleado (Nombre, DNI, AreaID, FecReg, DatosAlmacenID) values ('ADMINISTRADOR DEL SISTEMA', '00000001', 1, curdate(), 1);
 insert into Usuario (NombreUsuario, Clave, EmpleadoID, CargoID, DatosAlmacenID) values ('admin', sha2('admin', 256), 1, 1, 1);
 insert into Temporal (TasaCambio, IGV, MonedaVentas) values (3.5, 18, 'SOLES');
+-- A sale note saved with no client is filed under client 1, address 1.
+insert into Cliente (Nombre, FecReg) values ('CLIENTES VARIOS', curdate());
+insert into DireccionCliente (ClienteID, Direccion) values (1, 'SIN DIRECCION');

@@ -387,6 +387,7 @@ namespace JalroZo
 
 
                     formPreV.cmbTipoMoneda.Text = Convert.ToString(dgvListaPreVenta["Moneda", filaseleccionada].Value);
+                    formPreV.lblTazaRegistrada.Text = Convert.ToString(dgvListaPreVenta["TipoCambio", filaseleccionada].Value);
                     formPreV.txtTCambioComprob.Text = Convert.ToString(dgvListaPreVenta["TipoCambio", filaseleccionada].Value);
                     formPreV.cmbFormaPago.Text = Convert.ToString(dgvListaPreVenta["FormaPago", filaseleccionada].Value);
                     formPreV.habilitarFormaDePago(Convert.ToString(dgvListaPreVenta["FormaPago", filaseleccionada].Value));

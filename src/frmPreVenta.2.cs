@@ -306,7 +306,7 @@ namespace JalroZo
                 {
                     // Serials loaded from a stored note are tagged "R". EnviarDatosSerieVendido
                     // only sends "N" serials, so these are not marked sold a second time.
-                    dgvListaSerieDesactivar.Rows.Add(item.ProductoID, item.NroSerie, item.SerieID, "R", item.NameProduc, "V");
+                    dgvListaSerieDesactivar.Rows.Add(item.ProductoID, item.NroSerie, item.SerieID, "R", "V");
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace JalroZo
                 {
                     // Unlike CargarSeriesDeComprobanteVenta, these serials are tagged "N", so the
                     // next save marks them as sold under this note.
-                    dgvListaSerieDesactivar.Rows.Add(item.ProductoID, item.NroSerie, item.SerieID, "N", item.NameProduc, "V");
+                    dgvListaSerieDesactivar.Rows.Add(item.ProductoID, item.NroSerie, item.SerieID, "N", "V");
                 }
             }
         }

@@ -502,9 +502,7 @@ namespace JalroZo
                     CargarUnidades_X_Pproducto(Convert.ToString(dgvDetallePreVenta["CodigoProducto", fila].Value));
                     cmbUnidad.SelectedValue = Convert.ToInt32(dgvDetallePreVenta["idUnidad", fila].Value);
 
-                    // Names shorter than 11 characters throw here unless an earlier test already
-                    // matched; the catch then shows the message and editing stops part way.
-                    if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["NameProduc", fila].Value).Substring(0, 11) == "SERVICIO - ")
+                    if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["NameProduc", fila].Value).StartsWith("SERVICIO - "))
                     {
                         //Si updatestock es igual a A(Activo Stock) ó R(Independiente Desactivo Stock)
                         cmbUnidad.Enabled = false;
@@ -771,6 +769,7 @@ namespace JalroZo
                 {
                     txtTCambioComprob.ReadOnly = false;
                     txtTCambioComprob.Text = Convert.ToString(TasaCambio);
+                    lblTazaRegistrada.Text = txtTCambioComprob.Text;
                     lblMoneda1.Text = "$";
                     lblMoneda2.Text = "$";
                     lblMoneda3.Text = "$";

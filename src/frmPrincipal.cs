@@ -131,6 +131,7 @@ namespace JalroZo
                 // Convert.ToInt32 throw, and this method has no catch of its own.
                 cmbListaAlmacenes.SelectedValue = Convert.ToInt32(lblAlmacen.Text);
             }
+            lblEliminarNota.Text = suEstado == "ADMINISTRADOR" ? "SI" : "NO";
         }
         #region Menu Items
         private void rmiHerramientas_Click(object sender, EventArgs e)

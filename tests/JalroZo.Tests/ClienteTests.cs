@@ -42,7 +42,7 @@ namespace JalroZo.Tests
             frm.btnGuardar.PerformClick();
 
             Assert.Equal(new[] { "INGRESE EL NOMBRE DEL CLIENTE", "ERROR EN RUC-DNI DEL CLIENTE" }, Pantalla.Mensajes);
-            Assert.Equal(0L, BaseDatos.Valor("select count(*) from Cliente"));
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from Cliente"));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using Xunit;
 
 namespace JalroZo.Tests
@@ -10,14 +9,16 @@ namespace JalroZo.Tests
     {
         public PreVentaTests() { Pantalla.Iniciar(); }
 
-        // A mouse of 10 in stock (25.00 each, lowest price 20) sold by the unit in warehouse 1, and a client with two addresses.
+        // A mouse of 10 in stock (25.00 each, lowest price 20) sold by the unit in warehouse 1, a client with two addresses
+        // (client 1 is the generic one) and a seller who logs in as vende.
         static void Datos()
         {
-            BaseDatos.Consultar("insert into Producto (Codigo, NombreProducto) values ('M1', 'MOUSE OPTICO'); " +
+            BaseDatos.Consultar("insert into Producto (Codigo, NombreProducto) values ('M1', 'MOUSE M100'); " +
                 "insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock, PrecioVenta, PrecioCompra, DescuentoMax) values (1, 1, 10, 25, 5, 20); " +
                 "insert into Unidad (ProductoID, DatosAlmacenID, NameUnidad, NameAbrevUnid) values (1, 1, 'UNIDAD', 'UND'); " +
                 "insert into Cliente (Nombre, RUCDNI) values ('JUAN PEREZ', '12345678'); " +
-                "insert into DireccionCliente (ClienteID, Direccion) values (1, 'AV. SOL 123'), (1, 'JR. LUNA 456')");
+                "insert into DireccionCliente (ClienteID, Direccion) values (2, 'AV. SOL 123'), (2, 'JR. LUNA 456'); " +
+                "insert into Usuario (NombreUsuario, Clave, EmpleadoID, CargoID, DatosAlmacenID) values ('vende', sha2('vende', 256), 1, 2, 1)");
         }
 
         static T C<T>(object f, string nombre) => Pantalla.Campo<T>(f, nombre);
@@ -32,11 +33,18 @@ namespace JalroZo.Tests
             Evento(g, metodo, new DataGridViewCellEventArgs(g.Columns[columna].Index, fila));
         }
 
-        static frmPreVenta Abrir(string eliminar = "NO")
+        static frmPreVenta Abrir(string usuario = "admin")
         {
-            frmPrincipal principal = Principal.Ingresar();
-            C<RadLabelElement>(principal, "lblEliminarNota").Text = eliminar;
-            return Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
+            return Principal.Abrir<frmPreVenta>(Principal.Ingresar(usuario, usuario), "rmiNotaVenta");
+        }
+
+        // BUSCAR, then a double-click on the first note opens it again.
+        static frmPreVenta Reabrir(frmPreVenta f)
+        {
+            f.btnBuscar.PerformClick();
+            frmBuscarPreVenta b = (frmBuscarPreVenta)Application.OpenForms["frmBuscarPreVenta"];
+            Evento(C<DataGridView>(b, "dgvListaPreVenta"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            return (frmPreVenta)Application.OpenForms["frmPreVenta"];
         }
 
         // Picks the client from the list by name, then its second address.
@@ -65,18 +73,15 @@ namespace JalroZo.Tests
             C<ToolStripButton>(f, "btnAgregarProducto").PerformClick();
         }
 
-        // A note for the client with 2 mice, saved; then BUSCAR and a double-click on it open it again.
-        static frmPreVenta Guardada(string eliminar = "NO")
+        // A note for the client with 2 mice, saved by the user; then BUSCAR and a double-click on it open it again.
+        static frmPreVenta Guardada(string usuario = "admin")
         {
             Datos();
-            frmPreVenta f = Abrir(eliminar);
+            frmPreVenta f = Abrir(usuario);
             Cliente(f);
             Agregar(f, "2");
             f.btnGuardar.PerformClick();
-            f.btnBuscar.PerformClick();
-            frmBuscarPreVenta b = (frmBuscarPreVenta)Application.OpenForms["frmBuscarPreVenta"];
-            Evento(C<DataGridView>(b, "dgvListaPreVenta"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            return (frmPreVenta)Application.OpenForms["frmPreVenta"];
+            return Reabrir(f);
         }
 
         static object Valor(string sql) => BaseDatos.Valor(sql);
@@ -103,7 +108,7 @@ namespace JalroZo.Tests
             Assert.Equal("JR. LUNA 456", f.txtDirecCliente.Text);
             Agregar(f, "1");
             f.btnGuardar.PerformClick();
-            Assert.Equal("1 2 JUAN PEREZ", Valor("select concat_ws(' ', ClienteID, IdDirecCliente, NombreCliente) from PreVenta"));
+            Assert.Equal("2 3 JUAN PEREZ", Valor("select concat_ws(' ', ClienteID, IdDirecCliente, NombreCliente) from PreVenta"));
         }
 
         [Fact]
@@ -121,7 +126,7 @@ namespace JalroZo.Tests
             Assert.Equal("MARIA LOPEZ", C<TextBox>(f, "txtCliente").Text);
             Assert.Equal("87654321", f.txtDNICliente.Text);
             Assert.Equal("AV. PAZ 100", f.txtDirecCliente.Text);
-            Assert.Equal("1", C<Label>(f, "lblClienteID").Text);
+            Assert.Equal("2", C<Label>(f, "lblClienteID").Text);
         }
 
         [Fact]
@@ -129,9 +134,12 @@ namespace JalroZo.Tests
         {
             Datos();
             frmPreVenta f = Abrir();
-            Agregar(f, "2", "24");
+            Agregar(f, "1", "24");
+            Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            C<TextBox>(f, "txtCantidad").Text = "2";
+            C<ToolStripButton>(f, "btnActualizarProducto").PerformClick();
             DataGridViewRow linea = f.dgvDetallePreVenta.Rows[0];
-            Assert.Equal("2 UNIDAD MOUSE OPTICO 24.00 48.00 12", string.Join(" ", linea.Cells[0].Value, linea.Cells[1].Value, linea.Cells[2].Value, linea.Cells[3].Value, linea.Cells[4].Value, linea.Cells[8].Value));
+            Assert.Equal("2 UNIDAD MOUSE M100 24.00 48.00 12", string.Join(" ", linea.Cells[0].Value, linea.Cells[1].Value, linea.Cells[2].Value, linea.Cells[3].Value, linea.Cells[4].Value, linea.Cells[8].Value));
             Assert.Equal("48.00", f.txtTotal.Text);
             f.btnGuardar.PerformClick();
 
@@ -140,6 +148,8 @@ namespace JalroZo.Tests
             Assert.Equal("2 24 12", Valor("select concat_ws(' ', Cantidad, Precio, Garantia) from DetallePreVenta"));
             Assert.Equal("001-000001", Valor("select Nro from PreVenta where MontoTotal = 48"));
             Assert.False(f.gbDatos.Enabled || f.btnGuardar.Enabled);
+            f.btnBuscar.PerformClick();
+            Assert.Equal("CLIENTES VARIOS", C<DataGridView>(Application.OpenForms["frmBuscarPreVenta"], "dgvListaPreVenta")["Cliente", 0].Value);
         }
 
         [Fact]
@@ -172,6 +182,9 @@ namespace JalroZo.Tests
             C<Button>(f, "btnCerrarSerie").PerformClick();
             f.btnGuardar.PerformClick();
             Assert.Equal("SN-002 VENDIDO PREVENTA 1", Valor("select concat_ws(' ', NroSerie, Estado, TipoComprobanteVenta, ComprobanteIDVenta) from Serie where Estado <> 'ACTIVO'"));
+            f = Reabrir(f);
+            Assert.Equal("001-000001", f.txtNroPreVenta.Text);
+            Assert.Equal("SN-002", f.dgvListaSerieDesactivar["SerieD", 0].Value);
         }
 
         [Fact]
@@ -206,9 +219,38 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void EnDolaresUnaTasaNuevaPideRecalcularAntesDeGuardar()
+        {
+            Datos();
+            frmPrincipal principal = Principal.Ingresar();
+            frmPreVenta f = Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
+            f.cmbTipoMoneda.SelectedIndex = 0;
+            Agregar(f, "2");
+            Assert.Equal("7.14", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
+            Button recalcular = C<Button>(f, "btnCalcularNuevoMonto");
+            Assert.False(recalcular.Visible);
+            f.txtTCambioComprob.Text = "4";
+            Assert.True(recalcular.Visible);
+            f.btnGuardar.PerformClick();
+            Assert.Contains(Pantalla.Mensajes, m => m.StartsWith("SE HA ENCONTRADO CAMBIOS EN LA MONEDA"));
+            recalcular.PerformClick();
+            Assert.Equal("6.25", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
+            Assert.Equal("12.50", f.txtTotal.Text);
+            f.btnGuardar.PerformClick();
+            Assert.Equal("DOLARES 4 12.5", Valor("select concat_ws(' ', Moneda, TipoCambio, MontoTotal) from PreVenta"));
+            // A new window (in SOLES, at today's 3.5) opens the stored note at its own rate.
+            f.Close();
+            f = Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
+            f.btnCancelar.PerformClick();
+            f = Reabrir(f);
+            Assert.Equal("DOLARES 4", f.cmbTipoMoneda.Text + " " + f.txtTCambioComprob.Text);
+            Assert.False(C<Button>(f, "btnCalcularNuevoMonto").Visible);
+        }
+
+        [Fact]
         public void BuscarListaLaNotaYLaAbreConSusLineas()
         {
-            frmPreVenta f = Guardada();
+            frmPreVenta f = Guardada("vende");
             Assert.Null(Application.OpenForms["frmBuscarPreVenta"]);
             Assert.Equal("001-000001", f.txtNroPreVenta.Text);
             Assert.Equal("JUAN PEREZ", C<TextBox>(f, "txtCliente").Text);
@@ -236,7 +278,7 @@ namespace JalroZo.Tests
         [Fact]
         public void EliminarLaNotaDevuelveElStock()
         {
-            frmPreVenta f = Guardada("SI");
+            frmPreVenta f = Guardada();
             Assert.True(f.btnEliminar.Enabled);
             f.btnEliminar.PerformClick();
             Assert.Contains("NOTA DE VENTA Nro: 001-000001 ELIMINADA CORRECTAMENTE", Pantalla.Mensajes);
@@ -310,7 +352,7 @@ namespace JalroZo.Tests
             frmPreVenta f = Abrir();
             Agregar(f, "11");
             f.btnGuardar.PerformClick();
-            Assert.Contains("STOCK INSUFICIENTE DE MOUSE OPTICO", Pantalla.Mensajes);
+            Assert.Contains("STOCK INSUFICIENTE DE MOUSE M100", Pantalla.Mensajes);
             Assert.Equal(0L, Valor("select count(*) from PreVenta"));
             Assert.Equal(10.0, Valor("select Stock from ProductoAlmacen"));
         }
