@@ -26,10 +26,16 @@ namespace JalroZo
             this.txtRUCCliente = new System.Windows.Forms.TextBox();
             this.txtAdressCliente = new System.Windows.Forms.TextBox();
             this.txtPhoneCliente = new System.Windows.Forms.TextBox();
+            this.txtUrbanizacion = new System.Windows.Forms.TextBox();
+            this.txtDepartamento = new System.Windows.Forms.TextBox();
+            this.txtReferencia = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.txtFiltrar = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
@@ -52,7 +58,7 @@ namespace JalroZo
             this.groupBox4.Controls.Add(this.btnCancelar);
             this.groupBox4.Location = new System.Drawing.Point(614, 6);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(94, 421);
+            this.groupBox4.Size = new System.Drawing.Size(94, 473);
             this.groupBox4.TabIndex = 16;
             this.groupBox4.TabStop = false;
             // 
@@ -116,15 +122,21 @@ namespace JalroZo
             this.groupBox2.Controls.Add(this.txtRUCCliente);
             this.groupBox2.Controls.Add(this.txtAdressCliente);
             this.groupBox2.Controls.Add(this.txtPhoneCliente);
+            this.groupBox2.Controls.Add(this.txtUrbanizacion);
+            this.groupBox2.Controls.Add(this.txtDepartamento);
+            this.groupBox2.Controls.Add(this.txtReferencia);
             this.groupBox2.Controls.Add(this.label1);
             this.groupBox2.Controls.Add(this.label2);
             this.groupBox2.Controls.Add(this.label3);
             this.groupBox2.Controls.Add(this.label4);
+            this.groupBox2.Controls.Add(this.label6);
+            this.groupBox2.Controls.Add(this.label7);
+            this.groupBox2.Controls.Add(this.label8);
             this.groupBox2.Enabled = false;
             this.groupBox2.ForeColor = System.Drawing.Color.Blue;
             this.groupBox2.Location = new System.Drawing.Point(6, 287);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(602, 140);
+            this.groupBox2.Size = new System.Drawing.Size(602, 192);
             this.groupBox2.TabIndex = 14;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Registrar Nuevo Cliente";
@@ -164,6 +176,33 @@ namespace JalroZo
             this.txtPhoneCliente.Size = new System.Drawing.Size(458, 20);
             this.txtPhoneCliente.TabIndex = 4;
             // 
+            // txtUrbanizacion
+            // 
+            this.txtUrbanizacion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtUrbanizacion.Font = new System.Drawing.Font("Courier New", 8F);
+            this.txtUrbanizacion.Location = new System.Drawing.Point(105, 133);
+            this.txtUrbanizacion.Name = "txtUrbanizacion";
+            this.txtUrbanizacion.Size = new System.Drawing.Size(200, 20);
+            this.txtUrbanizacion.TabIndex = 5;
+            // 
+            // txtDepartamento
+            // 
+            this.txtDepartamento.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtDepartamento.Font = new System.Drawing.Font("Courier New", 8F);
+            this.txtDepartamento.Location = new System.Drawing.Point(413, 133);
+            this.txtDepartamento.Name = "txtDepartamento";
+            this.txtDepartamento.Size = new System.Drawing.Size(150, 20);
+            this.txtDepartamento.TabIndex = 6;
+            // 
+            // txtReferencia
+            // 
+            this.txtReferencia.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtReferencia.Font = new System.Drawing.Font("Courier New", 8F);
+            this.txtReferencia.Location = new System.Drawing.Point(105, 159);
+            this.txtReferencia.Name = "txtReferencia";
+            this.txtReferencia.Size = new System.Drawing.Size(458, 20);
+            this.txtReferencia.TabIndex = 7;
+            // 
             // label1
             // 
             this.label1.AutoSize = true;
@@ -195,6 +234,30 @@ namespace JalroZo
             this.label4.Location = new System.Drawing.Point(19, 111);
             this.label4.Name = "label4";
             this.label4.Text = "TELEFONO:";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.label6.Location = new System.Drawing.Point(19, 137);
+            this.label6.Name = "label6";
+            this.label6.Text = "URB. / BARRIO:";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.label7.Location = new System.Drawing.Point(320, 137);
+            this.label7.Name = "label7";
+            this.label7.Text = "DEPARTAMENTO:";
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.label8.Location = new System.Drawing.Point(19, 163);
+            this.label8.Name = "label8";
+            this.label8.Text = "REFERENCIA:";
             // 
             // groupBox3
             // 
@@ -265,7 +328,7 @@ namespace JalroZo
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(714, 433);
+            this.ClientSize = new System.Drawing.Size(714, 485);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox3);
@@ -299,10 +362,16 @@ namespace JalroZo
         public System.Windows.Forms.TextBox txtRUCCliente;
         public System.Windows.Forms.TextBox txtAdressCliente;
         private System.Windows.Forms.TextBox txtPhoneCliente;
+        private System.Windows.Forms.TextBox txtUrbanizacion;
+        private System.Windows.Forms.TextBox txtDepartamento;
+        private System.Windows.Forms.TextBox txtReferencia;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
         public System.Windows.Forms.GroupBox groupBox3;
         public System.Windows.Forms.TextBox txtFiltrar;
         private System.Windows.Forms.Label label5;

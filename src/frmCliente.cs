@@ -33,6 +33,9 @@ namespace JalroZo
             elCliente.RUCDNICLiente = txtRUCCliente.Text.Trim();
             elCliente.TelefCliente = txtPhoneCliente.Text.Trim();
             elCliente.Direccion = txtAdressCliente.Text.Trim();
+            elCliente.Urbanizacion = txtUrbanizacion.Text.Trim();
+            elCliente.RefDomiciliaria = txtReferencia.Text.Trim();
+            elCliente.Departamento = txtDepartamento.Text.Trim();
             elCliente.Contacto = txtNameCliente.Text.Trim();
             elCliente.FecRegCLiente = DateTime.Now.ToShortDateString();
 
@@ -57,6 +60,9 @@ namespace JalroZo
             txtNameCliente.Text = "";
             txtRUCCliente.Text = "";
             txtAdressCliente.Text = "";
+            txtUrbanizacion.Text = "";
+            txtReferencia.Text = "";
+            txtDepartamento.Text = "";
             txtPhoneCliente.Text = "";
         }
 

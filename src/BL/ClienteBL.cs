@@ -7,7 +7,7 @@ namespace BL
 {
     public class ClienteBL
     {
-        /// <summary>Registers the client, and its address, when it has one, as its first address. Gives the new id.</summary>
+        /// <summary>Registers the client, and its address (with its neighbourhood, reference and department), when it has one, as its first address. Gives the new id.</summary>
         public int guardarCliente(Cliente elCliente)
         {
             int id = Convert.ToInt32(Conexion.Escalar(
@@ -16,7 +16,9 @@ namespace BL
                 "@email", elCliente.Email ?? "", "@contacto", elCliente.Contacto ?? "",
                 "@fecha", string.IsNullOrEmpty(elCliente.FecRegCLiente) ? DateTime.Today : Convert.ToDateTime(elCliente.FecRegCLiente)));
             if (!string.IsNullOrEmpty(elCliente.Direccion))
-                Conexion.Ejecutar("insert into DireccionCliente (ClienteID, Direccion) values (@id, @direccion)", "@id", id, "@direccion", elCliente.Direccion);
+                Conexion.Ejecutar("insert into DireccionCliente (ClienteID, Direccion, Urbanizacion, RefDomiciliaria, Departamento) values (@id, @direccion, @urbanizacion, @referencia, @departamento)",
+                    "@id", id, "@direccion", elCliente.Direccion, "@urbanizacion", elCliente.Urbanizacion ?? "",
+                    "@referencia", elCliente.RefDomiciliaria ?? "", "@departamento", elCliente.Departamento ?? "");
             return id;
         }
 

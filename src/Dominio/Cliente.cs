@@ -9,6 +9,9 @@ namespace Dominio
         public string Email { get; set; }
         public string Contacto { get; set; }
         public string Direccion { get; set; }
+        public string Urbanizacion { get; set; }
+        public string RefDomiciliaria { get; set; }
+        public string Departamento { get; set; }
 
         public class DetalleCliente
         {

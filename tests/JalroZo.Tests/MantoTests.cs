@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BL;
-using Dominio;
 using Xunit;
 
 namespace JalroZo.Tests
@@ -13,13 +11,21 @@ namespace JalroZo.Tests
 
         static T C<T>(Form f, string nombre) { return Pantalla.Campo<T>(f, nombre); }
 
-        /// <summary>A client in LIMA with one address, and its visit registered through frmMantto (type index 0 = PREVENTIVO).</summary>
-        static int Visita(frmPrincipal principal, string cliente, int diasProx, int tipo = 0, string direccion = "JR. UNO 1")
+        /// <summary>A client with one address (in LIMA unless told) registered through frmCliente, and its visit registered through frmMantto (type index 0 = PREVENTIVO).</summary>
+        static int Visita(frmPrincipal principal, string cliente, int diasProx, int tipo = 0, string direccion = "JR. UNO 1", string departamento = "LIMA")
         {
             if (BaseDatos.Valor("select count(*) from Producto").ToString() == "0")
                 BaseDatos.Consultar("insert into Producto (Codigo, NombreProducto, Tipo) values ('S1', 'LIMPIEZA DE EQUIPO', 'SERVICIO')");
-            int id = new ClienteBL().guardarCliente(new Cliente { NomCliente = cliente, Direccion = direccion });
-            BaseDatos.Consultar("update DireccionCliente set Departamento = 'LIMA' where ClienteID = @id", "@id", id);
+            frmCliente fc = Principal.Abrir<frmCliente>(principal, "rmiCliente");
+            C<Button>(fc, "btnNuevo").PerformClick();
+            fc.txtNameCliente.Text = cliente;
+            fc.txtAdressCliente.Text = direccion;
+            C<TextBox>(fc, "txtUrbanizacion").Text = "URB. SOL";
+            C<TextBox>(fc, "txtReferencia").Text = "FRENTE AL PARQUE";
+            C<TextBox>(fc, "txtDepartamento").Text = departamento;
+            fc.btnGuardar.PerformClick();
+            fc.Close();
+            int id = Convert.ToInt32(BaseDatos.Valor("select ClienteID from Cliente where Nombre = @nombre", "@nombre", cliente));
             Application.OpenForms["frmMantto"]?.Close();
             frmMantto f = Principal.Abrir<frmMantto>(principal, "rmiGesManto");
             C<ComboBox>(f, "cmbCliente").SelectedValue = id;
@@ -66,7 +72,7 @@ namespace JalroZo.Tests
             frmPrincipal principal = Principal.Ingresar();
             Visita(principal, "ANA PEREZ", 20, direccion: null);
 
-            Assert.Equal(new[] { "SELECCIONE CLIENTE Y DIRECCION" }, Pantalla.Mensajes);
+            Assert.Equal(new[] { "CLIENTE : ANA PEREZ REGISTRADO CORRECTAMENTE", "SELECCIONE CLIENTE Y DIRECCION" }, Pantalla.Mensajes);
             Assert.Equal(0L, BaseDatos.Valor("select count(*) from Manto"));
         }
 
@@ -78,11 +84,22 @@ namespace JalroZo.Tests
             Visita(principal, "BETO RUIZ", 40);
             Visita(principal, "CARLA DIAZ", 20, tipo: 1);
             Visita(principal, "DINA SOTO", 90);
-            frmNextManto f = Proximos(principal, 1, 7);
+            Visita(principal, "EVA LUNA", 30, departamento: "AREQUIPA");
+            frmNextManto f = Proximos(principal, 1, 4, 5, 7);
             DataGridView dgv = C<DataGridView>(f, "dgvListaMantos");
+            ComboBox departamento = C<ComboBox>(f, "cmbDepartamento");
 
             Assert.Equal("PREVENTIVO", C<ComboBox>(f, "cmbTipoManto").Text);
-            Assert.Equal("LIMA", C<ComboBox>(f, "cmbDepartamento").Text);
+            Assert.Equal(2, departamento.Items.Count);
+            Assert.Equal("AREQUIPA", departamento.Text);
+            Assert.Equal(1, dgv.Rows.Count);
+            Assert.Equal("EVA LUNA", dgv["CLIENTE", 0].Value);
+            Assert.Equal("URB. SOL", dgv["URB / BARRIO", 0].Value);
+            Assert.Equal("FRENTE AL PARQUE", dgv["REFERENCIA", 0].Value);
+
+            departamento.SelectedIndex = 1;
+            C<Button>(f, "btnCargarLista").PerformClick();
+            Assert.Equal("LIMA", departamento.Text);
             Assert.Equal(2, dgv.Rows.Count);
             Assert.Equal("ANA PEREZ", dgv["CLIENTE", 0].Value);
             Assert.Equal(DateTime.Today.AddDays(10), dgv["FEC. PROX. MANT.", 0].Value);
@@ -219,7 +236,7 @@ namespace JalroZo.Tests
 
             C<Button>(f, "btnDatosAdicionales").PerformClick();
 
-            Assert.Equal(new[] { "MANTENIMIENTO REGISTRADO CORRECTAMENTE", "SELECCIONE FECHA PROXIMO MANT." }, Pantalla.Mensajes);
+            Assert.Equal(new[] { "CLIENTE : ANA PEREZ REGISTRADO CORRECTAMENTE", "MANTENIMIENTO REGISTRADO CORRECTAMENTE", "SELECCIONE FECHA PROXIMO MANT." }, Pantalla.Mensajes);
         }
     }
 }
