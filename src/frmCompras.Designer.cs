@@ -1319,11 +1319,13 @@ namespace JalroZo
             // 
             this.Cantidad.HeaderText = "CANT.";
             this.Cantidad.Name = "Cantidad";
+            this.Cantidad.Width = 45;
             // 
             // NameUnidad
             // 
             this.NameUnidad.HeaderText = "UNIDAD";
             this.NameUnidad.Name = "NameUnidad";
+            this.NameUnidad.Width = 60;
             // 
             // Producto
             // 
@@ -1335,11 +1337,13 @@ namespace JalroZo
             // 
             this.PrecUnit.HeaderText = "P. UNIT.";
             this.PrecUnit.Name = "PrecUnit";
+            this.PrecUnit.Width = 60;
             // 
             // CostoTotal
             // 
             this.CostoTotal.HeaderText = "COSTO TOTAL";
             this.CostoTotal.Name = "CostoTotal";
+            this.CostoTotal.Width = 70;
             // 
             // CodProd
             // 
@@ -1351,11 +1355,13 @@ namespace JalroZo
             // 
             this.PrecioVenta.HeaderText = "P. VENTA";
             this.PrecioVenta.Name = "PrecioVenta";
+            this.PrecioVenta.Width = 60;
             // 
             // DescMax
             // 
             this.DescMax.HeaderText = "DSCTO. MAX.";
             this.DescMax.Name = "DescMax";
+            this.DescMax.Width = 70;
             // 
             // HistorialAlmacenID
             // 
@@ -1373,6 +1379,7 @@ namespace JalroZo
             // 
             this.Eliminar.HeaderText = "";
             this.Eliminar.Name = "Eliminar";
+            this.Eliminar.Width = 30;
             // 
             // UpdateStock
             // 
