@@ -953,6 +953,7 @@ namespace JalroZo
         public void PasarDatosProductoNuevo(string nombreProducto, string categoria)
         {
             LlenarSubLinea(cmbFiltrarCategoria);
+            cmbFiltrarCategoria.Text = categoria;
             LlenarDatosProducto(Convert.ToInt32(cmbFiltrarCategoria.SelectedValue), -1);
             txtFiltroProd.Text = nombreProducto;
         }

@@ -131,12 +131,12 @@ namespace JalroZo.Tests
         public void ProductoNuevoRegistradoDesdeLaCompraQuedaEnLaLista()
         {
             frmCompras frm = Nueva();
-            BaseDatos.Consultar("insert into Marca (Nombre) values ('HP')");
+            BaseDatos.Consultar("insert into Marca (Nombre) values ('HP'); insert into Categoria (Nombre) values ('REDES')");
             Pantalla.AlAbrir<frmProductoFinal>(p =>
             {
                 p.txtNameProd.Text = "15-DW";
                 p.cmbCategoria.Focus();
-                p.cmbCategoria.Text = "COMPUTO";
+                p.cmbCategoria.Text = "REDES";
                 p.cmbMarcaProd.Text = "HP";
                 C<TextBox>(p, "txtDescripcion").Text = "LAPTOP HP 15-DW";
                 p.cmbUnidad.Text = "UND";
@@ -150,6 +150,7 @@ namespace JalroZo.Tests
 
             DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
             Assert.Equal("15-DW", C<TextBox>(frm, "txtFiltroProd").Text);
+            Assert.Equal("REDES", C<ComboBox>(frm, "cmbFiltrarCategoria").Text);
             Assert.Single(lista.Rows);
             Assert.Equal("LAPTOP HP 15-DW", lista["Descripcion", 0].Value);
         }
