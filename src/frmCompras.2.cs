@@ -858,25 +858,13 @@ namespace JalroZo
                 cmbUnidad.SelectedValue = Convert.ToInt32(dgvDetalleCompra["UnidadID", idRow].Value);
 
 
-                if(rbSIIncluyeIGV.Checked)
+                // In both IGV modes the grid holds the prices as they were typed, so they load as they are.
+                if(rbSIIncluyeIGV.Checked || rbNOIcluyeIGV.Checked)
                 {
                     txtImporte.Text = Convert.ToString(dgvDetalleCompra["CostoTotal", idRow].Value); //obtengo el costo precio
 
                     txtPrecioVenta.Text = Convert.ToString(dgvDetalleCompra["PrecioVenta", idRow].Value); //obtengo el precio de venta
                     txtDescuentoProd.Text = Convert.ToString(dgvDetalleCompra["DescMax", idRow].Value);
-                }
-                if (rbNOIcluyeIGV.Checked)
-                {  
-                    // Grid values include sales tax. With the "no tax" option the amounts are
-                    // divided by 1 plus the rate. For example, 118 at a tax of 18 becomes 118 /
-                    // 1.18 = 100.00. The "{0:F}" format rounds to two decimals.
-                    double CostoMenosIGV = Convert.ToDouble(dgvDetalleCompra["CostoTotal", idRow].Value);
-                    double PrecioVenMenosIGV = Convert.ToDouble(dgvDetalleCompra["PrecioVenta", idRow].Value);
-                    double MaxDescMenosIGV = Convert.ToDouble(dgvDetalleCompra["DescMax", idRow].Value);
-
-                    txtImporte.Text = string.Format("{0:F}", CostoMenosIGV / ((Convert.ToDouble(lblImpuesto.Text) / 100.0) + 1)); //obtengo el costo precio
-                    txtPrecioVenta.Text = string.Format("{0:F}",PrecioVenMenosIGV / ((Convert.ToDouble(lblImpuesto.Text) / 100.0) + 1)); //obtengo el precio de venta
-                    txtDescuentoProd.Text = string.Format("{0:F}", MaxDescMenosIGV / ((Convert.ToDouble(lblImpuesto.Text) / 100.0) + 1)); //obtengo el descuento maximo
                 }
 
 
@@ -1003,9 +991,10 @@ namespace JalroZo
         }        
 
         /// <summary>
-        /// A deleted line is queued in dgvElementsDelete with its history id, product, quantity,
-        /// unit and warehouse, so that a later save can reverse it. It is queued before the row is
-        /// removed, because the values are read from that row.
+        /// A deleted stored line (one with a history id) is queued in dgvElementsDelete with its
+        /// history id, product, stored quantity (UpdateStock), unit and warehouse, so that a later
+        /// save can reverse it. It is queued before the row is removed, because the values are read
+        /// from that row.
         /// </summary>
         private void dgvDetalleCompra_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -1016,9 +1005,10 @@ namespace JalroZo
                     if(MessageBox.Show("ESTA SEGURO DE ELIMINAR EL PRODUCTO", "ELIMINAR PRODUCTO", MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         int idprod = Convert.ToInt32(dgvDetalleCompra["CodProd", e.RowIndex].Value);                            
-                        dgvElementsDelete.Rows.Add(dgvDetalleCompra["HistorialAlmacenID", e.RowIndex].Value, idprod,
-                            Convert.ToInt32(dgvDetalleCompra["Cantidad", e.RowIndex].Value), Convert.ToInt32(dgvDetalleCompra["UnidadID", e.RowIndex].Value),
-                                Convert.ToInt32(lblIDAlmacen.Text));
+                        if (Convert.ToString(dgvDetalleCompra["HistorialAlmacenID", e.RowIndex].Value) != "")
+                            dgvElementsDelete.Rows.Add(dgvDetalleCompra["HistorialAlmacenID", e.RowIndex].Value, idprod,
+                                Convert.ToInt32(dgvDetalleCompra["UpdateStock", e.RowIndex].Value), Convert.ToInt32(dgvDetalleCompra["UnidadID", e.RowIndex].Value),
+                                    Convert.ToInt32(lblIDAlmacen.Text));
 
                         dgvDetalleCompra.Rows.Remove(dgvDetalleCompra.Rows[e.RowIndex]);
                         ObtenerCostos();

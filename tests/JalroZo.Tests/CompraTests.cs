@@ -74,6 +74,16 @@ namespace JalroZo.Tests
             Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
+        /// <summary>Loads a line back (double-click), types the quantity and puts it back (Enter in DSCTO. MAX.); the serials form, if it opens, is left to the action given.</summary>
+        static void Reeditar(frmCompras frm, int fila, string cantidad, Action<frmRegSerie> series = null)
+        {
+            frm.dgvDetalleCompra.CurrentCell = frm.dgvDetalleCompra["Cantidad", fila];
+            Evento(frm.dgvDetalleCompra, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, fila));
+            C<TextBox>(frm, "txtCantidad").Text = cantidad;
+            if (series != null) Pantalla.AlAbrir(series);
+            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
         /// <summary>A stored purchase of 2 laptops (118.00 each, with IGV) and 3 boxes of cables, found again through BUSCAR.</summary>
         static frmCompras Guardada()
         {
@@ -186,7 +196,9 @@ namespace JalroZo.Tests
         {
             frmCompras frm = Nueva();
             frm.rbNOIcluyeIGV.Checked = true;
-            Linea(frm, "LAPTOP", "1", "100", "200");
+            Linea(frm, "LAPTOP", "1", "100", "200", "SN-1");
+            Assert.Equal("118.00", frm.txtTotal.Text);
+            Reeditar(frm, 0, "1");
             Assert.Equal("118.00", frm.txtTotal.Text);
 
             frm.btnRegistrar.PerformClick();
@@ -214,12 +226,11 @@ namespace JalroZo.Tests
         public void ActualizarCambiaLaCantidadYQuitaLasLineasEliminadasDelStock()
         {
             frmCompras frm = Guardada();
+            Reeditar(frm, 1, "5", s => s.Close());
             Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
-            frm.dgvDetalleCompra.CurrentCell = frm.dgvDetalleCompra["Cantidad", 0];
-            Evento(frm.dgvDetalleCompra, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            C<TextBox>(frm, "txtCantidad").Text = "3";
-            Pantalla.AlAbrir<frmRegSerie>(s => { s.txtSerie.Text = "SN-3"; C<Button>(s, "btnAgregar").PerformClick(); s.Close(); });
-            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+            Linea(frm, "CABLE", "1", null, "80");
+            Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
+            Reeditar(frm, 0, "3", s => { s.txtSerie.Text = "SN-3"; C<Button>(s, "btnAgregar").PerformClick(); s.Close(); });
 
             frm.btnActualizar.PerformClick();
 
