@@ -169,9 +169,9 @@ namespace JalroZo
         private int guardarMarca()
         {
             int marcaid;
-            // A null SelectedValue means the text typed does not match a listed brand, so a new
-            // brand is created on each save and its id is used.
-            if (cmbMarcaProd.SelectedValue == null)
+            // Text that matches no listed brand is a new brand, created on each save, and its id
+            // is used. Windows clears the selection then, but Mono keeps the old one.
+            if (cmbMarcaProd.SelectedValue == null || cmbMarcaProd.FindStringExact(cmbMarcaProd.Text.Trim()) == -1)
             {
                 marcaid = laMarcaBL.NuevaMarcaCod(cmbMarcaProd.Text.Trim().ToUpper(), "SIN DESCRIPCION");
             }
@@ -186,7 +186,7 @@ namespace JalroZo
             int idSubcat;
             // Same rule as for brand: unmatched text creates a new category when the product is
             // saved.
-            if (cmbCategoria.SelectedValue == null)
+            if (cmbCategoria.SelectedValue == null || cmbCategoria.FindStringExact(cmbCategoria.Text.Trim()) == -1)
             {
                 idSubcat = laCategoriaBL.NuevaCategoriaCod(cmbCategoria.Text.Trim().ToUpper(), "SIN DESCRIPCION");
             }
@@ -820,7 +820,7 @@ namespace JalroZo
             try
             {
                 cmbCategoria.Text = cmbCategoria.Text.Trim().ToUpper();
-                if (cmbCategoria.SelectedIndex == -1) lblSublinea.Text = "NUEVA CATEGORIA"; else lblSublinea.Text = "";
+                if (cmbCategoria.SelectedIndex == -1 || cmbCategoria.FindStringExact(cmbCategoria.Text) == -1) lblSublinea.Text = "NUEVA CATEGORIA"; else lblSublinea.Text = "";
                 cmbCategoria.BackColor = Color.White;
                 Error.Clear();
             }
@@ -836,7 +836,7 @@ namespace JalroZo
             try
             {
                 cmbMarcaProd.Text = cmbMarcaProd.Text.Trim().ToUpper();
-                if (cmbMarcaProd.SelectedIndex == -1) lblMarca.Text = "NUEVA MARCA"; else lblMarca.Text = "";
+                if (cmbMarcaProd.SelectedIndex == -1 || cmbMarcaProd.FindStringExact(cmbMarcaProd.Text) == -1) lblMarca.Text = "NUEVA MARCA"; else lblMarca.Text = "";
                 cmbMarcaProd.BackColor = Color.White;
                 Error.Clear();
             }

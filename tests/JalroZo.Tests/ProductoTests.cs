@@ -41,12 +41,17 @@ namespace JalroZo.Tests
         [Fact]
         public void NuevoProductoConUnidadYCaracteristicaSeGuardaEnElAlmacenYVuelve()
         {
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('HERRAMIENTAS'); insert into Marca (Nombre) values ('BOSCH')");
             frmPrincipal principal = Principal.Ingresar();
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             frm.btnNuevo.PerformClick();
             frm.txtNameProd.Text = "X100";
             frm.cmbCategoria.Text = "TORNILLOS";
             frm.cmbMarcaProd.Text = "STANLEY";
+            Evento(frm.cmbCategoria, "OnLeave", EventArgs.Empty);
+            Evento(frm.cmbMarcaProd, "OnLeave", EventArgs.Empty);
+            Assert.Equal("NUEVA CATEGORIA", Pantalla.Campo<Label>(frm, "lblSublinea").Text);
+            Assert.Equal("NUEVA MARCA", Pantalla.Campo<Label>(frm, "lblMarca").Text);
             Pantalla.Campo<Button>(frm, "btnGenerarCodigo").PerformClick();
             Pantalla.Campo<TextBox>(frm, "txtDescripcion").Text = "TORNILLOS STANLEY X100";
             AgregarUnidad(frm, "CAJA", "12");
@@ -79,6 +84,7 @@ namespace JalroZo.Tests
             frmProductoFinal frm = AbrirProductoGuardado();
             DataGridView unidades = Pantalla.Campo<DataGridView>(frm, "dgvListaUnidades");
             frm.txtNameProd.Text = "X200";
+            frm.cmbMarcaProd.Text = "FISCHER";
             unidades.CurrentCell = unidades["Unidadcmb", 0];
             Evento(unidades, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             AgregarUnidad(frm, "CAJA", "24");
@@ -87,6 +93,7 @@ namespace JalroZo.Tests
 
             Assert.Contains("PRODUCTO :  X200 \n ACTUALIZADO CORRECTAMENTE ", Pantalla.Mensajes);
             Assert.Equal("X200", BaseDatos.Valor("select NombreProducto from Producto"));
+            Assert.Equal("FISCHER", BaseDatos.Valor("select m.Nombre from Producto p join Marca m on m.MarcaID = p.MarcaID"));
             Assert.Equal(24.0, BaseDatos.Valor("select Rendimiento from Unidad where NameUnidad = 'CAJA'"));
             Assert.Equal(3L, BaseDatos.Valor("select count(*) from Unidad where ProductoID = 1 and DatosAlmacenID = 1"));
         }
