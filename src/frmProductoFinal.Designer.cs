@@ -288,6 +288,7 @@ namespace JalroZo
             this.txtStockMinProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtStockMinProd.Enter += new System.EventHandler(this.txtStockMinProd_Enter);
             this.txtStockMinProd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtStockMinProd_KeyPress);
+            this.txtStockMinProd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtStockMinProd_KeyDown);
             this.txtStockMinProd.Leave += new System.EventHandler(this.txtStockMinProd_Leave);
             // 
             // cmbCategoria

@@ -900,6 +900,16 @@ namespace JalroZo
                 txtDescripcion.Focus();
             }
         }
+        // Under Mono a masked box never raises KeyPress: Enter is taken here and handed to
+        // txtStockMinProd_KeyPress (SuppressKeyPress keeps Windows from running it twice).
+        private void txtStockMinProd_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                txtStockMinProd_KeyPress(sender, new KeyPressEventArgs((char)13));
+            }
+        }
         private void cmbCategoria_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13) { e.Handled = true; cmbMarcaProd.Focus(); }

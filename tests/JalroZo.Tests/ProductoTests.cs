@@ -53,7 +53,7 @@ namespace JalroZo.Tests
             Assert.Equal("NUEVA CATEGORIA", Pantalla.Campo<Label>(frm, "lblSublinea").Text);
             Assert.Equal("NUEVA MARCA", Pantalla.Campo<Label>(frm, "lblMarca").Text);
             Pantalla.Campo<Button>(frm, "btnGenerarCodigo").PerformClick();
-            Pantalla.Campo<TextBox>(frm, "txtDescripcion").Text = "TORNILLOS STANLEY X100";
+            Evento(frm.txtStockMinProd, "OnKeyDown", new KeyEventArgs(Keys.Return));
             AgregarUnidad(frm, "CAJA", "12");
             Pantalla.Campo<Button>(frm, "btnMoreCaracteristicas").PerformClick();
             Pantalla.Campo<DataGridView>(frm, "dgvMasCaracteristicas")[1, 0].Value = "ACERO";
@@ -62,6 +62,7 @@ namespace JalroZo.Tests
             Assert.Contains("PRODUCTO :  X100 \n REGISTRADO CORRECTAMENTE ", Pantalla.Mensajes);
             Assert.Equal("TORNILLOS", BaseDatos.Valor("select c.Nombre from Producto p join Categoria c on c.CategoriaID = p.CategoriaID where p.NombreProducto = 'X100'"));
             Assert.Equal("STANLEY", BaseDatos.Valor("select m.Nombre from Producto p join Marca m on m.MarcaID = p.MarcaID"));
+            Assert.Equal("TORNILLOS STANLEY X100", BaseDatos.Valor("select Descripcion from Producto where NombreProducto = 'X100'"));
             Assert.Equal(0.0, BaseDatos.Valor("select Stock from ProductoAlmacen where DatosAlmacenID = 1"));
             Assert.Equal("ACERO", BaseDatos.Valor("select Descripcion from CaracteristicasProd"));
             frm.Close();
