@@ -25,7 +25,7 @@ namespace JalroZo
             try
             {
                 cmbTipoManto.DataSource = elMantoBL.ObtenerListaTipoManto();
-                cmbProducto.DataSource = elProductoBL.ObtenerListaProductos(0, -1);
+                cmbProducto.DataSource = elProductoBL.ObtenerListaProductos(0, -1, "");
                 cmbCliente.DataSource = elClienteBL.ObtenerClientes("Todos");
             }
             catch (Exception ex)

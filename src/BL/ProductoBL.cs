@@ -25,12 +25,12 @@ namespace BL
                 "@id", elProducto.ProductoID);
         }
 
-        public DataTable ObtenerListaProductos(int idCategoria, int idMarca)
+        public DataTable ObtenerListaProductos(int idCategoria, int idMarca, string Tipo = "PRODUCTO")
         {
-            // idCategoria 0 lists every category, idMarca -1 every brand.
+            // idCategoria 0 lists every category, idMarca -1 every brand, Tipo "" products and services.
             return Conexion.Tabla(
-                "select StockMin, ProductoID as Codigo, CategoriaID as SubLineaID, MarcaID, Codigo as AlmacenCod, NombreProducto as Producto, Descripcion from Producto where (@categoria = 0 or CategoriaID = @categoria) and (@marca = -1 or MarcaID = @marca) order by Descripcion",
-                "@categoria", idCategoria, "@marca", idMarca);
+                "select StockMin, ProductoID as Codigo, CategoriaID as SubLineaID, MarcaID, Codigo as AlmacenCod, NombreProducto as Producto, Descripcion from Producto where (@categoria = 0 or CategoriaID = @categoria) and (@marca = -1 or MarcaID = @marca) and (@tipo = '' or Tipo = @tipo) order by Descripcion",
+                "@categoria", idCategoria, "@marca", idMarca, "@tipo", Tipo);
         }
 
         /// <summary>The services ("Agregar": all of them): Codigo the product's id, Costo the price, CostoManoObra the labour cost.</summary>

@@ -41,7 +41,8 @@ namespace JalroZo.Tests
         [Fact]
         public void NuevoProductoConUnidadYCaracteristicaSeGuardaEnElAlmacenYVuelve()
         {
-            BaseDatos.Consultar("insert into Categoria (Nombre) values ('HERRAMIENTAS'); insert into Marca (Nombre) values ('BOSCH')");
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('HERRAMIENTAS'); insert into Marca (Nombre) values ('BOSCH');" +
+                "insert into Producto (Codigo, NombreProducto, Descripcion, Tipo) values ('', 'INSTALACION', 'INSTALACION', 'SERVICIO')");
             frmPrincipal principal = Principal.Ingresar();
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             frm.btnNuevo.PerformClick();
@@ -69,6 +70,7 @@ namespace JalroZo.Tests
 
             frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             Pantalla.Campo<CheckBox>(frm, "cbNoFiltrarCat").Checked = true;
+            Assert.Equal(1, frm.dgvListaProductos.Rows.Count);
             frm.txtFiltro.Text = "TUERCA";
             Assert.Equal(0, frm.dgvListaProductos.Rows.Count);
             frm.txtFiltro.Text = "stanley";
