@@ -26,7 +26,7 @@ namespace JalroZo
         /// <summary>frmProductoFinal hands back the part it has just registered: it is chosen in the list of parts.</summary>
         public void PasarDatosProductoNuevo(string nombreProducto, string categoria)
         {
-            LlenarCombos();
+            cmbProducto.DataSource = elStockBL.ObtenerProductosXalmacen(Convert.ToInt32(lblIdAlmacen.Text));
             cmbProducto.SelectedIndex = cmbProducto.FindStringExact(nombreProducto);
             nudCantidad.Focus();
         }

@@ -78,8 +78,11 @@ namespace JalroZo.Tests
         [Fact]
         public void EnsambladoRegistraSusPartesConUnaNuevaDeProductoFinal()
         {
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('ACCESORIOS'), ('LAMPARAS'); insert into Marca (Nombre) values ('ABB'), ('SYLVANIA')");
             frmProducEnsambled f = Principal.Abrir<frmProducEnsambled>(Principal.Ingresar(), "rmiPEnsamblado");
             Pantalla.Campo<Button>(f, "btnNuevo").PerformClick();
+            Pantalla.Campo<ComboBox>(f, "cmbCategoria").SelectedIndex = 1;
+            Pantalla.Campo<ComboBox>(f, "cmbMarca").SelectedIndex = 1;
             Pantalla.AlAbrir<frmProductoFinal>(p =>
             {
                 p.txtNameProd.Text = "FOCO LED";
@@ -97,12 +100,11 @@ namespace JalroZo.Tests
             Pantalla.Campo<NumericUpDown>(f, "nudCantidad").Value = 2;
             Pantalla.Campo<Button>(f, "btnAgregar").PerformClick();
             Pantalla.Campo<TextBox>(f, "txtNombre").Text = "LAMPARA";
-            Pantalla.Campo<ComboBox>(f, "cmbCategoria").SelectedIndex = 0;
-            Pantalla.Campo<ComboBox>(f, "cmbMarca").SelectedIndex = 0;
             Pantalla.Campo<Button>(f, "btnRegistrar").PerformClick();
 
             Assert.Contains("PRODUCTO ENSAMBLADO : LAMPARA REGISTRADO CORRECTAMENTE", Pantalla.Mensajes);
             Assert.Equal("FOCO LED", BaseDatos.Valor("select P.NombreProducto from ProductoEnsamblado E join Producto P on P.ProductoID = E.ParteID"));
+            Assert.Equal("LAMPARAS SYLVANIA", BaseDatos.Valor("select concat(C.Nombre, ' ', M.Nombre) from Producto P join Categoria C on C.CategoriaID = P.CategoriaID join Marca M on M.MarcaID = P.MarcaID where P.NombreProducto = 'LAMPARA'"));
             Assert.Equal(2.0, BaseDatos.Valor("select E.Cantidad from ProductoEnsamblado E join Producto P on P.ProductoID = E.ProductoID where P.NombreProducto = 'LAMPARA'"));
             Assert.Equal(1L, BaseDatos.Valor("select count(*) from ProductoAlmacen A join Producto P on P.ProductoID = A.ProductoID where P.NombreProducto = 'LAMPARA' and A.DatosAlmacenID = 1"));
         }
