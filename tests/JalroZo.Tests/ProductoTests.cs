@@ -41,14 +41,20 @@ namespace JalroZo.Tests
         [Fact]
         public void NuevoProductoConUnidadYCaracteristicaSeGuardaEnElAlmacenYVuelve()
         {
+            BaseDatos.Consultar("insert into Categoria (Nombre) values ('HERRAMIENTAS'); insert into Marca (Nombre) values ('BOSCH');" +
+                "insert into Producto (Codigo, NombreProducto, Descripcion, Tipo) values ('', 'INSTALACION', 'INSTALACION', 'SERVICIO')");
             frmPrincipal principal = Principal.Ingresar();
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             frm.btnNuevo.PerformClick();
             frm.txtNameProd.Text = "X100";
             frm.cmbCategoria.Text = "TORNILLOS";
             frm.cmbMarcaProd.Text = "STANLEY";
+            Evento(frm.cmbCategoria, "OnLeave", EventArgs.Empty);
+            Evento(frm.cmbMarcaProd, "OnLeave", EventArgs.Empty);
+            Assert.Equal("NUEVA CATEGORIA", Pantalla.Campo<Label>(frm, "lblSublinea").Text);
+            Assert.Equal("NUEVA MARCA", Pantalla.Campo<Label>(frm, "lblMarca").Text);
             Pantalla.Campo<Button>(frm, "btnGenerarCodigo").PerformClick();
-            Pantalla.Campo<TextBox>(frm, "txtDescripcion").Text = "TORNILLOS STANLEY X100";
+            Evento(frm.txtStockMinProd, "OnKeyDown", new KeyEventArgs(Keys.Return));
             AgregarUnidad(frm, "CAJA", "12");
             Pantalla.Campo<Button>(frm, "btnMoreCaracteristicas").PerformClick();
             Pantalla.Campo<DataGridView>(frm, "dgvMasCaracteristicas")[1, 0].Value = "ACERO";
@@ -57,12 +63,14 @@ namespace JalroZo.Tests
             Assert.Contains("PRODUCTO :  X100 \n REGISTRADO CORRECTAMENTE ", Pantalla.Mensajes);
             Assert.Equal("TORNILLOS", BaseDatos.Valor("select c.Nombre from Producto p join Categoria c on c.CategoriaID = p.CategoriaID where p.NombreProducto = 'X100'"));
             Assert.Equal("STANLEY", BaseDatos.Valor("select m.Nombre from Producto p join Marca m on m.MarcaID = p.MarcaID"));
+            Assert.Equal("TORNILLOS STANLEY X100", BaseDatos.Valor("select Descripcion from Producto where NombreProducto = 'X100'"));
             Assert.Equal(0.0, BaseDatos.Valor("select Stock from ProductoAlmacen where DatosAlmacenID = 1"));
             Assert.Equal("ACERO", BaseDatos.Valor("select Descripcion from CaracteristicasProd"));
             frm.Close();
 
             frm = Principal.Abrir<frmProductoFinal>(principal, "rmiPFinal");
             Pantalla.Campo<CheckBox>(frm, "cbNoFiltrarCat").Checked = true;
+            Assert.Equal(1, frm.dgvListaProductos.Rows.Count);
             frm.txtFiltro.Text = "TUERCA";
             Assert.Equal(0, frm.dgvListaProductos.Rows.Count);
             frm.txtFiltro.Text = "stanley";
@@ -79,6 +87,7 @@ namespace JalroZo.Tests
             frmProductoFinal frm = AbrirProductoGuardado();
             DataGridView unidades = Pantalla.Campo<DataGridView>(frm, "dgvListaUnidades");
             frm.txtNameProd.Text = "X200";
+            frm.cmbMarcaProd.Text = "FISCHER";
             unidades.CurrentCell = unidades["Unidadcmb", 0];
             Evento(unidades, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             AgregarUnidad(frm, "CAJA", "24");
@@ -87,6 +96,7 @@ namespace JalroZo.Tests
 
             Assert.Contains("PRODUCTO :  X200 \n ACTUALIZADO CORRECTAMENTE ", Pantalla.Mensajes);
             Assert.Equal("X200", BaseDatos.Valor("select NombreProducto from Producto"));
+            Assert.Equal("FISCHER", BaseDatos.Valor("select m.Nombre from Producto p join Marca m on m.MarcaID = p.MarcaID"));
             Assert.Equal(24.0, BaseDatos.Valor("select Rendimiento from Unidad where NameUnidad = 'CAJA'"));
             Assert.Equal(3L, BaseDatos.Valor("select count(*) from Unidad where ProductoID = 1 and DatosAlmacenID = 1"));
         }
