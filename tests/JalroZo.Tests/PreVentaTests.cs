@@ -73,6 +73,14 @@ namespace JalroZo.Tests
             C<ToolStripButton>(f, "btnAgregarProducto").PerformClick();
         }
 
+        // Loads the first line back (double-click), types the quantity and puts it back.
+        static void Reeditar(frmPreVenta f, string cantidad)
+        {
+            Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            C<TextBox>(f, "txtCantidad").Text = cantidad;
+            C<ToolStripButton>(f, "btnActualizarProducto").PerformClick();
+        }
+
         // A note for the client with 2 mice, saved by the user; then BUSCAR and a double-click on it open it again.
         static frmPreVenta Guardada(string usuario = "admin")
         {
@@ -135,9 +143,7 @@ namespace JalroZo.Tests
             Datos();
             frmPreVenta f = Abrir();
             Agregar(f, "1", "24");
-            Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            C<TextBox>(f, "txtCantidad").Text = "2";
-            C<ToolStripButton>(f, "btnActualizarProducto").PerformClick();
+            Reeditar(f, "2");
             DataGridViewRow linea = f.dgvDetallePreVenta.Rows[0];
             Assert.Equal("2 UNIDAD MOUSE M100 24.00 48.00 12", string.Join(" ", linea.Cells[0].Value, linea.Cells[1].Value, linea.Cells[2].Value, linea.Cells[3].Value, linea.Cells[4].Value, linea.Cells[8].Value));
             Assert.Equal("48.00", f.txtTotal.Text);
@@ -265,9 +271,7 @@ namespace JalroZo.Tests
         public void ActualizarUnaLineaCambiaLaNotaYElStock()
         {
             frmPreVenta f = Guardada();
-            Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            C<TextBox>(f, "txtCantidad").Text = "3";
-            C<ToolStripButton>(f, "btnActualizarProducto").PerformClick();
+            Reeditar(f, "3");
             Assert.Equal("75.00", f.txtTotal.Text);
             f.btnActualizar.PerformClick();
             Assert.Contains("NOTA DE VENTA Nro: 001-000001 ACTUALIZADA CORRECTAMENTE", Pantalla.Mensajes);
