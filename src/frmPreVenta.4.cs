@@ -739,6 +739,10 @@ namespace JalroZo
                     btnBuscarProducto.Enabled = false;
                 }
 
+                // With no lines the rate typed is the one the next lines are priced at.
+                if (txtTCambioComprob.Text != "" && cmbTipoMoneda.SelectedIndex == 0 && dgvDetallePreVenta.Rows.Count == 0)
+                    lblTazaRegistrada.Text = txtTCambioComprob.Text;
+
                 // With no lines there is nothing to recalculate, so search is unlocked again.
                 if (txtTCambioComprob.Text != "" && cmbTipoMoneda.SelectedIndex > 0 && dgvDetallePreVenta.Rows.Count == 0)
                 {

@@ -594,6 +594,9 @@ namespace JalroZo
                 dgvDetallePreVenta["Monto", i].Value = string.Format("{0:F}", (Convert.ToDouble(dgvDetallePreVenta["PrecioUnitProd", i].Value) * cantComprada));
                 // With the numbers above, the new profit is 18.92 - 15 = 3.92.
                 dgvDetallePreVenta["Utilidad", i].Value = string.Format("{0:F}",(Costo / TazaActual - precioCost_sin_Benef));
+                // A stored line that is repriced is updated when the note is saved.
+                if (Convert.ToString(dgvDetallePreVenta["Identificador", i].Value) == "R")
+                    dgvDetallePreVenta["Identificador", i].Value = "A";
                 idProducto= idProducto+1;
             }            
             return idProducto;

@@ -231,26 +231,33 @@ namespace JalroZo.Tests
             frmPrincipal principal = Principal.Ingresar();
             frmPreVenta f = Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
             f.cmbTipoMoneda.SelectedIndex = 0;
+            // A rate typed before the first line is the one the lines are priced and recalculated at.
+            f.txtTCambioComprob.Text = "4";
             Agregar(f, "2");
-            Assert.Equal("7.14", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
+            Assert.Equal("6.25", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
             Button recalcular = C<Button>(f, "btnCalcularNuevoMonto");
             Assert.False(recalcular.Visible);
-            f.txtTCambioComprob.Text = "4";
+            f.txtTCambioComprob.Text = "5";
             Assert.True(recalcular.Visible);
             f.btnGuardar.PerformClick();
             Assert.Contains(Pantalla.Mensajes, m => m.StartsWith("SE HA ENCONTRADO CAMBIOS EN LA MONEDA"));
             recalcular.PerformClick();
-            Assert.Equal("6.25", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
-            Assert.Equal("12.50", f.txtTotal.Text);
+            Assert.Equal("5.00", f.dgvDetallePreVenta.Rows[0].Cells["PrecioUnitProd"].Value);
+            Assert.Equal("10.00", f.txtTotal.Text);
             f.btnGuardar.PerformClick();
-            Assert.Equal("DOLARES 4 12.5", Valor("select concat_ws(' ', Moneda, TipoCambio, MontoTotal) from PreVenta"));
+            Assert.Equal("DOLARES 5 10", Valor("select concat_ws(' ', Moneda, TipoCambio, MontoTotal) from PreVenta"));
             // A new window (in SOLES, at today's 3.5) opens the stored note at its own rate.
             f.Close();
             f = Principal.Abrir<frmPreVenta>(principal, "rmiNotaVenta");
             f.btnCancelar.PerformClick();
             f = Reabrir(f);
-            Assert.Equal("DOLARES 4", f.cmbTipoMoneda.Text + " " + f.txtTCambioComprob.Text);
+            Assert.Equal("DOLARES 5", f.cmbTipoMoneda.Text + " " + f.txtTCambioComprob.Text);
             Assert.False(C<Button>(f, "btnCalcularNuevoMonto").Visible);
+            // Recalculated there, ACTUALIZAR stores the lines' new prices too.
+            f.txtTCambioComprob.Text = "4";
+            C<Button>(f, "btnCalcularNuevoMonto").PerformClick();
+            f.btnActualizar.PerformClick();
+            Assert.Equal("4 12.5 6.25", Valor("select concat_ws(' ', v.TipoCambio, v.MontoTotal, d.Precio) from DetallePreVenta d join PreVenta v using (PreVentaID)"));
         }
 
         [Fact]
