@@ -748,7 +748,7 @@ namespace JalroZo
              if (dgvDetalleCompra.Rows.Count > 0 && lblTotalCompra.Text == "0")
              {
                  //VERIFICAR INTEGRIDAD DE DATOS AL PROCESADOR
-                 string totalCompra=elTemporalBL.VerificarIntegridadDatos(txtSerieComprob.Text.Trim(), "REGCOMPRA");
+                 string totalCompra=elTemporalBL.VerificarIntegridadDatos(txtSerieComprob.Text.Trim(), "REGCOMPRA", cmbTipoComprobante.Text.Trim());
                  // A mismatch means the last save did not reach the server, so Register is
                  // re-enabled and New, Search and Print are disabled so the user can retry.
                  if (Convert.ToDouble(totalCompra) != Convert.ToDouble(txtTotal.Text))

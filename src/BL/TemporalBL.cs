@@ -21,14 +21,14 @@ namespace BL
                 "@tasa", elTemporal.TasaCambio, "@igv", elTemporal.IGV, "@moneda", elTemporal.MonedaVentas);
         }
 
-        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it), "0" when none is stored.</summary>
-        public string VerificarIntegridadDatos(string NroDoc, string TipoDoc)
+        /// <summary>The total stored for the document ("NOTAVENTA": a sale note by its number, "REGCOMPRA": the last purchase with it and the voucher type), "0" when none is stored.</summary>
+        public string VerificarIntegridadDatos(string NroDoc, string TipoDoc, string TipoComprobante = "")
         {
             object total = null;
             if (TipoDoc == "NOTAVENTA")
                 total = Conexion.Escalar("select MontoTotal from PreVenta where Nro = @nro", "@nro", NroDoc);
             else if (TipoDoc == "REGCOMPRA")
-                total = Conexion.Escalar("select Total from RegCompra where NroRegCompra = @nro order by RegCompraID desc limit 1", "@nro", NroDoc);
+                total = Conexion.Escalar("select Total from RegCompra where NroRegCompra = @nro and TipoComprobante = @tipo order by RegCompraID desc limit 1", "@nro", NroDoc, "@tipo", TipoComprobante);
             return Convert.ToString(total ?? 0);
         }
     }

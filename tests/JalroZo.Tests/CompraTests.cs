@@ -243,6 +243,21 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void NuevoTrasActualizarUnaFacturaCuyoNumeroTieneUnaBoletaEmpiezaOtraCompra()
+        {
+            frmCompras frm = Guardada();
+            BaseDatos.Consultar("insert into RegCompra (TipoComprobante, NroRegCompra, FecRegComprobante, MonedaComprobante, Total, DatosAlmacenID) values ('BOLETA', '001-000001', curdate(), 'SOLES', 50, 1)");
+            Reeditar(frm, 1, "5", s => s.Close());
+            frm.btnActualizar.PerformClick();
+
+            frm.btnNuevo.PerformClick();
+
+            Assert.DoesNotContain(Pantalla.Mensajes, m => m.StartsWith("SE A ENCOTRADO ERROR"));
+            Assert.Empty(frm.dgvDetalleCompra.Rows);
+            Assert.Equal(2L, BaseDatos.Valor("select count(*) from RegCompra"));
+        }
+
+        [Fact]
         public void EliminarBorraLaCompraYDevuelveElStock()
         {
             frmCompras frm = Guardada();
