@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,11 +7,6 @@ namespace JalroZo.Tests
     public class CompraTests
     {
         public CompraTests() { Pantalla.Iniciar(); }
-
-        static void Evento(Control c, string metodo, EventArgs e)
-        {
-            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-        }
 
         static T C<T>(object f, string nombre) { return Pantalla.Campo<T>(f, nombre); }
 
@@ -48,15 +42,15 @@ namespace JalroZo.Tests
         {
             ComboBox categoria = C<ComboBox>(frm, "cmbFiltrarCategoria");
             categoria.SelectedValue = 1;
-            Evento(categoria, "OnLeave", EventArgs.Empty);
+            Pantalla.Evento(categoria, "OnLeave", EventArgs.Empty);
             C<TextBox>(frm, "txtFiltroProd").Text = producto;
             DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
             lista.CurrentCell = lista["Descripcion", 0];
-            Evento(lista, "OnCellDoubleClick", new DataGridViewCellEventArgs(lista.Columns["Descripcion"].Index, 0));
+            Pantalla.Evento(lista, "OnCellDoubleClick", new DataGridViewCellEventArgs(lista.Columns["Descripcion"].Index, 0));
             C<TextBox>(frm, "txtCantidad").Text = cantidad;
             ComboBox unidad = C<ComboBox>(frm, "cmbUnidad");
             unidad.SelectedIndex = 0;
-            Evento(unidad, "OnLeave", EventArgs.Empty);
+            Pantalla.Evento(unidad, "OnLeave", EventArgs.Empty);
             if (costo != null) C<TextBox>(frm, "txtCostoUnid").Text = costo;
             if (costo == "") C<TextBox>(frm, "txtImporte").Text = "";
             C<TextBox>(frm, "txtPrecioVenta").Text = venta;
@@ -71,17 +65,17 @@ namespace JalroZo.Tests
                 }
                 s.Close();
             });
-            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+            Pantalla.Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
         /// <summary>Loads a line back (double-click), types the quantity and puts it back (Enter in DSCTO. MAX.); the serials form, if it opens, is left to the action given.</summary>
         static void Reeditar(frmCompras frm, int fila, string cantidad, Action<frmRegSerie> series = null)
         {
             frm.dgvDetalleCompra.CurrentCell = frm.dgvDetalleCompra["Cantidad", fila];
-            Evento(frm.dgvDetalleCompra, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, fila));
+            Pantalla.Evento(frm.dgvDetalleCompra, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, fila));
             C<TextBox>(frm, "txtCantidad").Text = cantidad;
             if (series != null) Pantalla.AlAbrir(series);
-            Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
+            Pantalla.Evento(C<TextBox>(frm, "txtDescuentoProd"), "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
         /// <summary>A stored purchase of 2 laptops (118.00 each, with IGV) and 3 boxes of cables, found again through BUSCAR.</summary>
@@ -91,7 +85,7 @@ namespace JalroZo.Tests
             Linea(frm, "LAPTOP", "2", "118", "150", "SN-1", "SN-2");
             Linea(frm, "CABLE", "3", null, "80");
             frm.btnRegistrar.PerformClick();
-            Pantalla.AlAbrir<frmBuscarRegCompra>(b => Evento(C<DataGridView>(b, "dgvListaCompras"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)));
+            Pantalla.AlAbrir<frmBuscarRegCompra>(b => Pantalla.Evento(C<DataGridView>(b, "dgvListaCompras"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)));
             frm.btnBuscar.PerformClick();
             Pantalla.Esperar(() => Application.OpenForms["frmBuscarRegCompra"] == null);
             return (frmCompras)Application.OpenForms["frmCompras"];
@@ -151,7 +145,7 @@ namespace JalroZo.Tests
                 C<TextBox>(p, "txtDescripcion").Text = "LAPTOP HP 15-DW";
                 p.cmbUnidad.Text = "UND";
                 C<TextBox>(p, "txtRendimiento").Text = "1";
-                Evento(C<TextBox>(p, "txtRendimiento"), "OnKeyPress", new KeyPressEventArgs('\r'));
+                Pantalla.Evento(C<TextBox>(p, "txtRendimiento"), "OnKeyPress", new KeyPressEventArgs('\r'));
                 C<Button>(p, "btnGenerarCodigo").PerformClick();
                 p.btnRegistrar.PerformClick();
                 if (p.Visible) p.Close();
@@ -227,9 +221,9 @@ namespace JalroZo.Tests
         {
             frmCompras frm = Guardada();
             Reeditar(frm, 1, "5", s => s.Close());
-            Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
+            Pantalla.Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
             Linea(frm, "CABLE", "1", null, "80");
-            Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
+            Pantalla.Evento(frm.dgvDetalleCompra, "OnCellContentClick", new DataGridViewCellEventArgs(frm.dgvDetalleCompra.Columns["Eliminar"].Index, 1));
             Reeditar(frm, 0, "3", s => { s.txtSerie.Text = "SN-3"; C<Button>(s, "btnAgregar").PerformClick(); s.Close(); });
 
             frm.btnActualizar.PerformClick();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
@@ -13,9 +12,6 @@ namespace JalroZo.Tests
         public ImpresionTests() { Pantalla.Iniciar(); }
 
         static T C<T>(object f, string nombre) => Pantalla.Campo<T>(f, nombre);
-
-        static void Evento(Control c, string metodo, EventArgs e) =>
-            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
 
         // A saved note of warehouse 1 with these products (25.00 each, sold by the unit) and quantities, as PreVentaTests makes it.
         static frmPreVenta NotaGuardada(params string[] cantidades)
@@ -31,10 +27,10 @@ namespace JalroZo.Tests
                 {
                     C<CheckBox>(b, "cbNoFiltrarCat").Checked = true;
                     b.txtBuscarProd.Text = "PRODUCTO " + i;
-                    Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    Pantalla.Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 });
                 C<Button>(f, "btnBuscarProducto").PerformClick();
-                Evento(C<ComboBox>(f, "cmbUnidad"), "OnSelectionChangeCommitted", EventArgs.Empty);
+                Pantalla.Evento(C<ComboBox>(f, "cmbUnidad"), "OnSelectionChangeCommitted", EventArgs.Empty);
                 C<TextBox>(f, "txtCantidad").Text = cantidades[i - 1];
                 C<MaskedTextBox>(f, "txtGarantia").Text = "12";
                 C<ToolStripButton>(f, "btnAgregarProducto").PerformClick();
@@ -63,7 +59,7 @@ namespace JalroZo.Tests
         public void F7ImprimeLaNotaGuardadaDetallada()
         {
             frmPreVenta f = NotaGuardada("2");
-            DataSet datos = Imprimir(() => Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F7)), out string visto);
+            DataSet datos = Imprimir(() => Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F7)), out string visto);
             Assert.Equal(new object[] { "2", "UNIDAD PRODUCTO 1 ; ", "S/. 25.00", "S/. 50.00", "" }, datos.Tables["DetalleDoc"].Rows[0].ItemArray);
             DataRow nota = datos.Tables["DatosDoc"].Rows[0];
             Assert.Equal(new object[] { "001-000001", "CONTADO", "S/. 50.00" }, new[] { nota["NroDocumento"], nota["FormaPago"], nota["Total"] });

@@ -87,6 +87,12 @@ namespace JalroZo.Tests
             }
         }
 
+        /// <summary>Raises a control's event as the user's action does (its OnX method is protected).</summary>
+        public static void Evento(Control c, string metodo, EventArgs e)
+        {
+            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+        }
+
         /// <summary>A field (usually a control) that the form keeps private.</summary>
         public static T Campo<T>(object objeto, string nombre)
         {

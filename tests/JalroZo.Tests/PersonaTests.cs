@@ -19,18 +19,12 @@ namespace JalroZo.Tests
                 C<Control>(f, campoTexto[i]).Text = campoTexto[i + 1];
         }
 
-        // Raises a control's own event (Enter key, grid click) as the user's action does.
-        static void Evento(Control c, string metodo, EventArgs e)
-        {
-            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-        }
-
         // Types the number, presses Enter in its box, and answers the captcha (as the image reads, unless told).
         static void Captcha(Form f, string caja, string numero, string respuesta = null)
         {
             Control c = C<Control>(f, caja);
             c.Text = numero;
-            Evento(c, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Pantalla.Evento(c, "OnKeyDown", new KeyEventArgs(Keys.Return));
             C<TextBox>(f, "txtCaptcha").Text = respuesta ?? (string)C<PictureBox>(f, "pbCaptcha").Image.Tag;
         }
 
@@ -73,13 +67,13 @@ namespace JalroZo.Tests
             Escribir(f, "txtSearchEmple", "ADMIN");
             Assert.Equal(1, lista.Rows.Count);
 
-            Evento(lista, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(lista, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             Assert.Equal("ADMINISTRADOR DEL SISTEMA", C<TextBox>(f, "txtNameEmple").Text);
             Escribir(f, "txtAdressEmple", "JR. NUEVO 123", "txtProfesion", "CONTADOR", "txtTelefono", "912345678", "txtSueldo", "2000");
             C<TabControl>(f, "tcDatosEmpleado").SelectedIndex = 2;
             DataGridView hijos = C<DataGridView>(f, "dgvListaHijos");
             hijos.CurrentCell = hijos[0, 0];
-            Evento(hijos, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(hijos, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             Escribir(f, "txtNameHijo", "HIJO CAMBIADO");
             C<Button>(f, "btnAgregarH").PerformClick();
 
@@ -124,7 +118,7 @@ namespace JalroZo.Tests
             Assert.Equal(new[] { "PROVEEDOR REGISTRADO SATISFACTORIAMENTE" }, Pantalla.Mensajes);
 
             f.btnBuscar.PerformClick();
-            Evento(C<DataGridView>(f, "dgvListaProvedores"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaProvedores"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
             Escribir(f, "txtTelefono", "044-999999");
             C<Button>(f, "btnUpdateProv").PerformClick();
             Assert.Equal("Provedor DISTRIBUIDORA EJEMPLO S.A.C. actualizado Correctamente", Pantalla.Mensajes.Last());
@@ -159,7 +153,7 @@ namespace JalroZo.Tests
             Assert.Equal(new[] { "Transporte : TRANSPORTES DE PRUEBA E.I.R.L. REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
 
             f.btnBuscar.PerformClick();
-            Evento(C<DataGridView>(f, "dgvListaTrans"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaTrans"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
             Escribir(f, "txtMailTransp", "VENTAS@PRUEBA.PE");
             C<Button>(f, "btnUpdateTransp").PerformClick();
             Assert.Equal("Transporte : TRANSPORTES DE PRUEBA E.I.R.L. ACTUALIZADO CORRECTAMENTE", Pantalla.Mensajes.Last());

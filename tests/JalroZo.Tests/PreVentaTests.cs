@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,14 +22,10 @@ namespace JalroZo.Tests
 
         static T C<T>(object f, string nombre) => Pantalla.Campo<T>(f, nombre);
 
-        // Raises a control's event as the user's action does (its OnX method is protected).
-        static void Evento(Control c, string metodo, EventArgs e) =>
-            c.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-
         static void Celda(DataGridView g, string metodo, string columna, int fila)
         {
             g.CurrentCell = g[columna, fila];
-            Evento(g, metodo, new DataGridViewCellEventArgs(g.Columns[columna].Index, fila));
+            Pantalla.Evento(g, metodo, new DataGridViewCellEventArgs(g.Columns[columna].Index, fila));
         }
 
         static frmPreVenta Abrir(string usuario = "admin")
@@ -43,7 +38,7 @@ namespace JalroZo.Tests
         {
             f.btnBuscar.PerformClick();
             frmBuscarPreVenta b = (frmBuscarPreVenta)Application.OpenForms["frmBuscarPreVenta"];
-            Evento(C<DataGridView>(b, "dgvListaPreVenta"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(C<DataGridView>(b, "dgvListaPreVenta"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             return (frmPreVenta)Application.OpenForms["frmPreVenta"];
         }
 
@@ -63,10 +58,10 @@ namespace JalroZo.Tests
             {
                 if (servicio) b.rbCargarServicios.Checked = true;
                 else C<CheckBox>(b, "cbNoFiltrarCat").Checked = true;
-                Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                Pantalla.Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             });
             C<Button>(f, "btnBuscarProducto").PerformClick();
-            if (!servicio) Evento(C<ComboBox>(f, "cmbUnidad"), "OnSelectionChangeCommitted", EventArgs.Empty);
+            if (!servicio) Pantalla.Evento(C<ComboBox>(f, "cmbUnidad"), "OnSelectionChangeCommitted", EventArgs.Empty);
             C<TextBox>(f, "txtCantidad").Text = cantidad;
             if (precio != null) C<TextBox>(f, "txtPrecioVenta").Text = precio;
             C<MaskedTextBox>(f, "txtGarantia").Text = "12";
@@ -76,7 +71,7 @@ namespace JalroZo.Tests
         // Loads the first line back (double-click), types the quantity and puts it back.
         static void Reeditar(frmPreVenta f, string cantidad)
         {
-            Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             C<TextBox>(f, "txtCantidad").Text = cantidad;
             C<ToolStripButton>(f, "btnActualizarProducto").PerformClick();
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,18 +8,12 @@ namespace JalroZo.Tests
     {
         public ProductoTests() { Pantalla.Iniciar(); }
 
-        /// <summary>Raises a control's protected On... event method, for events with no public trigger.</summary>
-        static void Evento(Control control, string metodo, EventArgs e)
-        {
-            control.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-        }
-
         static void AgregarUnidad(frmProductoFinal frm, string unidad, string rendimiento)
         {
             frm.cmbUnidad.Text = unidad;
             TextBox txtRendimiento = Pantalla.Campo<TextBox>(frm, "txtRendimiento");
             txtRendimiento.Text = rendimiento;
-            Evento(txtRendimiento, "OnKeyPress", new KeyPressEventArgs('\r'));
+            Pantalla.Evento(txtRendimiento, "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
         /// <summary>Product 1 (category 1, brand 1) in warehouse 1 with units CAJA and UNIDAD and one characteristic; opens it in frmProductoFinal.</summary>
@@ -33,7 +26,7 @@ namespace JalroZo.Tests
                 "insert into CaracteristicasProd (ProductoID, NroItem, Descripcion) values (1, 1, 'ACERO')");
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(Principal.Ingresar(), "rmiPFinal");
             frm.cmbFiltrarCategoria.SelectedValue = 1;
-            Evento(frm.cmbFiltrarCategoria, "OnSelectionChangeCommitted", EventArgs.Empty);
+            Pantalla.Evento(frm.cmbFiltrarCategoria, "OnSelectionChangeCommitted", EventArgs.Empty);
             frm.dgvListaProductos.CurrentCell = frm.dgvListaProductos["Descripcion", 0];
             return frm;
         }
@@ -49,12 +42,12 @@ namespace JalroZo.Tests
             frm.txtNameProd.Text = "X100";
             frm.cmbCategoria.Text = "TORNILLOS";
             frm.cmbMarcaProd.Text = "STANLEY";
-            Evento(frm.cmbCategoria, "OnLeave", EventArgs.Empty);
-            Evento(frm.cmbMarcaProd, "OnLeave", EventArgs.Empty);
+            Pantalla.Evento(frm.cmbCategoria, "OnLeave", EventArgs.Empty);
+            Pantalla.Evento(frm.cmbMarcaProd, "OnLeave", EventArgs.Empty);
             Assert.Equal("NUEVA CATEGORIA", Pantalla.Campo<Label>(frm, "lblSublinea").Text);
             Assert.Equal("NUEVA MARCA", Pantalla.Campo<Label>(frm, "lblMarca").Text);
             Pantalla.Campo<Button>(frm, "btnGenerarCodigo").PerformClick();
-            Evento(frm.txtStockMinProd, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Pantalla.Evento(frm.txtStockMinProd, "OnKeyDown", new KeyEventArgs(Keys.Return));
             AgregarUnidad(frm, "CAJA", "12");
             Pantalla.Campo<Button>(frm, "btnMoreCaracteristicas").PerformClick();
             Pantalla.Campo<DataGridView>(frm, "dgvMasCaracteristicas")[1, 0].Value = "ACERO";
@@ -89,7 +82,7 @@ namespace JalroZo.Tests
             frm.txtNameProd.Text = "X200";
             frm.cmbMarcaProd.Text = "FISCHER";
             unidades.CurrentCell = unidades["Unidadcmb", 0];
-            Evento(unidades, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Pantalla.Evento(unidades, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             AgregarUnidad(frm, "CAJA", "24");
             AgregarUnidad(frm, "DOCENA", "12");
             frm.btnUpdateProd.PerformClick();
@@ -106,11 +99,11 @@ namespace JalroZo.Tests
         {
             frmProductoFinal frm = AbrirProductoGuardado();
             DataGridView unidades = Pantalla.Campo<DataGridView>(frm, "dgvListaUnidades");
-            Evento(unidades, "OnCellContentClick", new DataGridViewCellEventArgs(unidades.Columns["Eliminar"].Index, 1));
+            Pantalla.Evento(unidades, "OnCellContentClick", new DataGridViewCellEventArgs(unidades.Columns["Eliminar"].Index, 1));
             Pantalla.Campo<Button>(frm, "btnMoreCaracteristicas").PerformClick();
             DataGridView caracteristicas = Pantalla.Campo<DataGridView>(frm, "dgvMasCaracteristicas");
             Assert.Equal("ACERO", caracteristicas[1, 0].Value);
-            Evento(caracteristicas, "OnCellContentClick", new DataGridViewCellEventArgs(caracteristicas.Columns["Delete"].Index, 0));
+            Pantalla.Evento(caracteristicas, "OnCellContentClick", new DataGridViewCellEventArgs(caracteristicas.Columns["Delete"].Index, 0));
 
             Assert.Equal(new[] { "ESTA SEGURO DE ELIMINAR LA UNIDAD", "ELIMINADO CORRECTAMENTE", "ESTA SEGURO DE ELIMINAR LA CARACTERISTICA", "ELIMINADO CORRECTAMENTE" }, Pantalla.Mensajes);
             Assert.Equal("CAJA", BaseDatos.Valor("select group_concat(NameUnidad) from Unidad"));

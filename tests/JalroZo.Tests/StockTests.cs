@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -93,7 +92,7 @@ namespace JalroZo.Tests
                 p.cmbUnidad.Text = "UNIDAD";
                 TextBox rendimiento = Pantalla.Campo<TextBox>(p, "txtRendimiento");
                 rendimiento.Text = "1";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rendimiento, new object[] { new KeyPressEventArgs('\r') });
+                Pantalla.Evento(rendimiento, "OnKeyPress", new KeyPressEventArgs('\r'));
                 p.btnRegistrar.PerformClick();
             });
             Pantalla.Campo<Button>(f, "btnNuevoProducto").PerformClick();
@@ -176,8 +175,7 @@ namespace JalroZo.Tests
             Pantalla.AlAbrir<frmBuscarProducto>(b =>
             {
                 b.rbCargarServicios.Checked = true;
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Pantalla.Campo<DataGridView>(b, "dgvListaProducto"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Pantalla.Evento(Pantalla.Campo<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             });
             Pantalla.Campo<Button>(v, "btnBuscarProducto").PerformClick();
             Pantalla.Campo<ToolStripButton>(v, "btnAgregarProducto").PerformClick();
