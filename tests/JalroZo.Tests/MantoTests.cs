@@ -106,7 +106,19 @@ namespace JalroZo.Tests
             Assert.Equal("LIMPIEZA DE EQUIPO", dgv["TIPO DE TRABAJO", 0].Value);
             Assert.False(dgv.Columns["idManto"].Visible);
 
-            C<CheckBox>(f, "cbNoFiltrar").Checked = true;
+            CheckBox noTipo = C<CheckBox>(f, "cbNoFiltrar"), noDepartamento = C<CheckBox>(f, "cbNoFiltrarXdepartamento");
+            noTipo.Checked = true;
+            Assert.Equal(3, dgv.Rows.Count);
+            departamento.SelectedIndex = 0;
+            Pantalla.Evento(departamento, "OnSelectionChangeCommitted", EventArgs.Empty);
+            Assert.Equal(1, dgv.Rows.Count);
+            Assert.Equal("EVA LUNA", dgv["CLIENTE", 0].Value);
+            noDepartamento.Checked = true;
+            Assert.Equal(4, dgv.Rows.Count);
+            noDepartamento.Checked = false;
+            Assert.Equal(1, dgv.Rows.Count);
+            noTipo.Checked = false;
+            noDepartamento.Checked = true;
             Assert.Equal(3, dgv.Rows.Count);
 
             C<TextBox>(f, "txtNameClienteFiltro").Text = "BETO";
