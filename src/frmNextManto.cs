@@ -274,7 +274,7 @@ namespace JalroZo
             AplicarFiltro();
             if (cbNextManto15.Checked)
             {
-                ResaltarXfecha(30, "15");
+                cbNextManto15_CheckedChanged(sender, e);
             }
         }
 

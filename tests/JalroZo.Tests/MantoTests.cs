@@ -148,6 +148,13 @@ namespace JalroZo.Tests
             Assert.Equal("ATENDIDO", BaseDatos.Valor("select Estado from Manto where idManto = 1"));
             Assert.Equal(1, dgv.Rows.Count);
             Assert.Equal("BETO RUIZ", dgv["CLIENTE", 0].Value);
+
+            CheckedListBox columnas = C<CheckedListBox>(f, "clbListaFiltroMostrar");
+            columnas.SetItemChecked(1, false);
+            columnas.SelectedIndex = 1;
+            C<TextBox>(f, "txtNameClienteFiltro").Text = "BETO";
+            Assert.Contains("PARA RESALTAR DEBE MOSTRARSE LA COLUMNA\n\nFECHA PROXIMO MANT.", Pantalla.Mensajes);
+            Assert.False(C<CheckBox>(f, "cbNextManto15").Checked);
         }
 
         [Fact]
