@@ -421,6 +421,7 @@ namespace JalroZo
                         lblMensaje.Refresh();
 
                         frmO.ShowDialog();
+                        frmO.Dispose();
                     }
                     else 
                     {
@@ -492,6 +493,7 @@ namespace JalroZo
 
                         form.txtDescripcion.Focus();
                         form.ShowDialog(); 
+                        form.Dispose();
                     }
                 }
                 else { MessageBox.Show("No ha seleccionado ninguna fila"); }
