@@ -274,7 +274,7 @@ namespace JalroZo
             AplicarFiltro();
             if (cbNextManto15.Checked)
             {
-                ResaltarXfecha(30, "15");
+                cbNextManto15_CheckedChanged(sender, e);
             }
         }
 
@@ -421,6 +421,7 @@ namespace JalroZo
                         lblMensaje.Refresh();
 
                         frmO.ShowDialog();
+                        frmO.Dispose();
                     }
                     else 
                     {
@@ -492,6 +493,7 @@ namespace JalroZo
 
                         form.txtDescripcion.Focus();
                         form.ShowDialog(); 
+                        form.Dispose();
                     }
                 }
                 else { MessageBox.Show("No ha seleccionado ninguna fila"); }
