@@ -1646,6 +1646,7 @@ namespace JalroZo
                 else
                 {
                     txtDescuentoDoc.Text = "0";
+                    txtDescuentoDoc.SelectAll();
                     ObtenerCostos();
                 }
             }

@@ -305,6 +305,18 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void DescuentoBorradoYTecleadoQuedaComoSeTeclea()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "LAPTOP", "1", "118", "150", "SN-1");
+            frm.txtDescuentoDoc.Text = "";
+            frm.txtDescuentoDoc.SelectedText = "5";
+
+            Assert.Equal("5", frm.txtDescuentoDoc.Text);
+            Assert.Equal("113.00", frm.txtTotal.Text);
+        }
+
+        [Fact]
         public void SinCostoNoAgregaLaLinea()
         {
             frmCompras frm = Nueva();
