@@ -643,7 +643,7 @@ namespace JalroZo
         {
             if (dgvListaProductos.Focused)
             {
-                if (keyData == Keys.Enter)
+                if (keyData == Keys.Enter && dgvListaProductos.CurrentRow != null)
                 {
                     int FilaDGVListaProd = dgvListaProductos.CurrentRow.Index;
                     PasadarDatos(FilaDGVListaProd);

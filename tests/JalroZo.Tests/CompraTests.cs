@@ -317,6 +317,22 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void EnterEnLaListaDeProductosVaciaNoFalla()
+        {
+            frmCompras frm = Nueva();
+            TextBox filtro = C<TextBox>(frm, "txtFiltroProd");
+            filtro.Text = "NADA";
+            Pantalla.Evento(filtro, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
+            Message enter = Message.Create(lista.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+
+            lista.PreProcessMessage(ref enter);
+
+            Assert.True(lista.Focused);
+            Assert.Equal("", frm.txtProducto.Text);
+        }
+
+        [Fact]
         public void SinCostoNoAgregaLaLinea()
         {
             frmCompras frm = Nueva();
