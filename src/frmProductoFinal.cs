@@ -853,9 +853,9 @@ namespace JalroZo
         }
         private void txtDescripcion_Enter(object sender, EventArgs e)
         {
-            // Entering the description field regenerates the code each time and overwrites any
-            // code typed or generated earlier.
-            generarCodigo();
+            // Entering the description field of a product not yet saved regenerates the code each
+            // time and overwrites any code typed or generated earlier; a loaded product keeps its code.
+            if (lblProdID.Text == "" || Convert.ToInt32(lblProdID.Text) == 0) generarCodigo();
             txtDescripcion.BackColor = Color.Yellow;
         }
         private void txtDescripcion_Leave(object sender, EventArgs e)

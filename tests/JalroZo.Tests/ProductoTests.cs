@@ -111,6 +111,17 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void PasarPorDescripcionNoCambiaElCodigoDelProductoGuardado()
+        {
+            frmProductoFinal frm = AbrirProductoGuardado();
+            Pantalla.Evento(Pantalla.Campo<TextBox>(frm, "txtDescripcion"), "OnEnter", EventArgs.Empty);
+            frm.btnUpdateProd.PerformClick();
+
+            Assert.Contains("PRODUCTO :  X100 \n ACTUALIZADO CORRECTAMENTE ", Pantalla.Mensajes);
+            Assert.Equal("TOR1", BaseDatos.Valor("select Codigo from Producto"));
+        }
+
+        [Fact]
         public void SinModeloNoGuardaYMarcaElCampo()
         {
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(Principal.Ingresar(), "rmiPFinal");
