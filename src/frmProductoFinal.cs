@@ -1248,8 +1248,8 @@ namespace JalroZo
                 {
                     if (MessageBox.Show("ESTA SEGURO DE ELIMINAR LA CARACTERISTICA", "ELIMINAR CARACTERITICA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        // Only saved rows ("R" or "A") are deleted in the back office and removed
-                        // from the grid. "N" rows stay in the grid even after the user confirms.
+                        // Only saved rows ("R" or "A") are deleted in the back office; an unsaved
+                        // "N" row is only removed from the grid.
                         if (Convert.ToString(dgvMasCaracteristicas["IdenCar", e.RowIndex].Value) == "R"
                             || Convert.ToString(dgvMasCaracteristicas["IdenCar", e.RowIndex].Value) == "A")
                         {
@@ -1259,6 +1259,7 @@ namespace JalroZo
                                 MessageBox.Show("ELIMINADO CORRECTAMENTE");
                             }
                         }
+                        else dgvMasCaracteristicas.Rows.Remove(dgvMasCaracteristicas.Rows[e.RowIndex]);
                     }
                 }
             }
@@ -1285,6 +1286,7 @@ namespace JalroZo
                                     MessageBox.Show("ELIMINADO CORRECTAMENTE");
                                 }
                             }
+                            else dgvListaUnidades.Rows.Remove(dgvListaUnidades.Rows[e.RowIndex]);
                         }
                     }
                 }

@@ -122,6 +122,27 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void UnaUnidadYUnaCaracteristicaNuevasEliminadasNoSeGuardan()
+        {
+            frmProductoFinal frm = AbrirProductoGuardado();
+            DataGridView unidades = Pantalla.Campo<DataGridView>(frm, "dgvListaUnidades");
+            AgregarUnidad(frm, "DOCENA", "12");
+            Pantalla.Evento(unidades, "OnCellContentClick", new DataGridViewCellEventArgs(unidades.Columns["Eliminar"].Index, 2));
+            Pantalla.Campo<Button>(frm, "btnMoreCaracteristicas").PerformClick();
+            DataGridView caracteristicas = Pantalla.Campo<DataGridView>(frm, "dgvMasCaracteristicas");
+            caracteristicas.CurrentCell = caracteristicas[1, 0];
+            Message enter = Message.Create(caracteristicas.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            caracteristicas.PreProcessMessage(ref enter);
+            caracteristicas[1, 1].Value = "PLATEADO";
+            Pantalla.Evento(caracteristicas, "OnCellContentClick", new DataGridViewCellEventArgs(caracteristicas.Columns["Delete"].Index, 1));
+            frm.btnUpdateProd.PerformClick();
+
+            Assert.Contains("PRODUCTO :  X100 \n ACTUALIZADO CORRECTAMENTE ", Pantalla.Mensajes);
+            Assert.Equal(2L, BaseDatos.Valor("select count(*) from Unidad"));
+            Assert.Equal("ACERO", BaseDatos.Valor("select group_concat(Descripcion) from CaracteristicasProd"));
+        }
+
+        [Fact]
         public void SinModeloNoGuardaYMarcaElCampo()
         {
             frmProductoFinal frm = Principal.Abrir<frmProductoFinal>(Principal.Ingresar(), "rmiPFinal");
