@@ -1007,7 +1007,7 @@ namespace JalroZo
                         int idprod = Convert.ToInt32(dgvDetalleCompra["CodProd", e.RowIndex].Value);                            
                         if (Convert.ToString(dgvDetalleCompra["HistorialAlmacenID", e.RowIndex].Value) != "")
                             dgvElementsDelete.Rows.Add(dgvDetalleCompra["HistorialAlmacenID", e.RowIndex].Value, idprod,
-                                Convert.ToInt32(dgvDetalleCompra["UpdateStock", e.RowIndex].Value), Convert.ToInt32(dgvDetalleCompra["UnidadID", e.RowIndex].Value),
+                                Convert.ToDouble(dgvDetalleCompra["UpdateStock", e.RowIndex].Value), Convert.ToInt32(dgvDetalleCompra["UnidadID", e.RowIndex].Value),
                                     Convert.ToInt32(lblIDAlmacen.Text));
 
                         dgvDetalleCompra.Rows.Remove(dgvDetalleCompra.Rows[e.RowIndex]);

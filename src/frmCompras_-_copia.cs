@@ -617,14 +617,14 @@ namespace JalroZo
             if (dgvElementsDelete.Rows.Count > 0)
             {
                 // Each removed line is identified by its warehouse-history id, product, quantity,
-                // unit and warehouse-data id, all of which must hold integers.
+                // unit and warehouse-data id; all but the quantity must hold integers.
                 for (int i = 0; i <= dgvElementsDelete.Rows.Count - 1; i++)
                 {
                     elAlmacenBL.QuitarProductoCompra
                     (
                     Convert.ToInt32(dgvElementsDelete["HAID",i].Value),
                     Convert.ToInt32(dgvElementsDelete["ProductoID",i].Value),
-                    Convert.ToInt32(dgvElementsDelete["CantDis",i].Value),
+                    Convert.ToDouble(dgvElementsDelete["CantDis",i].Value),
                     Convert.ToInt32(dgvElementsDelete["idUnid",i].Value),
                     Convert.ToInt32(dgvElementsDelete["idDatoAlmacen",i].Value),
                     Convert.ToInt32(lblRegCompraID.Text)

@@ -48,7 +48,7 @@ namespace BL
                     "@costo", a.PrecioCompraProd, "@venta", a.PrecioVenta, "@descuento", a.DescuentoMax, "@tasa", TCambio, "@tipo", TipoDoc, "@id", a.AlmacenID);
         }
 
-        public void QuitarProductoCompra(int HAID, int ProductoID, int Cantidad, int idUnid, int idDatoAlmacen, int idRegCompra)
+        public void QuitarProductoCompra(int HAID, int ProductoID, double Cantidad, int idUnid, int idDatoAlmacen, int idRegCompra)
         {
             Conexion.Ejecutar("update ProductoAlmacen set Stock = Stock - @cant * (select Rendimiento from Unidad where UnidadID = @unidad) where ProductoID = @prod and DatosAlmacenID = @almacen; " +
                 "delete from HistorialAlmacen where HistorialAlmacenID = @id and RegCompraID = @compra",
