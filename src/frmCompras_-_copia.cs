@@ -892,7 +892,7 @@ namespace JalroZo
                             {
                                 Error.SetError(txtCostoTrans, "");
                                 retorno = true;
-                                if (txtEstadoPago.Text != "" || txtEstadoPago.Text == "CONTADO" || txtEstadoPago.Text == "CREDITO")
+                                if (txtEstadoPago.Text == "CANCELADO" || txtEstadoPago.Text == "CREDITO")
                                 {
                                     Error.SetError(txtEstadoPago, "");
                                     retorno = true;
