@@ -131,15 +131,11 @@ namespace JalroZo
                     if( txtCostoUnid.Text == "0" || lblValueUnid.Text!=Convert.ToString(cmbUnidad.SelectedValue) )
                     {
                         txtCostoUnid.Text = Convert.ToString(ObtenerCostoCompraXunidad(Convert.ToInt32(cmbUnidad.SelectedValue)));
-                        // txtImporte briefly holds the unit cost here and is multiplied by the
-                        // quantity on the next statement. For example, a unit cost of 2.5 and a
-                        // quantity of 4 give 10.
                         txtImporte.Text = txtCostoUnid.Text.Trim();                       
                     }
-                    // This runs even when the unit cost was not fetched again. In that case the
-                    // multiplication still uses the txtImporte value read when this branch was
-                    // entered.
-                    txtImporte.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtImporte.Text) * Convert.ToDouble(txtCantidad.Text), 5));
+                    // The unit cost, fetched or already typed, is multiplied by the quantity. For
+                    // example, a unit cost of 2.5 and a quantity of 4 give 10.
+                    txtImporte.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtCostoUnid.Text) * Convert.ToDouble(txtCantidad.Text), 5));
                 }
                 // Clearing lblValueUnid means the next unit leave compares against an empty value.
                 // Unless txtCostoUnid holds a unit value, that forces the unit cost to be fetched
