@@ -627,6 +627,7 @@ namespace JalroZo
                         cmbFiltrarCategoria.Focus();
                         frm.cmbUnidad.Select();
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
