@@ -627,6 +627,7 @@ namespace JalroZo
                         cmbFiltrarCategoria.Focus();
                         frm.cmbUnidad.Select();
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -643,7 +644,7 @@ namespace JalroZo
         {
             if (dgvListaProductos.Focused)
             {
-                if (keyData == Keys.Enter)
+                if (keyData == Keys.Enter && dgvListaProductos.CurrentRow != null)
                 {
                     int FilaDGVListaProd = dgvListaProductos.CurrentRow.Index;
                     PasadarDatos(FilaDGVListaProd);

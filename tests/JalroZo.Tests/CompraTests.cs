@@ -305,6 +305,34 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void DescuentoBorradoYTecleadoQuedaComoSeTeclea()
+        {
+            frmCompras frm = Nueva();
+            Linea(frm, "LAPTOP", "1", "118", "150", "SN-1");
+            frm.txtDescuentoDoc.Text = "";
+            frm.txtDescuentoDoc.SelectedText = "5";
+
+            Assert.Equal("5", frm.txtDescuentoDoc.Text);
+            Assert.Equal("113.00", frm.txtTotal.Text);
+        }
+
+        [Fact]
+        public void EnterEnLaListaDeProductosVaciaNoFalla()
+        {
+            frmCompras frm = Nueva();
+            TextBox filtro = C<TextBox>(frm, "txtFiltroProd");
+            filtro.Text = "NADA";
+            Pantalla.Evento(filtro, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            DataGridView lista = C<DataGridView>(frm, "dgvListaProductos");
+            Message enter = Message.Create(lista.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+
+            lista.PreProcessMessage(ref enter);
+
+            Assert.True(lista.Focused);
+            Assert.Equal("", frm.txtProducto.Text);
+        }
+
+        [Fact]
         public void SinCostoNoAgregaLaLinea()
         {
             frmCompras frm = Nueva();
