@@ -283,12 +283,15 @@ namespace JalroZo
                     // Typing P in the price box opens product search and typing F jumps to
                     // payment. The box is cleared first; that fires this handler again with "" and
                     // the outer check ignores it.
-                    if (txtPrecioVenta.Text == "P" || txtPrecioVenta.Text == "p")
+                    if ((txtPrecioVenta.Text == "P" || txtPrecioVenta.Text == "p") && btnBuscarProducto.Enabled)
                     {
                         try
                         {
                             txtPrecioVenta.Text = "";
+                            lblPrecioCompra.Text = "";
+                            lblDescuentoMax.Text = "";
                             frmBuscarProducto objBuscarProd = new frmBuscarProducto { Manipular = this, NameFormulario = "frmPreVenta" };
+                            objBuscarProd.lblNameAlmacen.Text = lblidAlmacen.Text;
                             txtCantidad.Select();
                             objBuscarProd.ShowDialog();
                         }
@@ -705,7 +708,7 @@ namespace JalroZo
 
                 // F3 searches notes while btnBuscar is on and searches products while it is off;
                 // the first block closes the form, so both never run on one key press.
-                if (e.KeyCode == Keys.F3 && !btnBuscar.Enabled) //Buscar Producto
+                if (e.KeyCode == Keys.F3 && !btnBuscar.Enabled && btnBuscarProducto.Enabled) //Buscar Producto
                 {
                     lblPrecioCompra.Text = "";
                     lblDescuentoMax.Text = "";

@@ -352,6 +352,48 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void PEnElPrecioBuscaEnElAlmacenDeLaNotaSinElDescuentoAnterior()
+        {
+            Datos();
+            BaseDatos.Consultar("insert into DatosAlmacen (Nombre) values ('OTRO'); " +
+                "insert into ProductoAlmacen (ProductoID, DatosAlmacenID, Stock, PrecioVenta, PrecioCompra, DescuentoMax) values (1, 2, 3, 25, 5, 20)");
+            frmPreVenta f = Abrir();
+            Pantalla.AlAbrir<frmBuscarProducto>(b =>
+            {
+                C<CheckBox>(b, "cbNoFiltrarCat").Checked = true;
+                Pantalla.Evento(C<DataGridView>(b, "dgvListaProducto"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            });
+            C<Button>(f, "btnBuscarProducto").PerformClick();
+            Pantalla.Evento(C<ComboBox>(f, "cmbUnidad"), "OnSelectionChangeCommitted", EventArgs.Empty);
+            int filas = -1;
+            string descuento = null;
+            Pantalla.AlAbrir<frmBuscarProducto>(b =>
+            {
+                C<CheckBox>(b, "cbNoFiltrarCat").Checked = true;
+                filas = C<DataGridView>(b, "dgvListaProducto").Rows.Count;
+                descuento = C<Label>(f, "lblDescuentoMax").Text;
+                b.Close();
+            });
+            C<TextBox>(f, "txtPrecioVenta").Text = "P";
+            Assert.Equal(1, filas);
+            Assert.Equal("", descuento);
+        }
+
+        [Fact]
+        public void MientrasSeEditaUnaLineaNoSeBuscaProducto()
+        {
+            Datos();
+            frmPreVenta f = Abrir();
+            Agregar(f, "1");
+            Pantalla.Evento(f.dgvDetallePreVenta, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            int abiertas = 0;
+            for (int i = 0; i < 2; i++) Pantalla.AlAbrir<frmBuscarProducto>(b => { abiertas++; b.Close(); });
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F3));
+            C<TextBox>(f, "txtPrecioVenta").Text = "P";
+            Assert.Equal(0, abiertas);
+        }
+
+        [Fact]
         public void MasCantidadQueStockNoSeGuarda()
         {
             Datos();
