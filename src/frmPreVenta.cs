@@ -433,10 +433,9 @@ namespace JalroZo
             if (lblNroFila.Text == "")
             {
                 string PrecioVen = "";
-                // txtTCambioComprob is compared with "SOLES" here, yet elsewhere in this method it
-                // is divided as a rate. The four branches assume this text matches what each one
-                // expects.
-                if (Moneda == "DOLARES" && txtTCambioComprob.Text == "SOLES")//producto en dolares venta en soles
+                // The sale currency is the one chosen in cmbTipoMoneda; for a dollar sale
+                // txtTCambioComprob holds the rate that prices are divided by.
+                if (Moneda == "DOLARES" && cmbTipoMoneda.Text == "SOLES")//producto en dolares venta en soles
                 {
                     if (MessageBox.Show("El producto fue registrado en DOLARES pero la Venta es en SOLES\n¿Desea Convertirlo en SOLES?", "Conversion de Moneda", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -451,7 +450,7 @@ namespace JalroZo
                         lblDescuentoMax.Text = string.Format("{0:F}", (DescuenMax/TasaCambio));
                     }
                 }
-                if (Moneda == "SOLES" && txtTCambioComprob.Text != "SOLES")//producto en soles venta en dolares
+                if (Moneda == "SOLES" && cmbTipoMoneda.Text != "SOLES")//producto en soles venta en dolares
                 {
                     if (MessageBox.Show("El producto fue registrado en SOLES pero la Venta es en DOLARES\n¿Desea Convertirlo en DOLARES?", "Conversion de Moneda", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -466,13 +465,13 @@ namespace JalroZo
                         lblDescuentoMax.Text = string.Format("{0:F}", DescuenMax);
                     }
                 }
-                if (Moneda == "DOLARES" && txtTCambioComprob.Text != "SOLES")//los dos productos estan en dolares
+                if (Moneda == "DOLARES" && cmbTipoMoneda.Text != "SOLES")//los dos productos estan en dolares
                 {
                     PrecioVen = string.Format("{0:F}", Math.Round((PrecioVenta / Convert.ToDouble(txtTCambioComprob.Text)), 2));
                     lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra), 4);
                     lblDescuentoMax.Text = string.Format("{0:F}", (DescuenMax / Convert.ToDouble(txtTCambioComprob.Text)));
                 }
-                if (Moneda == "SOLES" && txtTCambioComprob.Text == "SOLES")
+                if (Moneda == "SOLES" && cmbTipoMoneda.Text == "SOLES")
                 {
                     PrecioVen = string.Format("{0:F}", Math.Round(Convert.ToDouble(PrecioVenta), 2));
                     lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
@@ -789,8 +788,7 @@ namespace JalroZo
         }
 
         /// <summary>
-        /// Counts chosen series for a product. The field cantidad is assigned only inside the loop,
-        /// so with an empty grid the previous count is returned.
+        /// Counts chosen series for a product; with an empty grid the count is zero.
         /// </summary>
         public int CantidadProducto(int CodProd)
         {
@@ -803,8 +801,8 @@ namespace JalroZo
                     {
                         Cont++;
                     }
-                    cantidad = Cont;
                 }
+                cantidad = Cont;
             }
             catch (Exception es)
             {

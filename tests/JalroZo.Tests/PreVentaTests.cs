@@ -394,6 +394,25 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void SinSeriesElegidasLaLineaEditadaPideSusSeries()
+        {
+            Datos();
+            BaseDatos.Consultar("insert into Serie (ProductoID, DatosAlmacenID, NroSerie) values (1, 1, 'SN-001'), (1, 1, 'SN-002')");
+            frmPreVenta f = Abrir();
+            Agregar(f, "1");
+            Celda(f.dgvListaSerieActivas, "OnCellDoubleClick", "SERIE", 1);
+            C<Button>(f, "btnCerrarSerie").PerformClick();
+            Reeditar(f, "1");
+            // A new note, whose line is left without its serial, then edited.
+            f.btnCancelar.PerformClick();
+            f.btnNuevo.PerformClick();
+            Agregar(f, "1");
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            Reeditar(f, "1");
+            Assert.Equal("1", f.lblCantidadSerie.Text);
+        }
+
+        [Fact]
         public void MasCantidadQueStockNoSeGuarda()
         {
             Datos();
