@@ -462,7 +462,7 @@ namespace JalroZo
                     Close();
                 }
                 // F2 reloads products for the current category. F3 switches to services only when
-                // they are not already shown.
+                // they are not already shown; checking the option loads them.
                 if (e.KeyCode == Keys.F2 && rbCargarProductos.Checked)
                 {
                     e.Handled = true;
@@ -471,7 +471,7 @@ namespace JalroZo
                 if (e.KeyCode == Keys.F3 && !rbCargarServicios.Checked)
                 {
                     e.Handled = true;
-                    ProcesoParaServicio();
+                    rbCargarServicios.Checked = true;
                 }
             }
             catch (Exception ex)

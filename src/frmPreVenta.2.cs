@@ -113,9 +113,10 @@ namespace JalroZo
             documento.Load(Application.StartupPath + "\\crPreVenta.rpt");
             documento.SetDataSource(datos);
             reporte.CRVReporte.ReportSource = documento;
-            // ShowDialog blocks until the viewer closes, so the document and dataset are disposed
-            // only after the user is done with the report.
+            // ShowDialog blocks until the viewer closes, so it, the document and the dataset are
+            // disposed only after the user is done with the report.
             reporte.ShowDialog();
+            reporte.Dispose();
             documento.Dispose();
             datos.Clear();
             datos.Dispose();
@@ -237,7 +238,6 @@ namespace JalroZo
                     CalcularUtilidad(0);
                 }
 
-                CalcularUtilidad(0);
                 dtpFecVence.Value = DateTime.Now;
             }
             catch (Exception ex)
@@ -533,7 +533,7 @@ namespace JalroZo
             if (MaxPreVenta == null)
                 txtNroPreVenta.Text = "00" + lblidAlmacen.Text + "-000001";
             else
-                txtNroPreVenta.Text = "00" + lblidAlmacen.Text + "-" + string.Format("{0:D6}", Convert.ToInt32(MaxPreVenta.Substring(4, 6)) + 1);
+                txtNroPreVenta.Text = "00" + lblidAlmacen.Text + "-" + string.Format("{0:D6}", Convert.ToInt32(MaxPreVenta.Substring(MaxPreVenta.IndexOf('-') + 1)) + 1);
         }
         public string ValidarDireccion()
         {

@@ -109,9 +109,10 @@ namespace JalroZo
                         if (VerificarSiExistCantidadesDifProd() == true)
                         {
                             string Multiplicador = Interaction.InputBox("El sistema a detectado que se esta imprimiendo de la forma general.\n\n¿Por favor ingrese nro de Productos para calcular precio Unitario?", "Nro de Productos mayor a 1", dgvDetallePreVenta.Rows.Count.ToString(), -1 , -1);
-                            // Non-numeric input makes Convert.ToInt32 throw. Empty input (also
-                            // returned by Cancel) skips printing silently.
-                            if (Multiplicador != "" && Convert.ToInt32(Multiplicador) > 0) {
+                            // Non-numeric input is rejected like empty input (also returned by
+                            // Cancel): printing is skipped silently.
+                            int nro;
+                            if (int.TryParse(Multiplicador, out nro) && nro > 0) {
                                 btnImprimir.Text = "PROCESANDO...";
                                 btnImprimir.Enabled = false;
                                 btnImprimir.Refresh();
@@ -192,11 +193,9 @@ namespace JalroZo
         private bool ValidaDatosPreVenta() {
             bool result;
 
-            // The prefix check runs before the emptiness and length checks, so a number shorter
-            // than 3 characters throws from Substring instead of failing validation. The first 3
-            // characters must equal the warehouse id, and the full number must be exactly 10
-            // characters.
-            if (Convert.ToDouble(txtNroPreVenta.Text.Substring(0, 3)) == Convert.ToDouble(lblidAlmacen.Text) && txtNroPreVenta.Text != "" && txtNroPreVenta.Text.Length == 10) {
+            // The full number must be exactly 10 characters, and its first 3 characters must equal
+            // the warehouse id.
+            if (txtNroPreVenta.Text != "" && txtNroPreVenta.Text.Length == 10 && Convert.ToDouble(txtNroPreVenta.Text.Substring(0, 3)) == Convert.ToDouble(lblidAlmacen.Text)) {
                 Error.SetError(txtNroPreVenta, "");
                 result = true;
                 if (txtTCambioComprob.Text != "") {
@@ -359,15 +358,14 @@ namespace JalroZo
 
 
         /// <summary>
-        /// Counts digit characters only. The loop bound uses the trimmed length but indexes the
-        /// untrimmed string, so leading spaces shift which characters are checked.
+        /// Counts digit characters only, ignoring leading and trailing spaces.
         /// </summary>
         private int ValidarDNI_RUC(string DNI_RUC)
         {
             int total = 0;
             for (int i = 0; i < DNI_RUC.Trim().Length; i++)
             {
-                if (Char.IsDigit(DNI_RUC[i]))
+                if (Char.IsDigit(DNI_RUC.Trim()[i]))
                 {
                     total++;
                 }
