@@ -117,7 +117,7 @@ namespace JalroZo
             lblFecha.Text = DateTime.Now.ToShortDateString();
             foreach (var x in lista)
             {
-                lblUsuario.Text = x.Contraseña.ToUpper();
+                lblUsuario.Text = x.NombreUsuario.ToUpper();
                 lblEmpleado.Text = x.NameUsu.ToUpper();
                 lblCargo.Text = x.Estado.ToUpper();
                 lblEmpleadoID.Text = x.ElEmpleado.ToString();

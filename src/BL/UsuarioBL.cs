@@ -7,8 +7,8 @@ namespace BL
     public class UsuarioBL
     {
         /// <summary>
-        /// The user whose name and password match, empty when none does. frmPrincipal shows
-        /// Contraseña as the user, so it carries the user name: the password never leaves the database.
+        /// The user whose name and password match, empty when none does. The password never
+        /// leaves the database.
         /// </summary>
         public List<Usuario> ObtenerUsuario(string NombreUsuario, string Clave)
         {
@@ -21,7 +21,7 @@ namespace BL
             foreach (DataRow fila in tabla.Rows)
                 lista.Add(new Usuario
                 {
-                    Contraseña = fila["NombreUsuario"].ToString(),
+                    NombreUsuario = fila["NombreUsuario"].ToString(),
                     NameUsu = fila["Nombre"].ToString(),
                     Estado = fila["Cargo"].ToString(),
                     ElEmpleado = System.Convert.ToInt32(fila["EmpleadoID"]),

@@ -2,8 +2,8 @@ namespace Dominio
 {
     public class Usuario
     {
+        public string NombreUsuario { get; set; }
         public string NameUsu { get; set; }
-        public string Contraseña { get; set; }
         public string Estado { get; set; }
         public int ElEmpleado { get; set; }
         public int ElCargo { get; set; }
