@@ -1146,8 +1146,8 @@ namespace JalroZo
 
         /// <summary>
         /// This works only because the form's KeyPreview is true, so F2 to F6 reach the form
-        /// whichever control has focus. These keys skip the button enabled states and call the
-        /// processes directly.
+        /// whichever control has focus. F4 and F5 save only while their buttons are enabled, so
+        /// a loaded or just saved employee is not inserted again.
         /// </summary>
         private void frmEmpleado_KeyDown(object sender, KeyEventArgs e)
         {
@@ -1166,13 +1166,13 @@ namespace JalroZo
                     ProcesoParaBuscar();
                 }
                 //F4: GUARDAR EMPLEADO
-                if (e.KeyCode == Keys.F4)
+                if (e.KeyCode == Keys.F4 && btnNewEmpleado.Enabled)
                 {
                     e.Handled = true;
                     ProcesoParaGuardar();
                 }
                 //F5: ACTUALIZAR EMPLEADO
-                if (e.KeyCode == Keys.F5)
+                if (e.KeyCode == Keys.F5 && btnUpdateEmpleado.Enabled)
                 {
                     e.Handled = true;
                     ProcesoParaActualizar();

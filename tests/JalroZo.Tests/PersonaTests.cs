@@ -91,6 +91,31 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void EmpleadoGuardadoOElegidoNoSeGuardaOtraVezConF4()
+        {
+            frmEmpleado f = Principal.Abrir<frmEmpleado>(Principal.Ingresar(), "rmiEmpleado");
+            C<Button>(f, "btnNuevo").PerformClick();
+            Escribir(f, "txtDNIEmple", "22222222", "txtNameEmple", "ROSA PRUEBA", "txtAdressEmple", "CALLE FALSA 123",
+                "txtProfesion", "CAJERA", "txtTelefono", "987000111", "txtSueldo", "1200");
+            C<TabControl>(f, "tcDatosEmpleado").SelectedIndex = 2;
+            Escribir(f, "txtNameHijo", "LUIS PRUEBA", "txtDirecHijo", "CALLE FALSA 123");
+            C<Button>(f, "btnAgregarH").PerformClick();
+            Pantalla.Respuesta = DialogResult.No;
+            C<Button>(f, "btnNewEmpleado").PerformClick();
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F4));
+
+            C<Button>(f, "btnBuscar").PerformClick();
+            Escribir(f, "txtSearchEmple", "ROSA");
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaEmpleado"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("ROSA PRUEBA", C<TextBox>(f, "txtNameEmple").Text);
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F4));
+
+            Assert.Equal(new[] { "¿DESEA REGISTRAR COMO CLIENTE?", "EMPLEADO REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from Empleado where DNI = '22222222'"));
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from HijoEmpleado"));
+        }
+
+        [Fact]
         public void EmpleadoConCaptchaErradoNoSeLlenaYSinNombreNoSeGuarda()
         {
             frmEmpleado f = Principal.Abrir<frmEmpleado>(Principal.Ingresar(), "rmiEmpleado");
