@@ -40,6 +40,8 @@ namespace JalroZo
 				try {
 					conn.Open();
 					SqlCommand cmd = new SqlCommand(sConsulta, conn);
+					// A restore can outlast the default 30 seconds; 0 waits until the server ends it.
+					cmd.CommandTimeout = 0;
 					cmd.Parameters.AddWithValue("@nombreBD", this.txtNameBD.Text);
 					cmd.Parameters.AddWithValue("@rutaBackup", this.txtDirPathBackup.Text);
 					// For folder C:\Datos and name DBJALROZO the data file becomes
