@@ -183,9 +183,9 @@ namespace JalroZo
             {
                 Error.SetError(txtNameProv, "");
 
-                // Accepts 11 or more characters, although ProcesoParaRegistrar only accepts
-                // lengths of 11, 8 or 0.
-                if (txtRUCProv.Text != "" && txtRUCProv.Text.Trim().Length >= 11 )
+                // Accepts a RUC (11 digits, the mask's limit), a DNI (8) or no number, as
+                // ProcesoParaRegistrar does.
+                if (txtRUCProv.Text == "" || txtRUCProv.Text.Trim().Length == 8 || txtRUCProv.Text.Trim().Length >= 11 )
                 {
                     Error.SetError(txtRUCProv, "");
 
@@ -461,6 +461,7 @@ namespace JalroZo
             // mask limits it to 11 digits.
             if (txtRUCProv.Text.Length == 11 || txtRUCProv.Text.Length == 8 || txtRUCProv.Text == "")
             {                
+                if (!ValidarCampos()) return;
                 guardarProvedor();  
                 
                 // When this form was opened from a pedido, compras or guía form, the new supplier
@@ -488,6 +489,7 @@ namespace JalroZo
 
         private void ProcesoParaActualizar()
         {
+            if (!ValidarCampos()) return;
             ActualizarProvedor();
             MessageBox.Show("Provedor " + txtNameProv.Text + " actualizado Correctamente");
             groupBox3.Enabled = false;

@@ -114,6 +114,7 @@ namespace JalroZo.Tests
             {
                 C<TextBox>(p, "txtNameProv").Text = "DISTRIBUIDORA NORTE SAC";
                 C<MaskedTextBox>(p, "txtRUCProv").Text = "20111111111";
+                C<TextBox>(p, "txtRubro").Text = "FERRETERIA";
                 C<Button>(p, "btnRegistrarProv").PerformClick();
             });
             C<Button>(frm, "btnAgregarProvedor").PerformClick();

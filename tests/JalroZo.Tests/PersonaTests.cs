@@ -166,6 +166,30 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void ProveedorSinNombreNiRubroNoSeRegistraNiSeActualiza()
+        {
+            frmProvedor f = Principal.Abrir<frmProvedor>(Principal.Ingresar(), "rmiProvedor");
+            ErrorProvider error = C<ErrorProvider>(f, "Error");
+            f.btnNuevo.PerformClick();
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal("Razon Social Incorrecto", error.GetError(C<TextBox>(f, "txtNameProv")));
+            Escribir(f, "txtNameProv", "COMERCIAL PRUEBA");
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal("Nombre de Rubro Incorrecto", error.GetError(C<TextBox>(f, "txtRubro")));
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from EmpresaProvedor"));
+            Escribir(f, "txtRubro", "LIBRERIA");
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal(new[] { "PROVEEDOR REGISTRADO SATISFACTORIAMENTE" }, Pantalla.Mensajes);
+
+            f.btnBuscar.PerformClick();
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaProvedores"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Escribir(f, "txtNameProv", "");
+            C<Button>(f, "btnUpdateProv").PerformClick();
+            Assert.Single(Pantalla.Mensajes);
+            Assert.Equal("COMERCIAL PRUEBA", BaseDatos.Valor("select RazonSocial from EmpresaProvedor"));
+        }
+
+        [Fact]
         public void TransportistaConRucConsultadoSeRegistraYLuegoSeActualiza()
         {
             frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
