@@ -235,7 +235,8 @@ namespace JalroZo
         /// Double spaces are collapsed once, then each word start is recorded in ConPalabras. The
         /// address is cut at the second-last recorded start, which drops the last two words. For
         /// example, "AV LIMA 123 LIMA" has word starts 3, 8 and 12, so the result is "AV LIMA "
-        /// (cut at 8). The array can record up to 49 spaces.
+        /// (cut at 8). An address with one space or none has no two words to drop and is kept
+        /// whole. The array can record up to 49 spaces.
         /// </summary>
         private void ConcatarDireccion(string Direcc)
         {
@@ -255,7 +256,7 @@ namespace JalroZo
                 }
                 k++;
             }
-            txtAdressTransp.Text = DirccAux.Substring(0, ConPalabras[k - 2]);
+            txtAdressTransp.Text = k > 2 ? DirccAux.Substring(0, ConPalabras[k - 2]) : DirccAux;
         }
         private void ConsultarDNI()
         {

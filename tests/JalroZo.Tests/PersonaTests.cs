@@ -212,6 +212,19 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void TransportistaConDireccionDeUnaPalabraSeConsultaYSeRegistra()
+        {
+            frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
+            f.btnNuevo.PerformClick();
+            Captcha(f, "txtRUCTransp", "20777777777");
+            f.btnConsultaRuc.PerformClick();
+            Assert.Equal("-", C<TextBox>(f, "txtAdressTransp").Text);
+            C<Button>(f, "btnNewTransp").PerformClick();
+            Assert.Equal(new[] { "Transporte : TRANSPORTES SIN DOMICILIO S.A.C. REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal("-", BaseDatos.Valor("select Direccion from Transportista"));
+        }
+
+        [Fact]
         public void TransportistaConRucDeBajaConDniOConRucInexistenteLoDice()
         {
             frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
