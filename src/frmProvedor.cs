@@ -248,9 +248,9 @@ namespace JalroZo
             }
             // Cuts the address just before its last two words. Example: "AV LIMA 123 LIMA LIMA"
             // has spaces ending at 3, 8, 12, 17; i stops at 6, so Pos[4] = 17 and the text kept is
-            // "AV LIMA 123 LIMA ". An address with one space or none leaves Pos[i - 2] at 0 or
-            // below it, giving an empty string or an exception.
-            txtDireccion.Text = Direcc.Substring(0, Pos[i - 2]);            
+            // "AV LIMA 123 LIMA ". An address with one space or none has no two words to drop
+            // and is kept whole.
+            txtDireccion.Text = i > 2 ? Direcc.Substring(0, Pos[i - 2]) : Direcc;            
         }
          
         private void ConsultarSunat()
