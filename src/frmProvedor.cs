@@ -476,8 +476,8 @@ namespace JalroZo
                 {
                     MessageBox.Show("PROVEEDOR REGISTRADO SATISFACTORIAMENTE");
                     dgvListaProvedores.DataSource = null;
-                    groupBox3.Enabled = false;
                     ProcesoCancelar();
+                    groupBox3.Enabled = false;
                 }
             }
             else
@@ -492,9 +492,9 @@ namespace JalroZo
             if (!ValidarCampos()) return;
             ActualizarProvedor();
             MessageBox.Show("Provedor " + txtNameProv.Text + " actualizado Correctamente");
-            groupBox3.Enabled = false;
             dgvListaProvedores.DataSource = null;
             ProcesoCancelar();
+            groupBox3.Enabled = false;
         }
 
         private void ProcesoCancelar()
