@@ -229,6 +229,7 @@ namespace JalroZo
                 MessageBox.Show(e.Message);
                 btnConsultaRuc.Enabled = true;
                 btnConsultaRuc.Text = "CONSULTAR X RUC (F11)";
+                btnNewTransp.Enabled = true;
             }
         }
         /// <summary>
