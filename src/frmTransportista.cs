@@ -402,7 +402,7 @@ namespace JalroZo
                     ManipularDatosTrans.CargarDatosTransportista(txtNameTrans.Text, txtRUCTransp.Text);
                     this.Close();
                 }
-                if (Application.OpenForms["frmRegistrarCompra"] == null || Application.OpenForms["frmGuiaRemision"] != null)
+                if (Application.OpenForms["frmCompras"] == null && Application.OpenForms["frmGuiaRemision"] == null)
                 {
                     MessageBox.Show("Transporte : " + txtNameTrans.Text + " REGISTRADO CORRECTAMENTE");
                     LimpiarCampos();
