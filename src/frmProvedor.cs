@@ -465,9 +465,9 @@ namespace JalroZo
                 guardarProvedor();  
                 
                 // When this form was opened from a pedido, compras or guía form, the new supplier
-                // is passed back through Manipular and the form closes. Manipular has to be set by
-                // the caller, or this line throws.
-                if (Application.OpenForms["frmNotaPedido"] != null || Application.OpenForms["frmCompras"] != null || Application.OpenForms["frmGuiaRemision"] != null)
+                // is passed back through Manipular and the form closes. Opened from the menu,
+                // Manipular is not set and the form shows the message instead.
+                if (Manipular != null && (Application.OpenForms["frmNotaPedido"] != null || Application.OpenForms["frmCompras"] != null || Application.OpenForms["frmGuiaRemision"] != null))
                 {
                     Manipular.CargarDatosProvedor(txtNameProv.Text, txtRUCProv.Text, txtDireccion.Text);                    
                     Close();

@@ -390,19 +390,20 @@ namespace JalroZo
             if (txtRUCTransp.Text.Length == 11 || txtRUCTransp.Text == "")
             {
                 guardarTransportista();
-                // When an open purchase or dispatch-note screen is found, the new carrier is
-                // handed to it through ManipularDatosTrans and this form closes.
-                if (Application.OpenForms["frmCompras"] != null)
+                // When an open purchase or dispatch-note screen opened this form, the new carrier
+                // is handed to it through ManipularDatosTrans and this form closes. Opened from
+                // the menu, ManipularDatosTrans is not set and the form shows the message.
+                if (ManipularDatosTrans != null && Application.OpenForms["frmCompras"] != null)
                 {
                     ManipularDatosTrans.CargarDatosTransportista(txtNameTrans.Text, txtRUCTransp.Text);
                     this.Close();
                 }
-                if (Application.OpenForms["frmGuiaRemision"] != null)
+                if (ManipularDatosTrans != null && Application.OpenForms["frmGuiaRemision"] != null)
                 {
                     ManipularDatosTrans.CargarDatosTransportista(txtNameTrans.Text, txtRUCTransp.Text);
                     this.Close();
                 }
-                if (Application.OpenForms["frmCompras"] == null && Application.OpenForms["frmGuiaRemision"] == null)
+                if (ManipularDatosTrans == null || (Application.OpenForms["frmCompras"] == null && Application.OpenForms["frmGuiaRemision"] == null))
                 {
                     MessageBox.Show("Transporte : " + txtNameTrans.Text + " REGISTRADO CORRECTAMENTE");
                     LimpiarCampos();

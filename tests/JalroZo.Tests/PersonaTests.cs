@@ -190,6 +190,25 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void ProveedorYTransportistaDelMenuSeRegistranConComprasAbierta()
+        {
+            frmPrincipal principal = Principal.Ingresar();
+            Principal.Abrir<frmCompras>(principal, "rmiGestionarCompras");
+            frmProvedor p = Principal.Abrir<frmProvedor>(principal, "rmiProvedor");
+            p.btnNuevo.PerformClick();
+            Escribir(p, "txtNameProv", "COMERCIAL PRUEBA", "txtRubro", "LIBRERIA");
+            C<Button>(p, "btnRegistrarProv").PerformClick();
+            frmTransportista t = Principal.Abrir<frmTransportista>(principal, "rmiTransporte");
+            t.btnNuevo.PerformClick();
+            Escribir(t, "txtNameTrans", "TRANSPORTES PRUEBA");
+            C<Button>(t, "btnNewTransp").PerformClick();
+
+            Assert.Equal(new[] { "PROVEEDOR REGISTRADO SATISFACTORIAMENTE", "Transporte : TRANSPORTES PRUEBA REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal("", C<TextBox>(p, "txtNameProv").Text);
+            Assert.Equal("", C<TextBox>(t, "txtNameTrans").Text);
+        }
+
+        [Fact]
         public void TransportistaConRucConsultadoSeRegistraYLuegoSeActualiza()
         {
             frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
