@@ -51,8 +51,8 @@ namespace JalroZo
             elEmpleado.Dierccion = txtAdressEmple.Text.Trim();
             elEmpleado.Profesion = txtProfesion.Text.Trim();
             elEmpleado.NroCelular = txtTelefono.Text.Trim();
-            elEmpleado.elArea = guardarArea();
             elEmpleado.Sueldo = Convert.ToDouble(txtSueldo.Text.Trim());
+            elEmpleado.elArea = guardarArea();
             elEmpleado.FecReg = dtpFechaInicio.Text;
             elEmpleado.EstadoLaboral = cmbEstadoLaboral.Text;
             //agregado recientemente
