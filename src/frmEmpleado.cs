@@ -805,10 +805,12 @@ namespace JalroZo
                 txtProfesion.Text = Convert.ToString(dgvListaEmpleado["Profesion", NroFila].Value);
                 cmbGradoInstruc.Text = Convert.ToString(dgvListaEmpleado["GradoInstruc", NroFila].Value);
                 
-                // An empty birth date leaves the picker at its current value, because
-                // Convert.ToDateTime would throw on an empty string.
+                // An empty birth date sets the picker to today, because Convert.ToDateTime would
+                // throw on an empty string and the previous employee's date must not stay.
                 if (Convert.ToString(dgvListaEmpleado["FecNac", NroFila].Value) != "")
                     dtpFeNac.Value = Convert.ToDateTime(dgvListaEmpleado["FecNac", NroFila].Value);
+                else
+                    dtpFeNac.Value = DateTime.Now;
 
                 cmbEstadoCivil.Text = Convert.ToString(dgvListaEmpleado["EstadoCivil", NroFila].Value);
                 dtpFechaInicio.Value = Convert.ToDateTime(dgvListaEmpleado["Fec. Reg.", NroFila].Value);
@@ -832,6 +834,8 @@ namespace JalroZo
                 txtProfCon.Text = Convert.ToString(dgvListaEmpleado["ProfCon", NroFila].Value);
                 if (Convert.ToString(dgvListaEmpleado["FecNacCon", NroFila].Value) != "")
                     dtpfecNacCon.Value = Convert.ToDateTime(dgvListaEmpleado["FecNacCon", NroFila].Value);
+                else
+                    dtpfecNacCon.Value = DateTime.Now;
 
                 //CARGAR HIJOS
                 ObtenerListaHijos();
