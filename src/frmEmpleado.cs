@@ -1373,7 +1373,7 @@ namespace JalroZo
                     {
                         txtCaptchaCon.Enabled = true;
                         CargarImagenDNI(pbCon);
-                        pbCon.ResetText();
+                        txtCaptchaCon.ResetText();
                         txtCaptchaCon.Focus();
                     }
 
