@@ -51,8 +51,8 @@ namespace JalroZo
             elEmpleado.Dierccion = txtAdressEmple.Text.Trim();
             elEmpleado.Profesion = txtProfesion.Text.Trim();
             elEmpleado.NroCelular = txtTelefono.Text.Trim();
-            elEmpleado.elArea = guardarArea();
             elEmpleado.Sueldo = Convert.ToDouble(txtSueldo.Text.Trim());
+            elEmpleado.elArea = guardarArea();
             elEmpleado.FecReg = dtpFechaInicio.Text;
             elEmpleado.EstadoLaboral = cmbEstadoLaboral.Text;
             //agregado recientemente
@@ -805,10 +805,12 @@ namespace JalroZo
                 txtProfesion.Text = Convert.ToString(dgvListaEmpleado["Profesion", NroFila].Value);
                 cmbGradoInstruc.Text = Convert.ToString(dgvListaEmpleado["GradoInstruc", NroFila].Value);
                 
-                // An empty birth date leaves the picker at its current value, because
-                // Convert.ToDateTime would throw on an empty string.
+                // An empty birth date sets the picker to today, because Convert.ToDateTime would
+                // throw on an empty string and the previous employee's date must not stay.
                 if (Convert.ToString(dgvListaEmpleado["FecNac", NroFila].Value) != "")
                     dtpFeNac.Value = Convert.ToDateTime(dgvListaEmpleado["FecNac", NroFila].Value);
+                else
+                    dtpFeNac.Value = DateTime.Now;
 
                 cmbEstadoCivil.Text = Convert.ToString(dgvListaEmpleado["EstadoCivil", NroFila].Value);
                 dtpFechaInicio.Value = Convert.ToDateTime(dgvListaEmpleado["Fec. Reg.", NroFila].Value);
@@ -832,6 +834,8 @@ namespace JalroZo
                 txtProfCon.Text = Convert.ToString(dgvListaEmpleado["ProfCon", NroFila].Value);
                 if (Convert.ToString(dgvListaEmpleado["FecNacCon", NroFila].Value) != "")
                     dtpfecNacCon.Value = Convert.ToDateTime(dgvListaEmpleado["FecNacCon", NroFila].Value);
+                else
+                    dtpfecNacCon.Value = DateTime.Now;
 
                 //CARGAR HIJOS
                 ObtenerListaHijos();
@@ -1146,8 +1150,8 @@ namespace JalroZo
 
         /// <summary>
         /// This works only because the form's KeyPreview is true, so F2 to F6 reach the form
-        /// whichever control has focus. These keys skip the button enabled states and call the
-        /// processes directly.
+        /// whichever control has focus. F4 and F5 save only while their buttons are enabled, so
+        /// a loaded or just saved employee is not inserted again.
         /// </summary>
         private void frmEmpleado_KeyDown(object sender, KeyEventArgs e)
         {
@@ -1166,13 +1170,13 @@ namespace JalroZo
                     ProcesoParaBuscar();
                 }
                 //F4: GUARDAR EMPLEADO
-                if (e.KeyCode == Keys.F4)
+                if (e.KeyCode == Keys.F4 && btnNewEmpleado.Enabled)
                 {
                     e.Handled = true;
                     ProcesoParaGuardar();
                 }
                 //F5: ACTUALIZAR EMPLEADO
-                if (e.KeyCode == Keys.F5)
+                if (e.KeyCode == Keys.F5 && btnUpdateEmpleado.Enabled)
                 {
                     e.Handled = true;
                     ProcesoParaActualizar();
@@ -1369,7 +1373,7 @@ namespace JalroZo
                     {
                         txtCaptchaCon.Enabled = true;
                         CargarImagenDNI(pbCon);
-                        pbCon.ResetText();
+                        txtCaptchaCon.ResetText();
                         txtCaptchaCon.Focus();
                     }
 

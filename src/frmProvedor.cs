@@ -183,9 +183,9 @@ namespace JalroZo
             {
                 Error.SetError(txtNameProv, "");
 
-                // Accepts 11 or more characters, although ProcesoParaRegistrar only accepts
-                // lengths of 11, 8 or 0.
-                if (txtRUCProv.Text != "" && txtRUCProv.Text.Trim().Length >= 11 )
+                // Accepts a RUC (11 digits, the mask's limit), a DNI (8) or no number, as
+                // ProcesoParaRegistrar does.
+                if (txtRUCProv.Text == "" || txtRUCProv.Text.Trim().Length == 8 || txtRUCProv.Text.Trim().Length >= 11 )
                 {
                     Error.SetError(txtRUCProv, "");
 
@@ -248,9 +248,9 @@ namespace JalroZo
             }
             // Cuts the address just before its last two words. Example: "AV LIMA 123 LIMA LIMA"
             // has spaces ending at 3, 8, 12, 17; i stops at 6, so Pos[4] = 17 and the text kept is
-            // "AV LIMA 123 LIMA ". An address with one space or none leaves Pos[i - 2] at 0 or
-            // below it, giving an empty string or an exception.
-            txtDireccion.Text = Direcc.Substring(0, Pos[i - 2]);            
+            // "AV LIMA 123 LIMA ". An address with one space or none has no two words to drop
+            // and is kept whole.
+            txtDireccion.Text = i > 2 ? Direcc.Substring(0, Pos[i - 2]) : Direcc;            
         }
          
         private void ConsultarSunat()
@@ -461,12 +461,13 @@ namespace JalroZo
             // mask limits it to 11 digits.
             if (txtRUCProv.Text.Length == 11 || txtRUCProv.Text.Length == 8 || txtRUCProv.Text == "")
             {                
+                if (!ValidarCampos()) return;
                 guardarProvedor();  
                 
                 // When this form was opened from a pedido, compras or guía form, the new supplier
-                // is passed back through Manipular and the form closes. Manipular has to be set by
-                // the caller, or this line throws.
-                if (Application.OpenForms["frmNotaPedido"] != null || Application.OpenForms["frmCompras"] != null || Application.OpenForms["frmGuiaRemision"] != null)
+                // is passed back through Manipular and the form closes. Opened from the menu,
+                // Manipular is not set and the form shows the message instead.
+                if (Manipular != null && (Application.OpenForms["frmNotaPedido"] != null || Application.OpenForms["frmCompras"] != null || Application.OpenForms["frmGuiaRemision"] != null))
                 {
                     Manipular.CargarDatosProvedor(txtNameProv.Text, txtRUCProv.Text, txtDireccion.Text);                    
                     Close();
@@ -475,8 +476,8 @@ namespace JalroZo
                 {
                     MessageBox.Show("PROVEEDOR REGISTRADO SATISFACTORIAMENTE");
                     dgvListaProvedores.DataSource = null;
-                    groupBox3.Enabled = false;
                     ProcesoCancelar();
+                    groupBox3.Enabled = false;
                 }
             }
             else
@@ -488,11 +489,12 @@ namespace JalroZo
 
         private void ProcesoParaActualizar()
         {
+            if (!ValidarCampos()) return;
             ActualizarProvedor();
             MessageBox.Show("Provedor " + txtNameProv.Text + " actualizado Correctamente");
-            groupBox3.Enabled = false;
             dgvListaProvedores.DataSource = null;
             ProcesoCancelar();
+            groupBox3.Enabled = false;
         }
 
         private void ProcesoCancelar()

@@ -229,13 +229,15 @@ namespace JalroZo
                 MessageBox.Show(e.Message);
                 btnConsultaRuc.Enabled = true;
                 btnConsultaRuc.Text = "CONSULTAR X RUC (F11)";
+                btnNewTransp.Enabled = true;
             }
         }
         /// <summary>
         /// Double spaces are collapsed once, then each word start is recorded in ConPalabras. The
         /// address is cut at the second-last recorded start, which drops the last two words. For
         /// example, "AV LIMA 123 LIMA" has word starts 3, 8 and 12, so the result is "AV LIMA "
-        /// (cut at 8). The array can record up to 49 spaces.
+        /// (cut at 8). An address with one space or none has no two words to drop and is kept
+        /// whole. The array can record up to 49 spaces.
         /// </summary>
         private void ConcatarDireccion(string Direcc)
         {
@@ -255,7 +257,7 @@ namespace JalroZo
                 }
                 k++;
             }
-            txtAdressTransp.Text = DirccAux.Substring(0, ConPalabras[k - 2]);
+            txtAdressTransp.Text = k > 2 ? DirccAux.Substring(0, ConPalabras[k - 2]) : DirccAux;
         }
         private void ConsultarDNI()
         {
@@ -388,19 +390,20 @@ namespace JalroZo
             if (txtRUCTransp.Text.Length == 11 || txtRUCTransp.Text == "")
             {
                 guardarTransportista();
-                // When an open purchase or dispatch-note screen is found, the new carrier is
-                // handed to it through ManipularDatosTrans and this form closes.
-                if (Application.OpenForms["frmCompras"] != null)
+                // When an open purchase or dispatch-note screen opened this form, the new carrier
+                // is handed to it through ManipularDatosTrans and this form closes. Opened from
+                // the menu, ManipularDatosTrans is not set and the form shows the message.
+                if (ManipularDatosTrans != null && Application.OpenForms["frmCompras"] != null)
                 {
                     ManipularDatosTrans.CargarDatosTransportista(txtNameTrans.Text, txtRUCTransp.Text);
                     this.Close();
                 }
-                if (Application.OpenForms["frmGuiaRemision"] != null)
+                if (ManipularDatosTrans != null && Application.OpenForms["frmGuiaRemision"] != null)
                 {
                     ManipularDatosTrans.CargarDatosTransportista(txtNameTrans.Text, txtRUCTransp.Text);
                     this.Close();
                 }
-                if (Application.OpenForms["frmRegistrarCompra"] == null || Application.OpenForms["frmGuiaRemision"] != null)
+                if (ManipularDatosTrans == null || (Application.OpenForms["frmCompras"] == null && Application.OpenForms["frmGuiaRemision"] == null))
                 {
                     MessageBox.Show("Transporte : " + txtNameTrans.Text + " REGISTRADO CORRECTAMENTE");
                     LimpiarCampos();

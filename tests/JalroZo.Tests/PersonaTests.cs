@@ -91,6 +91,31 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void EmpleadoGuardadoOElegidoNoSeGuardaOtraVezConF4()
+        {
+            frmEmpleado f = Principal.Abrir<frmEmpleado>(Principal.Ingresar(), "rmiEmpleado");
+            C<Button>(f, "btnNuevo").PerformClick();
+            Escribir(f, "txtDNIEmple", "22222222", "txtNameEmple", "ROSA PRUEBA", "txtAdressEmple", "CALLE FALSA 123",
+                "txtProfesion", "CAJERA", "txtTelefono", "987000111", "txtSueldo", "1200");
+            C<TabControl>(f, "tcDatosEmpleado").SelectedIndex = 2;
+            Escribir(f, "txtNameHijo", "LUIS PRUEBA", "txtDirecHijo", "CALLE FALSA 123");
+            C<Button>(f, "btnAgregarH").PerformClick();
+            Pantalla.Respuesta = DialogResult.No;
+            C<Button>(f, "btnNewEmpleado").PerformClick();
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F4));
+
+            C<Button>(f, "btnBuscar").PerformClick();
+            Escribir(f, "txtSearchEmple", "ROSA");
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaEmpleado"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("ROSA PRUEBA", C<TextBox>(f, "txtNameEmple").Text);
+            Pantalla.Evento(f, "OnKeyDown", new KeyEventArgs(Keys.F4));
+
+            Assert.Equal(new[] { "¿DESEA REGISTRAR COMO CLIENTE?", "EMPLEADO REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from Empleado where DNI = '22222222'"));
+            Assert.Equal(1L, BaseDatos.Valor("select count(*) from HijoEmpleado"));
+        }
+
+        [Fact]
         public void EmpleadoConCaptchaErradoNoSeLlenaYSinNombreNoSeGuarda()
         {
             frmEmpleado f = Principal.Abrir<frmEmpleado>(Principal.Ingresar(), "rmiEmpleado");
@@ -141,6 +166,49 @@ namespace JalroZo.Tests
         }
 
         [Fact]
+        public void ProveedorSinNombreNiRubroNoSeRegistraNiSeActualiza()
+        {
+            frmProvedor f = Principal.Abrir<frmProvedor>(Principal.Ingresar(), "rmiProvedor");
+            ErrorProvider error = C<ErrorProvider>(f, "Error");
+            f.btnNuevo.PerformClick();
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal("Razon Social Incorrecto", error.GetError(C<TextBox>(f, "txtNameProv")));
+            Escribir(f, "txtNameProv", "COMERCIAL PRUEBA");
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal("Nombre de Rubro Incorrecto", error.GetError(C<TextBox>(f, "txtRubro")));
+            Assert.Equal(0L, BaseDatos.Valor("select count(*) from EmpresaProvedor"));
+            Escribir(f, "txtRubro", "LIBRERIA");
+            C<Button>(f, "btnRegistrarProv").PerformClick();
+            Assert.Equal(new[] { "PROVEEDOR REGISTRADO SATISFACTORIAMENTE" }, Pantalla.Mensajes);
+
+            f.btnBuscar.PerformClick();
+            Pantalla.Evento(C<DataGridView>(f, "dgvListaProvedores"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+            Escribir(f, "txtNameProv", "");
+            C<Button>(f, "btnUpdateProv").PerformClick();
+            Assert.Single(Pantalla.Mensajes);
+            Assert.Equal("COMERCIAL PRUEBA", BaseDatos.Valor("select RazonSocial from EmpresaProvedor"));
+        }
+
+        [Fact]
+        public void ProveedorYTransportistaDelMenuSeRegistranConComprasAbierta()
+        {
+            frmPrincipal principal = Principal.Ingresar();
+            Principal.Abrir<frmCompras>(principal, "rmiGestionarCompras");
+            frmProvedor p = Principal.Abrir<frmProvedor>(principal, "rmiProvedor");
+            p.btnNuevo.PerformClick();
+            Escribir(p, "txtNameProv", "COMERCIAL PRUEBA", "txtRubro", "LIBRERIA");
+            C<Button>(p, "btnRegistrarProv").PerformClick();
+            frmTransportista t = Principal.Abrir<frmTransportista>(principal, "rmiTransporte");
+            t.btnNuevo.PerformClick();
+            Escribir(t, "txtNameTrans", "TRANSPORTES PRUEBA");
+            C<Button>(t, "btnNewTransp").PerformClick();
+
+            Assert.Equal(new[] { "PROVEEDOR REGISTRADO SATISFACTORIAMENTE", "Transporte : TRANSPORTES PRUEBA REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal("", C<TextBox>(p, "txtNameProv").Text);
+            Assert.Equal("", C<TextBox>(t, "txtNameTrans").Text);
+        }
+
+        [Fact]
         public void TransportistaConRucConsultadoSeRegistraYLuegoSeActualiza()
         {
             frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
@@ -160,6 +228,19 @@ namespace JalroZo.Tests
             DataRow t = BaseDatos.Consultar("select * from Transportista").Rows[0];
             Assert.Equal(new object[] { "20222222222", "JR. LAS PRUEBAS 456 CERCADO", "054-111222", "VENTAS@PRUEBA.PE" },
                 new[] { t["RUCTrans"], t["Direccion"], t["Telefono"], t["Email"] });
+        }
+
+        [Fact]
+        public void TransportistaConDireccionDeUnaPalabraSeConsultaYSeRegistra()
+        {
+            frmTransportista f = Principal.Abrir<frmTransportista>(Principal.Ingresar(), "rmiTransporte");
+            f.btnNuevo.PerformClick();
+            Captcha(f, "txtRUCTransp", "20777777777");
+            f.btnConsultaRuc.PerformClick();
+            Assert.Equal("-", C<TextBox>(f, "txtAdressTransp").Text);
+            C<Button>(f, "btnNewTransp").PerformClick();
+            Assert.Equal(new[] { "Transporte : TRANSPORTES SIN DOMICILIO S.A.C. REGISTRADO CORRECTAMENTE" }, Pantalla.Mensajes);
+            Assert.Equal("-", BaseDatos.Valor("select Direccion from Transportista"));
         }
 
         [Fact]
