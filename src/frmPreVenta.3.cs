@@ -363,9 +363,10 @@ namespace JalroZo
         private int ValidarDNI_RUC(string DNI_RUC)
         {
             int total = 0;
+            DNI_RUC = DNI_RUC.Trim();
             for (int i = 0; i < DNI_RUC.Trim().Length; i++)
             {
-                if (Char.IsDigit(DNI_RUC.Trim()[i]))
+                if (Char.IsDigit(DNI_RUC[i]))
                 {
                     total++;
                 }
