@@ -75,7 +75,7 @@ namespace JalroZo
 
         private void txtNombreArea_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtDescripcion.Focus();

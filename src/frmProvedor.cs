@@ -573,7 +573,7 @@ namespace JalroZo
 
         private void txtNameProv_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtDireccion.Focus();
@@ -582,7 +582,7 @@ namespace JalroZo
 
         private void txtDireccion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtRUCProv.Focus();
@@ -591,14 +591,14 @@ namespace JalroZo
 
         private void txtRUCProv_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
 
                 try
                 {
                     // Repeats the Enter check made just above, so it is always true here.
-                    if (e.KeyChar == (Char)(13))
+                    if (e.KeyChar == (char)Keys.Return)
                     {
                         e.Handled = true;
 
@@ -641,13 +641,13 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                txtRUCProv_KeyPress(sender, new KeyPressEventArgs((char)13));
+                txtRUCProv_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
             }
         }
 
         private void txtCaptcha_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtRubro.Focus();
@@ -659,7 +659,7 @@ namespace JalroZo
 
         private void txtRubro_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtTelefono.Focus();

@@ -504,7 +504,7 @@ namespace JalroZo
 
         private void txtNameTrans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtRUCTransp.Focus();
@@ -519,7 +519,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     if (txtRUCTransp.Text.Trim().Length == 11)
@@ -557,13 +557,13 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                txtRUCTransp_KeyPress(sender, new KeyPressEventArgs((char)13));
+                txtRUCTransp_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
             }
         }
 
         private void txtCaptcha_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtAdressTransp.Focus();
@@ -572,7 +572,7 @@ namespace JalroZo
 
         private void txtAdressTransp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtPhoneTransp.Focus();
@@ -581,7 +581,7 @@ namespace JalroZo
 
         private void txtPhoneTransp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtMailTransp.Focus();
