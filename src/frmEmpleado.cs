@@ -797,7 +797,7 @@ namespace JalroZo
 
                 // RowIndex is -1 when the column header is double-clicked. The indexer then
                 // throws, and the catch below shows the error message.
-                int NroFila = int.Parse(e.RowIndex.ToString());
+                int NroFila = e.RowIndex;
                 txtDNIEmple.Text = Convert.ToString(dgvListaEmpleado["DNI", NroFila].Value);
                 txtNameEmple.Text = Convert.ToString(dgvListaEmpleado["Empleado", NroFila].Value);
                 txtAdressEmple.Text = Convert.ToString(dgvListaEmpleado["Direccion", NroFila].Value);

@@ -705,7 +705,7 @@ namespace JalroZo
             {
                 // A header click gives RowIndex -1, the indexer throws, and the catch shows the
                 // error.
-                int row = int.Parse(e.RowIndex.ToString());
+                int row = e.RowIndex;
                 groupBox3.Enabled = true;
                 txtNameProv.Text = Convert.ToString(dgvListaProvedores["RazonSocial", row].Value);
                 txtDireccion.Text = Convert.ToString(dgvListaProvedores["Direccion", row].Value);

@@ -625,7 +625,7 @@ namespace JalroZo
         {
             try
             {
-                int i = int.Parse(e.RowIndex.ToString()); //el e, presenta un argumento "evento" 
+                int i = e.RowIndex; //el e, presenta un argumento "evento" 
 
                 // These column names must match the properties of the list returned by
                 // ObtenerListaTransportista.
