@@ -274,7 +274,6 @@ namespace JalroZo
                 {
                     frmCompras frmC = new frmCompras();
                     frmC.MdiParent = this;
-                    frmC.MdiParent = this;
                     // Hidden status-bar labels carry user settings into child windows. Their text
                     // is copied once, when the window opens, so later changes do not reach windows
                     // already open.
@@ -329,7 +328,7 @@ namespace JalroZo
                 }
                 else
                 {
-                    MessageBox.Show("TIENE UNA VENTANA ACTIVA");;
+                    MessageBox.Show("TIENE UNA VENTANA ACTIVA");
                 }
             }
             catch (Exception ex)
@@ -410,7 +409,6 @@ namespace JalroZo
         {
             try
             {
-                Point point = rsbBarra.Location;
                 // The dropdown is placed 130 px from the right edge of the status bar, 4 px from
                 // its top. With the designer width of 1103 this gives x = 973. Changing the
                 // dropdown width (126) without changing 130 makes it overlap the edge or leave a
@@ -590,7 +588,7 @@ namespace JalroZo
                     lblMensaje.Visible = true;
                     lblMensaje.Refresh();
                     frmHistorialClienteXtrabajos elfrom = new frmHistorialClienteXtrabajos();
-                    elfrom.MdiParent = this; ;
+                    elfrom.MdiParent = this;
                     // The client list is loaded while the waiting message is visible, before the
                     // window is shown, so the window opens already filled.
                     elfrom.ObtenerListaClientes();
