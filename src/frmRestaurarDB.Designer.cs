@@ -38,7 +38,7 @@ namespace JalroZo
 			this.txtRutaDestino = new System.Windows.Forms.TextBox();
 			this.Label3 = new System.Windows.Forms.Label();
 			this.txtDirPathBackup = new System.Windows.Forms.TextBox();
-			this.btnBackup = new System.Windows.Forms.Button();
+			this.btnRestaurar = new System.Windows.Forms.Button();
 			this.btnRegresar = new System.Windows.Forms.Button();
 			this.GroupBox1.SuspendLayout();
 			this.SuspendLayout();
@@ -178,22 +178,22 @@ namespace JalroZo
 			this.txtDirPathBackup.Size = new System.Drawing.Size(549, 20);
 			this.txtDirPathBackup.TabIndex = 25;
 			//
-			//btnBackup
+			//btnRestaurar
 			//
-			this.btnBackup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-			this.btnBackup.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.btnBackup.Font = new System.Drawing.Font("Microsoft Sans Serif", 6f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.btnBackup.Image = global::JalroZo.Properties.Resources.Change_Disk;
-			this.btnBackup.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
-			this.btnBackup.Location = new System.Drawing.Point(223, 189);
-			this.btnBackup.Margin = new System.Windows.Forms.Padding(2);
-			this.btnBackup.Name = "btnBackup";
-			this.btnBackup.Size = new System.Drawing.Size(80, 42);
-			this.btnBackup.TabIndex = 41;
-			this.btnBackup.Text = "RESTAURAR COPIA";
-			this.btnBackup.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.btnBackup.UseVisualStyleBackColor = true;
-			this.btnBackup.Click += new System.EventHandler(this.btnBackup_Click);
+			this.btnRestaurar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+			this.btnRestaurar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btnRestaurar.Font = new System.Drawing.Font("Microsoft Sans Serif", 6f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnRestaurar.Image = global::JalroZo.Properties.Resources.Change_Disk;
+			this.btnRestaurar.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
+			this.btnRestaurar.Location = new System.Drawing.Point(223, 189);
+			this.btnRestaurar.Margin = new System.Windows.Forms.Padding(2);
+			this.btnRestaurar.Name = "btnRestaurar";
+			this.btnRestaurar.Size = new System.Drawing.Size(80, 42);
+			this.btnRestaurar.TabIndex = 41;
+			this.btnRestaurar.Text = "RESTAURAR COPIA";
+			this.btnRestaurar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.btnRestaurar.UseVisualStyleBackColor = true;
+			this.btnRestaurar.Click += new System.EventHandler(this.btnRestaurar_Click);
 			//
 			//btnRegresar
 			//
@@ -222,7 +222,7 @@ namespace JalroZo
 			this.ControlBox = false;
 			this.Controls.Add(this.btnRegresar);
 			this.Controls.Add(this.GroupBox1);
-			this.Controls.Add(this.btnBackup);
+			this.Controls.Add(this.btnRestaurar);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
@@ -249,7 +249,7 @@ namespace JalroZo
 		internal System.Windows.Forms.TextBox txtRutaDestino;
 		internal System.Windows.Forms.Label Label3;
 		internal System.Windows.Forms.TextBox txtDirPathBackup;
-		internal System.Windows.Forms.Button btnBackup;
+		internal System.Windows.Forms.Button btnRestaurar;
 
 		public System.Windows.Forms.Button btnRegresar;
 	}

@@ -17,11 +17,11 @@ namespace JalroZo
 		private bool res;
 		private bool RestaurarBaseDatos()
 		{
-			this.btnBackup.Enabled = false;
-			this.btnBackup.Text = "RESTAURANDO...";
+			this.btnRestaurar.Enabled = false;
+			this.btnRestaurar.Text = "RESTAURANDO...";
 			// The restore runs on the UI thread, so the button is repainted now; otherwise the new
 			// text would not show until the restore ends.
-			this.btnBackup.Refresh();
+			this.btnRestaurar.Refresh();
 			// The database name cannot be a parameter in ALTER DATABASE, so it is bracket-quoted
 			// with any ] doubled; the RESTORE part takes it as a parameter.
 			string sConsulta = "RESTORE DATABASE @nombreBD FROM DISK = @rutaBackup WITH FILE = 1, MOVE @nombreBD TO @rutaMdf, MOVE @nombreLog TO @rutaLdf, NOUNLOAD, REPLACE, STATS = 10 alter database [" + this.txtNameBD.Text.Replace("]", "]]") + "] set MULTI_USER";
@@ -59,9 +59,9 @@ namespace JalroZo
 					conn.Close();
 				}
 			}
-			this.btnBackup.Text = "RESTAURAR COPIA";
-			this.btnBackup.Enabled = true;
-			this.btnBackup.Refresh();
+			this.btnRestaurar.Text = "RESTAURAR COPIA";
+			this.btnRestaurar.Enabled = true;
+			this.btnRestaurar.Refresh();
 
 			return this.res;
 		}
@@ -149,7 +149,7 @@ namespace JalroZo
 			}
 		}
 
-		private void btnBackup_Click(System.Object sender, System.EventArgs e)
+		private void btnRestaurar_Click(System.Object sender, System.EventArgs e)
 		{
 			try {
 				if (this.VerificarCampos() == true) {

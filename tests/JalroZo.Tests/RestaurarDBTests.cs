@@ -11,7 +11,7 @@ namespace JalroZo.Tests
         public void PideLaCopiaYSinServidorMuestraElErrorDeConexion()
         {
             frmRestaurarDB frm = Principal.Abrir<frmRestaurarDB>(Principal.Ingresar(), "rmiRestaurarBD");
-            Button restaurar = Pantalla.Campo<Button>(frm, "btnBackup");
+            Button restaurar = Pantalla.Campo<Button>(frm, "btnRestaurar");
 
             restaurar.PerformClick();
             Assert.Equal(new[] { "Seleccione la COPIA DE SEGURIDAD de su base de datos" }, Pantalla.Mensajes);
