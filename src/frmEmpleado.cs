@@ -540,7 +540,6 @@ namespace JalroZo
             cmbEstadoLaboral.SelectedIndex = 0;
             cmbEstadoLaboral.Enabled = false;
             txtDNIEmple.Select();
-            //PASS
             CargarComboArea();
             CargarListaAlmacenes();
         }
@@ -559,7 +558,6 @@ namespace JalroZo
             groupBox2.Enabled = false;
             groupBox3.Enabled = true;
             txtSearchEmple.Focus();
-            //PASS
             CargaListaEmpleado("ACTIVO");
         }
 
