@@ -264,7 +264,7 @@ namespace JalroZo
         private void AplicarFiltro()
         {
             // When the filter finds no rows, Count is 0 and the search box turns red.
-            int FilaCount = filtrar_dgvListaProducto("Empleado", txtSearchEmple.Text.Trim(), filtrador, dgvListaEmpleado);
+            int FilaCount = filtrar_dgvListaEmpleado("Empleado", txtSearchEmple.Text.Trim(), filtrador, dgvListaEmpleado);
             if (FilaCount == 0)
             {
                 txtSearchEmple.BackColor = Color.Red;
@@ -276,7 +276,7 @@ namespace JalroZo
         }
 
         //Filtrar DGV
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaEmpleado(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             // This checks the filtrador field, not the Binding argument, so the early return
             // depends on the form's own BindingSource.

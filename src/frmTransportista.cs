@@ -120,14 +120,14 @@ namespace JalroZo
         /// </summary>
         private void AplicarFiltro()
         {
-            int i = filtrar_dgvListaProducto("RazonSocial", txtRazSocTransFiltrar.Text.Trim(), bsFiltroTrans, dgvListaTrans);
+            int i = filtrar_dgvListaTrans("RazonSocial", txtRazSocTransFiltrar.Text.Trim(), bsFiltroTrans, dgvListaTrans);
             if (i == 0)
                 txtRazSocTransFiltrar.BackColor = Color.Red;
             else
                 txtRazSocTransFiltrar.BackColor = Color.White;
         }
 
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaTrans(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             if (bsFiltroTrans.DataSource == null)
                 return 0;
