@@ -264,7 +264,7 @@ namespace JalroZo
         private void AplicarFiltro()
         {
             // When the filter finds no rows, Count is 0 and the search box turns red.
-            int FilaCount = filtrar_dgvListaProducto("Empleado", txtSearchEmple.Text.Trim(), filtrador, dgvListaEmpleado);
+            int FilaCount = filtrar_dgvListaEmpleado("Empleado", txtSearchEmple.Text.Trim(), filtrador, dgvListaEmpleado);
             if (FilaCount == 0)
             {
                 txtSearchEmple.BackColor = Color.Red;
@@ -276,7 +276,7 @@ namespace JalroZo
         }
 
         //Filtrar DGV
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaEmpleado(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             // This checks the filtrador field, not the Binding argument, so the early return
             // depends on the form's own BindingSource.
@@ -540,7 +540,6 @@ namespace JalroZo
             cmbEstadoLaboral.SelectedIndex = 0;
             cmbEstadoLaboral.Enabled = false;
             txtDNIEmple.Select();
-            //PASS
             CargarComboArea();
             CargarListaAlmacenes();
         }
@@ -559,7 +558,6 @@ namespace JalroZo
             groupBox2.Enabled = false;
             groupBox3.Enabled = true;
             txtSearchEmple.Focus();
-            //PASS
             CargaListaEmpleado("ACTIVO");
         }
 
@@ -797,7 +795,7 @@ namespace JalroZo
 
                 // RowIndex is -1 when the column header is double-clicked. The indexer then
                 // throws, and the catch below shows the error message.
-                int NroFila = int.Parse(e.RowIndex.ToString());
+                int NroFila = e.RowIndex;
                 txtDNIEmple.Text = Convert.ToString(dgvListaEmpleado["DNI", NroFila].Value);
                 txtNameEmple.Text = Convert.ToString(dgvListaEmpleado["Empleado", NroFila].Value);
                 txtAdressEmple.Text = Convert.ToString(dgvListaEmpleado["Direccion", NroFila].Value);

@@ -120,14 +120,14 @@ namespace JalroZo
         /// </summary>
         private void AplicarFiltro()
         {
-            int i = filtrar_dgvListaProducto("RazonSocial", txtRazSocTransFiltrar.Text.Trim(), bsFiltroTrans, dgvListaTrans);
+            int i = filtrar_dgvListaTrans("RazonSocial", txtRazSocTransFiltrar.Text.Trim(), bsFiltroTrans, dgvListaTrans);
             if (i == 0)
                 txtRazSocTransFiltrar.BackColor = Color.Red;
             else
                 txtRazSocTransFiltrar.BackColor = Color.White;
         }
 
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaTrans(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             if (bsFiltroTrans.DataSource == null)
                 return 0;
@@ -504,7 +504,7 @@ namespace JalroZo
 
         private void txtNameTrans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtRUCTransp.Focus();
@@ -519,7 +519,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     if (txtRUCTransp.Text.Trim().Length == 11)
@@ -557,13 +557,13 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                txtRUCTransp_KeyPress(sender, new KeyPressEventArgs((char)13));
+                txtRUCTransp_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
             }
         }
 
         private void txtCaptcha_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtAdressTransp.Focus();
@@ -572,7 +572,7 @@ namespace JalroZo
 
         private void txtAdressTransp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtPhoneTransp.Focus();
@@ -581,7 +581,7 @@ namespace JalroZo
 
         private void txtPhoneTransp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtMailTransp.Focus();
@@ -625,7 +625,7 @@ namespace JalroZo
         {
             try
             {
-                int i = int.Parse(e.RowIndex.ToString()); //el e, presenta un argumento "evento" 
+                int i = e.RowIndex; //el e, presenta un argumento "evento" 
 
                 // These column names must match the properties of the list returned by
                 // ObtenerListaTransportista.
