@@ -1610,7 +1610,7 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                KeyPressEventArgs enter = new KeyPressEventArgs((char)13);
+                KeyPressEventArgs enter = new KeyPressEventArgs((char)Keys.Return);
                 if (sender == txtSerieComprob) txtSerieComprob_KeyPress(sender, enter);
                 if (sender == txtNroGuiaR) txtNroGuiaR_KeyPress(sender, enter);
                 if (sender == txtNroDocFlete) txtNroDocFlete_KeyPress(sender, enter);

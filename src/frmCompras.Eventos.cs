@@ -200,7 +200,7 @@ namespace JalroZo
 
         private void txtSerieComprob_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtNroGuiaR.Focus();
@@ -209,7 +209,7 @@ namespace JalroZo
 
         private void txtNroGuiaR_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 cmbTipoMoneda.Focus();
@@ -269,7 +269,7 @@ namespace JalroZo
                     }
                     else
                     {
-                        if (e.KeyChar == Convert.ToChar(13))
+                        if (e.KeyChar == (char)Keys.Return)
                         {
                             e.Handled = true;
                             Error.Clear();
@@ -300,7 +300,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     cmbUnidad.Focus();
@@ -325,7 +325,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtPrecioVenta.Focus();
@@ -335,7 +335,7 @@ namespace JalroZo
 
         private void txtImporte_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtPrecioVenta.Focus();
@@ -601,7 +601,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
 
@@ -641,7 +641,7 @@ namespace JalroZo
                 }
                 else
                 {
-                    if (e.KeyChar == Convert.ToChar(13))
+                    if (e.KeyChar == (char)Keys.Return)
                     {
                         e.Handled = true;
                         Error.Clear();
@@ -821,7 +821,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtDescuentoProd.Focus();
@@ -1165,7 +1165,7 @@ namespace JalroZo
         {
             try
             {
-                   if (e.KeyChar == Convert.ToChar(13))
+                   if (e.KeyChar == (char)Keys.Return)
                    {
                     e.Handled = true;
                     Error.Clear();

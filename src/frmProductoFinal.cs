@@ -881,15 +881,15 @@ namespace JalroZo
         }
         private void txtCodigo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; txtNameProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; txtNameProd.Focus(); }
         }
         private void txtNameProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbCategoria.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbCategoria.Focus(); }
         }
         private void txtStockMinProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtDescripcion.Text = "";
@@ -907,16 +907,16 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                txtStockMinProd_KeyPress(sender, new KeyPressEventArgs((char)13));
+                txtStockMinProd_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
             }
         }
         private void cmbCategoria_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbMarcaProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbMarcaProd.Focus(); }
         }
         private void cmbMarcaProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; txtStockMinProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; txtStockMinProd.Focus(); }
         }
         private void btnNuevo_Click(object sender, EventArgs e)
         {
@@ -1071,7 +1071,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     if (ValidarDatosOtrasMedidas())
@@ -1113,7 +1113,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtFiltro.Focus();
@@ -1197,7 +1197,7 @@ namespace JalroZo
         }
         private void txtDescripcion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbUnidad.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbUnidad.Focus(); }
         }
         private void btnCalcelarUpdateUnidad_Click(object sender, EventArgs e)
         {

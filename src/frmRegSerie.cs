@@ -125,7 +125,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     AgregarSerie();
