@@ -361,7 +361,7 @@ namespace JalroZo
                     // product back through the Iproducto interface.
                     producto.ManipularDatos = this;
 
-                    producto.lblidAlmacen.Text = Convert.ToString(lblIDAlmacen.Text);
+                    producto.lblidAlmacen.Text = lblIDAlmacen.Text;
                     producto.LlenarCombos(producto.cmbCategoria);
 
                     producto.dgvListaProductos.ClearSelection();
@@ -585,7 +585,7 @@ namespace JalroZo
         {
             try
             {
-                    ListarUnidadesXproducto(Convert.ToInt32(dgvListaProductos["Codigo", Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString())].Value), "NUEVO");
+                    ListarUnidadesXproducto(Convert.ToInt32(dgvListaProductos["Codigo", dgvListaProductos.CurrentRow.Index].Value), "NUEVO");
             }
             catch (Exception ex)
             {
@@ -608,7 +608,7 @@ namespace JalroZo
                     if (dgvListaProductos.Rows.Count > 0)
                     {
                         dgvListaProductos.Focus();
-                       PasadarDatos(Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString()));
+                       PasadarDatos(dgvListaProductos.CurrentRow.Index);
                     }
                 }
             }
@@ -662,7 +662,7 @@ namespace JalroZo
         {
             try
             {
-                PasadarDatos(Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString()));
+                PasadarDatos(dgvListaProductos.CurrentRow.Index);
             }
             catch (Exception ex)
             {
@@ -838,7 +838,7 @@ namespace JalroZo
         {
             try
             {
-                int idRow = int.Parse(dgvDetalleCompra.CurrentRow.Index.ToString()); //obtengo el nro de fila seleccionado
+                int idRow = dgvDetalleCompra.CurrentRow.Index; //obtengo el nro de fila seleccionado
 
                 lblNroFila.Text = Convert.ToString(idRow);//le mando el nro de fila para actualizarlo despues en caso de [Guardar cambios]
 

@@ -651,7 +651,7 @@ namespace JalroZo
                 Dominio.Producto nProd = new Dominio.Producto();
                 nProd.ProductoID = Convert.ToInt32(dgvDetalleCompra["CodProd", i].Value);
                 nProd.laCategoria = Convert.ToString(dgvDetalleCompra["UnidadID",i].Value);
-                nProd.laMarca = Convert.ToString(lblIDAlmacen.Text);
+                nProd.laMarca = lblIDAlmacen.Text;
                 nProd.StockMin = Convert.ToInt32(dgvDetalleCompra["Cantidad", i].Value);
                 lista.Add(nProd);
             }

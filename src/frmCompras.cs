@@ -293,7 +293,7 @@ namespace JalroZo
             // "RC" plus the purchase id, which must already be set in lblRegCompraID.
             if (formSerie != null)
             {
-                formSerie.GestionarSerie("RC" + lblRegCompraID.Text, Convert.ToString(Convert.ToString(lblIDAlmacen.Text)));
+                formSerie.GestionarSerie("RC" + lblRegCompraID.Text, lblIDAlmacen.Text);
             }
         }
         private string ObtenerTipoDoc()
@@ -569,7 +569,7 @@ namespace JalroZo
                     #region
                     LimpiarDetalleDeProducto();
                     // Uses the grid's current row, not nroFila.
-                    int fila = int.Parse(dgvListaProductos.CurrentRow.Index.ToString());
+                    int fila = dgvListaProductos.CurrentRow.Index;
                     lblCodigoProducto.Text = Convert.ToString(dgvListaProductos["Codigo", fila].Value);
                     txtProducto.Text = Convert.ToString(dgvListaProductos["Descripcion", fila].Value);
                     txtCantidad.Text = "1";
@@ -608,7 +608,7 @@ namespace JalroZo
                         dgvListaProductos.Focus();
                         frmProductoFinal frm = new frmProductoFinal();
                         frm.ManipularDatos = this;
-                        frm.lblidAlmacen.Text = Convert.ToString(this.lblIDAlmacen.Text);
+                        frm.lblidAlmacen.Text = this.lblIDAlmacen.Text;
                         frm.LlenarCombos(frm.cmbCategoria);
                         frm.dgvListaProductos.ClearSelection();
                         frm.dgvListaProductos.Enabled = false;

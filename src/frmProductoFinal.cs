@@ -585,7 +585,7 @@ namespace JalroZo
             dgvMasCaracteristicas.Rows.Clear();
             // The hidden grid columns carry the ids. "Codigo" is the product id and "AlmacenCod"
             // is the code shown to the user.
-            int index = int.Parse(this.dgvListaProductos.CurrentRow.Index.ToString());
+            int index = this.dgvListaProductos.CurrentRow.Index;
             lblProdID.Text = Convert.ToString(dgvListaProductos["Codigo", index].Value);
             txtCodigo.Text = Convert.ToString(dgvListaProductos["AlmacenCod", index].Value);
             lblUpdateCodigo.Text = Convert.ToString(dgvListaProductos["AlmacenCod", index].Value);
@@ -1057,7 +1057,7 @@ namespace JalroZo
         {
             try
             {
-                int index = int.Parse(this.dgvListaUnidades.CurrentRow.Index.ToString());
+                int index = this.dgvListaUnidades.CurrentRow.Index;
                 lblNumFilaUpdate.Text = Convert.ToString(index);
                 cmbUnidad.Text = Convert.ToString(dgvListaUnidades["Unidadcmb", index].Value);
                 txtRendimiento.Text = Convert.ToString(dgvListaUnidades["Rendimiento", index].Value);
