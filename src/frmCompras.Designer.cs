@@ -1016,9 +1016,9 @@ namespace JalroZo
             this.txtCostoUnid.Size = new System.Drawing.Size(75, 20);
             this.txtCostoUnid.TabIndex = 75;
             this.txtCostoUnid.Text = "0";
-            this.txtCostoUnid.Enter += new System.EventHandler(this.txtCostoDoc_Enter);
-            this.txtCostoUnid.Leave += new System.EventHandler(this.txtCostoDoc_Leave);
-            this.txtCostoUnid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCostoDoc_KeyPress);
+            this.txtCostoUnid.Enter += new System.EventHandler(this.txtCostoUnid_Enter);
+            this.txtCostoUnid.Leave += new System.EventHandler(this.txtCostoUnid_Leave);
+            this.txtCostoUnid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCostoUnid_KeyPress);
             this.txtCostoUnid.TextChanged += new System.EventHandler(this.txtCostoUnid_TextChanged);
             // 
             // label15
@@ -1096,9 +1096,9 @@ namespace JalroZo
             this.txtDescuentoProd.Size = new System.Drawing.Size(75, 20);
             this.txtDescuentoProd.TabIndex = 83;
             this.txtDescuentoProd.Text = "0";
-            this.txtDescuentoProd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDescuento_KeyPress);
-            this.txtDescuentoProd.Enter += new System.EventHandler(this.txtDescuento_Enter);
-            this.txtDescuentoProd.Leave += new System.EventHandler(this.txtDescuento_Leave);
+            this.txtDescuentoProd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDescuentoProd_KeyPress);
+            this.txtDescuentoProd.Enter += new System.EventHandler(this.txtDescuentoProd_Enter);
+            this.txtDescuentoProd.Leave += new System.EventHandler(this.txtDescuentoProd_Leave);
             // 
             // btnCancelarUpdate
             // 

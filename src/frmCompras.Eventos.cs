@@ -149,10 +149,10 @@ namespace JalroZo
         }
 
         /// <summary>
-        /// This handler is named for txtCostoDoc but colours txtCostoUnid. If no unit is selected,
-        /// focus is sent back to the unit combo, because the cost depends on the unit.
+        /// If no unit is selected, focus is sent back to the unit combo, because the cost depends
+        /// on the unit.
         /// </summary>
-        private void txtCostoDoc_Enter(object sender, EventArgs e)
+        private void txtCostoUnid_Enter(object sender, EventArgs e)
         {
             txtCostoUnid.BackColor = Color.Yellow;  
             if(cmbUnidad.SelectedIndex < 0)
@@ -164,7 +164,7 @@ namespace JalroZo
 
         }
 
-        private void txtCostoDoc_Leave(object sender, EventArgs e)
+        private void txtCostoUnid_Leave(object sender, EventArgs e)
         {
             txtCostoUnid.BackColor = Color.White;  
         }
@@ -317,7 +317,7 @@ namespace JalroZo
             }
         }
 
-        private void txtCostoDoc_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtCostoUnid_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (char.IsLetter(e.KeyChar))
             {
@@ -631,7 +631,7 @@ namespace JalroZo
         /// Enter in the maximum discount field is the step that adds the line to the purchase
         /// detail.
         /// </summary>
-        private void txtDescuento_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtDescuentoProd_KeyPress(object sender, KeyPressEventArgs e)
         {
             try
             {
@@ -923,7 +923,7 @@ namespace JalroZo
        /// If the maximum discount is empty or 0, it defaults to the sale price, and the text is
        /// selected so that typing replaces it.
        /// </summary>
-       private void txtDescuento_Enter(object sender, EventArgs e)
+       private void txtDescuentoProd_Enter(object sender, EventArgs e)
         {
             txtDescuentoProd.BackColor = Color.Yellow;
 
@@ -933,7 +933,7 @@ namespace JalroZo
                 txtDescuentoProd.SelectAll();
             }  
         }
-        private void txtDescuento_Leave(object sender, EventArgs e)
+        private void txtDescuentoProd_Leave(object sender, EventArgs e)
         {
             txtDescuentoProd.BackColor = Color.White;
         }
