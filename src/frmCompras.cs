@@ -420,24 +420,24 @@ namespace JalroZo
                 formSerie = new frmRegSerie();
             }
 
-            int Cantidad = formSerie.CantidadProducto(Convert.ToInt32(lblCodigoProducto.Text));
-            if (cantidadnuevo > Cantidad)
+            int cantidadSeries = formSerie.CantidadProducto(Convert.ToInt32(lblCodigoProducto.Text));
+            if (cantidadnuevo > cantidadSeries)
             {
                 formSerie.OcultarParaEliminarAgregar(Convert.ToInt32(lblCodigoProducto.Text));
                 formSerie.gbDatosAgregar.Enabled = true;
                 formSerie.txtSerie.Focus();
                 // The cast truncates, so a fractional quantity gives a whole number of serials.
-                AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - Cantidad)), txtProducto.Text);
+                AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - cantidadSeries)), txtProducto.Text);
             }
 
-            if (cantidadnuevo < Cantidad)
+            if (cantidadnuevo < cantidadSeries)
             {
                 if (MessageBox.Show("CANTIDAD DE SERIES REGISTRADAS ES DIFERENTE AL QUE SE ESTA INGRESANDO" + "\n\t¿DESEA ACTUALIZAR REGISTRO DE SERIES?",
             "ELIMINAR SERIE ADICIONAL", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     formSerie.gbDatosAgregar.Enabled = false;
                     formSerie.OcultarParaEliminarAgregar(Convert.ToInt32(lblCodigoProducto.Text));
-                    AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - Cantidad)), txtProducto.Text);
+                    AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - cantidadSeries)), txtProducto.Text);
                 }
             }
         }
@@ -552,10 +552,8 @@ namespace JalroZo
         }
         private double ObtenerCostoCompraXunidad(int idUnid)
         {
-            double CostoCompra = 0;
             // Asks the unit BL for the "COMPRA" cost of the given unit id.
-            CostoCompra = laUnidadBL.ObtenerCostoXunidad(idUnid,"COMPRA");
-            return CostoCompra;
+            return laUnidadBL.ObtenerCostoXunidad(idUnid,"COMPRA");
         }
         private void PasadarDatos(int nroFila)
         {
@@ -661,7 +659,7 @@ namespace JalroZo
                 // MontoTotal is a field, so it must be reset before summing or a second call would
                 // add the rows twice.
                 MontoTotal = 0;
-                double tasa = 0;
+                double total = 0;
                 
                 for (int dvgFila = 0; dvgFila <= dgvDetalleCompra.Rows.Count - 1; dvgFila++)
                 {
@@ -676,12 +674,12 @@ namespace JalroZo
                     // With prices including tax, the document discount is taken off the gross sum
                     // and the tax is then extracted from what remains. Example: lines 118.00,
                     // discount 0, rate 18 gives subtotal 100.00, tax 18.00, total 118.00.
-                    tasa = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
-                    SubTotal = tasa / ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
-                    Impuesto = tasa - SubTotal;
+                    total = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
+                    SubTotal = total / ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
+                    Impuesto = total - SubTotal;
                     txtSubTotal.Text = string.Format("{0:F}", SubTotal);
                     txtIGV.Text = string.Format("{0:F}", Impuesto);
-                    txtTotal.Text = string.Format("{0:F}", tasa);
+                    txtTotal.Text = string.Format("{0:F}", total);
                 }
                 if (rbNOIcluyeIGV.Checked)
                 {
@@ -689,11 +687,11 @@ namespace JalroZo
                     // added on top. Example: lines 100.00, discount 10, rate 18 gives subtotal
                     // 90.00, tax 16.20, total 106.20.
                     SubTotal = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
-                    tasa = SubTotal * ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
-                    Impuesto = tasa - SubTotal;
+                    total = SubTotal * ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
+                    Impuesto = total - SubTotal;
                     txtSubTotal.Text = string.Format("{0:F}", SubTotal);
                     txtIGV.Text = string.Format("{0:F}", Impuesto);
-                    txtTotal.Text = string.Format("{0:F}", tasa);
+                    txtTotal.Text = string.Format("{0:F}", total);
                 }
             }
             catch (Exception ex)
