@@ -143,7 +143,7 @@ namespace JalroZo
         }
         List<Unidad> ObtenerObjetoUnidad()
         {
-            List<Unidad> elcarrito = new List<Unidad>();
+            List<Unidad> lasUnidades = new List<Unidad>();
             for (int i = 0; i <= dgvListaUnidades.Rows.Count - 1; i++)
             {
                 // "R" rows were loaded from the back office and not changed since, so they are
@@ -161,10 +161,10 @@ namespace JalroZo
                     laOtraUnidad.Identificador = Convert.ToString(dgvListaUnidades["Identificador", i].Value);
                     laOtraUnidad.CostoCompra = 0;
                     laOtraUnidad.CostoXunidad = 0;
-                    elcarrito.Add(laOtraUnidad);
+                    lasUnidades.Add(laOtraUnidad);
                 }
             }
-            return elcarrito;
+            return lasUnidades;
         }
         private int guardarMarca()
         {
@@ -499,10 +499,10 @@ namespace JalroZo
         /// </summary>
         string AbreviaturaUnidad()
         {
-            string aviUnidad = "";
-            if (cmbUnidad.Text.Trim().Length < 4) aviUnidad = cmbUnidad.Text.Trim().ToUpper();
-            else aviUnidad = cmbUnidad.Text.Trim().ToUpper().Substring(0, 3);
-            return aviUnidad;
+            string abrevUnidad = "";
+            if (cmbUnidad.Text.Trim().Length < 4) abrevUnidad = cmbUnidad.Text.Trim().ToUpper();
+            else abrevUnidad = cmbUnidad.Text.Trim().ToUpper().Substring(0, 3);
+            return abrevUnidad;
         }
         private void AplicarFiltro()
         {
@@ -533,17 +533,17 @@ namespace JalroZo
             {
                 try
                 {
-                    string market = string.Empty;
+                    string sentencia = string.Empty;
                     // Single quotes are doubled so the text stays a valid DataView LIKE literal.
                     // Example: O'RING gives [Descripcion]LIKE '%O''RING%'. Other LIKE wildcards
                     // such as * or [ are not escaped and may raise the exception caught below.
-                    market = "LIKE '%" + texto.Trim().Replace("'", "''") + "%'";
-                    // market is never empty here, so the column name is always prefixed.
-                    if (market != string.Empty)
+                    sentencia = "LIKE '%" + texto.Trim().Replace("'", "''") + "%'";
+                    // sentencia is never empty here, so the column name is always prefixed.
+                    if (sentencia != string.Empty)
                     {
-                        market = "[" + Columna + "]" + market;
+                        sentencia = "[" + Columna + "]" + sentencia;
                     }
-                    Binding.Filter = market;
+                    Binding.Filter = sentencia;
                     data.DataSource = Binding.DataSource;
                     contar = Binding.Count;
                 }
@@ -646,8 +646,7 @@ namespace JalroZo
             {
                 if (dgvMasCaracteristicas.Rows.Count == 0)
                 {
-                    List<CaracteristicasProd> laslist = new List<CaracteristicasProd>();
-                    laslist = laCaracBL.ObtenerCaracteristicasXprod(Convert.ToInt32(lblProdID.Text));
+                    List<CaracteristicasProd> laslist = laCaracBL.ObtenerCaracteristicasXprod(Convert.ToInt32(lblProdID.Text));
                     if (laslist.Count > 0)
                     {
                         foreach (CaracteristicasProd item in laslist)
