@@ -579,11 +579,11 @@ namespace JalroZo
                     foreach (DataGridViewRow row in dgvListaUnidades.Rows)
                     {
                         DataRow rows = dt.NewRow();
-                        // Column 0 of the unit grid supplies the display text and column 9 the
-                        // value, so the combo's value is the unit's column-9 figure. A null cell
-                        // in either column throws and ends in the message box.
-                        rows["U"] = row.Cells[0].Value.ToString();
-                        rows["E"] = row.Cells[9].Value.ToString();
+                        // The unit grid's name column supplies the display text and its UnidID
+                        // column the value, so the combo's value is the unit id. A null cell in
+                        // either column throws and ends in the message box.
+                        rows["U"] = row.Cells["Unidad"].Value.ToString();
+                        rows["E"] = row.Cells["UnidID"].Value.ToString();
                         dt.Rows.Add(rows);
                     }
                     cmbUnidad.DataSource = dt;
