@@ -17,7 +17,7 @@ namespace JalroZo
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.dgvListaStock = new System.Windows.Forms.DataGridView();
-            this.lblNameAlmacen = new System.Windows.Forms.Label();
+            this.lblIdAlmacen = new System.Windows.Forms.Label();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListaStock)).BeginInit();
             this.SuspendLayout();
@@ -25,7 +25,7 @@ namespace JalroZo
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.dgvListaStock);
-            this.groupBox1.Controls.Add(this.lblNameAlmacen);
+            this.groupBox1.Controls.Add(this.lblIdAlmacen);
             this.groupBox1.ForeColor = System.Drawing.Color.Blue;
             this.groupBox1.Location = new System.Drawing.Point(6, 6);
             this.groupBox1.Name = "groupBox1";
@@ -47,12 +47,12 @@ namespace JalroZo
             this.dgvListaStock.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListaStock.TabIndex = 0;
             // 
-            // lblNameAlmacen
+            // lblIdAlmacen
             // 
-            this.lblNameAlmacen.AutoSize = true;
-            this.lblNameAlmacen.Name = "lblNameAlmacen";
-            this.lblNameAlmacen.Text = "0";
-            this.lblNameAlmacen.Visible = false;
+            this.lblIdAlmacen.AutoSize = true;
+            this.lblIdAlmacen.Name = "lblIdAlmacen";
+            this.lblIdAlmacen.Text = "0";
+            this.lblIdAlmacen.Visible = false;
             // 
             // frmInformeStock
             // 
@@ -76,6 +76,6 @@ namespace JalroZo
 
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.DataGridView dgvListaStock;
-        public System.Windows.Forms.Label lblNameAlmacen;
+        public System.Windows.Forms.Label lblIdAlmacen;
     }
 }

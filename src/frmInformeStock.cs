@@ -16,8 +16,8 @@ namespace JalroZo
 
         private void LlenarListaStock()
         {
-            // lblNameAlmacen holds the warehouse ID that frmPrincipal hands over.
-            dgvListaStock.DataSource = elStockBL.ObtenerProductosXalmacen(Convert.ToInt32(lblNameAlmacen.Text));
+            // frmPrincipal hands over the warehouse ID in lblIdAlmacen.
+            dgvListaStock.DataSource = elStockBL.ObtenerProductosXalmacen(Convert.ToInt32(lblIdAlmacen.Text));
             dgvListaStock.Columns["ID"].Visible = false;
             dgvListaStock.Columns["PRODUCTO"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }

@@ -692,7 +692,7 @@ namespace JalroZo
                     elform.MdiParent = this;
                     // Receives the dropdown's SelectedValue, the warehouse ID, not its display
                     // text.
-                    elform.lblNameAlmacen.Text = Convert.ToString(cmbListaAlmacenes.SelectedValue);
+                    elform.lblIdAlmacen.Text = Convert.ToString(cmbListaAlmacenes.SelectedValue);
                     elform.Show();
                 }
                 else
