@@ -240,7 +240,7 @@ namespace JalroZo
                     {
                         DataRow FilaU = nUnidadOrigen.NewRow();
                         FilaU["U"] = item.NameUnidad.ToString();
-                        FilaU["E"] = item.UnidadID.ToString();
+                        FilaU["E"] = item.UnidadID;
                         nUnidadOrigen.Rows.Add(FilaU);
                     }
 
