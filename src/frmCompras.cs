@@ -293,7 +293,7 @@ namespace JalroZo
             // "RC" plus the purchase id, which must already be set in lblRegCompraID.
             if (formSerie != null)
             {
-                formSerie.GestionarSerie("RC" + lblRegCompraID.Text, Convert.ToString(Convert.ToString(lblIDAlmacen.Text)));
+                formSerie.GestionarSerie("RC" + lblRegCompraID.Text, lblIDAlmacen.Text);
             }
         }
         private string ObtenerTipoDoc()
@@ -420,24 +420,24 @@ namespace JalroZo
                 formSerie = new frmRegSerie();
             }
 
-            int Cantidad = formSerie.CantidadProducto(Convert.ToInt32(lblCodigoProducto.Text));
-            if (cantidadnuevo > Cantidad)
+            int cantidadSeries = formSerie.CantidadProducto(Convert.ToInt32(lblCodigoProducto.Text));
+            if (cantidadnuevo > cantidadSeries)
             {
                 formSerie.OcultarParaEliminarAgregar(Convert.ToInt32(lblCodigoProducto.Text));
                 formSerie.gbDatosAgregar.Enabled = true;
                 formSerie.txtSerie.Focus();
                 // The cast truncates, so a fractional quantity gives a whole number of serials.
-                AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - Cantidad)), txtProducto.Text);
+                AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - cantidadSeries)), txtProducto.Text);
             }
 
-            if (cantidadnuevo < Cantidad)
+            if (cantidadnuevo < cantidadSeries)
             {
                 if (MessageBox.Show("CANTIDAD DE SERIES REGISTRADAS ES DIFERENTE AL QUE SE ESTA INGRESANDO" + "\n\t¿DESEA ACTUALIZAR REGISTRO DE SERIES?",
             "ELIMINAR SERIE ADICIONAL", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     formSerie.gbDatosAgregar.Enabled = false;
                     formSerie.OcultarParaEliminarAgregar(Convert.ToInt32(lblCodigoProducto.Text));
-                    AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - Cantidad)), txtProducto.Text);
+                    AbrirFormularioSerie(Convert.ToString((int)(cantidadnuevo - cantidadSeries)), txtProducto.Text);
                 }
             }
         }
@@ -552,10 +552,8 @@ namespace JalroZo
         }
         private double ObtenerCostoCompraXunidad(int idUnid)
         {
-            double CostoCompra = 0;
             // Asks the unit BL for the "COMPRA" cost of the given unit id.
-            CostoCompra = laUnidadBL.ObtenerCostoXunidad(idUnid,"COMPRA");
-            return CostoCompra;
+            return laUnidadBL.ObtenerCostoXunidad(idUnid,"COMPRA");
         }
         private void PasadarDatos(int nroFila)
         {
@@ -569,7 +567,7 @@ namespace JalroZo
                     #region
                     LimpiarDetalleDeProducto();
                     // Uses the grid's current row, not nroFila.
-                    int fila = int.Parse(dgvListaProductos.CurrentRow.Index.ToString());
+                    int fila = dgvListaProductos.CurrentRow.Index;
                     lblCodigoProducto.Text = Convert.ToString(dgvListaProductos["Codigo", fila].Value);
                     txtProducto.Text = Convert.ToString(dgvListaProductos["Descripcion", fila].Value);
                     txtCantidad.Text = "1";
@@ -581,11 +579,11 @@ namespace JalroZo
                     foreach (DataGridViewRow row in dgvListaUnidades.Rows)
                     {
                         DataRow rows = dt.NewRow();
-                        // Column 0 of the unit grid supplies the display text and column 9 the
-                        // value, so the combo's value is the unit's column-9 figure. A null cell
-                        // in either column throws and ends in the message box.
-                        rows["U"] = row.Cells[0].Value.ToString();
-                        rows["E"] = row.Cells[9].Value.ToString();
+                        // The unit grid's name column supplies the display text and its UnidID
+                        // column the value, so the combo's value is the unit id. A null cell in
+                        // either column throws and ends in the message box.
+                        rows["U"] = row.Cells["Unidad"].Value.ToString();
+                        rows["E"] = row.Cells["UnidID"].Value.ToString();
                         dt.Rows.Add(rows);
                     }
                     cmbUnidad.DataSource = dt;
@@ -608,7 +606,7 @@ namespace JalroZo
                         dgvListaProductos.Focus();
                         frmProductoFinal frm = new frmProductoFinal();
                         frm.ManipularDatos = this;
-                        frm.lblidAlmacen.Text = Convert.ToString(this.lblIDAlmacen.Text);
+                        frm.lblidAlmacen.Text = this.lblIDAlmacen.Text;
                         frm.LlenarCombos(frm.cmbCategoria);
                         frm.dgvListaProductos.ClearSelection();
                         frm.dgvListaProductos.Enabled = false;
@@ -661,7 +659,7 @@ namespace JalroZo
                 // MontoTotal is a field, so it must be reset before summing or a second call would
                 // add the rows twice.
                 MontoTotal = 0;
-                double tasa = 0;
+                double total = 0;
                 
                 for (int dvgFila = 0; dvgFila <= dgvDetalleCompra.Rows.Count - 1; dvgFila++)
                 {
@@ -676,12 +674,12 @@ namespace JalroZo
                     // With prices including tax, the document discount is taken off the gross sum
                     // and the tax is then extracted from what remains. Example: lines 118.00,
                     // discount 0, rate 18 gives subtotal 100.00, tax 18.00, total 118.00.
-                    tasa = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
-                    SubTotal = tasa / ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
-                    Impuesto = tasa - SubTotal;
+                    total = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
+                    SubTotal = total / ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
+                    Impuesto = total - SubTotal;
                     txtSubTotal.Text = string.Format("{0:F}", SubTotal);
                     txtIGV.Text = string.Format("{0:F}", Impuesto);
-                    txtTotal.Text = string.Format("{0:F}", tasa);
+                    txtTotal.Text = string.Format("{0:F}", total);
                 }
                 if (rbNOIcluyeIGV.Checked)
                 {
@@ -689,11 +687,11 @@ namespace JalroZo
                     // added on top. Example: lines 100.00, discount 10, rate 18 gives subtotal
                     // 90.00, tax 16.20, total 106.20.
                     SubTotal = MontoTotal - Convert.ToDouble(txtDescuentoDoc.Text);
-                    tasa = SubTotal * ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
-                    Impuesto = tasa - SubTotal;
+                    total = SubTotal * ((Convert.ToDouble(lblImpuesto.Text) / 100) + 1);
+                    Impuesto = total - SubTotal;
                     txtSubTotal.Text = string.Format("{0:F}", SubTotal);
                     txtIGV.Text = string.Format("{0:F}", Impuesto);
-                    txtTotal.Text = string.Format("{0:F}", tasa);
+                    txtTotal.Text = string.Format("{0:F}", total);
                 }
             }
             catch (Exception ex)

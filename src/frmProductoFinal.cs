@@ -143,7 +143,7 @@ namespace JalroZo
         }
         List<Unidad> ObtenerObjetoUnidad()
         {
-            List<Unidad> elcarrito = new List<Unidad>();
+            List<Unidad> lasUnidades = new List<Unidad>();
             for (int i = 0; i <= dgvListaUnidades.Rows.Count - 1; i++)
             {
                 // "R" rows were loaded from the back office and not changed since, so they are
@@ -161,10 +161,10 @@ namespace JalroZo
                     laOtraUnidad.Identificador = Convert.ToString(dgvListaUnidades["Identificador", i].Value);
                     laOtraUnidad.CostoCompra = 0;
                     laOtraUnidad.CostoXunidad = 0;
-                    elcarrito.Add(laOtraUnidad);
+                    lasUnidades.Add(laOtraUnidad);
                 }
             }
-            return elcarrito;
+            return lasUnidades;
         }
         private int guardarMarca()
         {
@@ -499,10 +499,10 @@ namespace JalroZo
         /// </summary>
         string AbreviaturaUnidad()
         {
-            string aviUnidad = "";
-            if (cmbUnidad.Text.Trim().Length < 4) aviUnidad = cmbUnidad.Text.Trim().ToUpper();
-            else aviUnidad = cmbUnidad.Text.Trim().ToUpper().Substring(0, 3);
-            return aviUnidad;
+            string abrevUnidad = "";
+            if (cmbUnidad.Text.Trim().Length < 4) abrevUnidad = cmbUnidad.Text.Trim().ToUpper();
+            else abrevUnidad = cmbUnidad.Text.Trim().ToUpper().Substring(0, 3);
+            return abrevUnidad;
         }
         private void AplicarFiltro()
         {
@@ -533,17 +533,17 @@ namespace JalroZo
             {
                 try
                 {
-                    string market = string.Empty;
+                    string sentencia = string.Empty;
                     // Single quotes are doubled so the text stays a valid DataView LIKE literal.
                     // Example: O'RING gives [Descripcion]LIKE '%O''RING%'. Other LIKE wildcards
                     // such as * or [ are not escaped and may raise the exception caught below.
-                    market = "LIKE '%" + texto.Trim().Replace("'", "''") + "%'";
-                    // market is never empty here, so the column name is always prefixed.
-                    if (market != string.Empty)
+                    sentencia = "LIKE '%" + texto.Trim().Replace("'", "''") + "%'";
+                    // sentencia is never empty here, so the column name is always prefixed.
+                    if (sentencia != string.Empty)
                     {
-                        market = "[" + Columna + "]" + market;
+                        sentencia = "[" + Columna + "]" + sentencia;
                     }
-                    Binding.Filter = market;
+                    Binding.Filter = sentencia;
                     data.DataSource = Binding.DataSource;
                     contar = Binding.Count;
                 }
@@ -585,7 +585,7 @@ namespace JalroZo
             dgvMasCaracteristicas.Rows.Clear();
             // The hidden grid columns carry the ids. "Codigo" is the product id and "AlmacenCod"
             // is the code shown to the user.
-            int index = int.Parse(this.dgvListaProductos.CurrentRow.Index.ToString());
+            int index = this.dgvListaProductos.CurrentRow.Index;
             lblProdID.Text = Convert.ToString(dgvListaProductos["Codigo", index].Value);
             txtCodigo.Text = Convert.ToString(dgvListaProductos["AlmacenCod", index].Value);
             lblUpdateCodigo.Text = Convert.ToString(dgvListaProductos["AlmacenCod", index].Value);
@@ -646,8 +646,7 @@ namespace JalroZo
             {
                 if (dgvMasCaracteristicas.Rows.Count == 0)
                 {
-                    List<CaracteristicasProd> laslist = new List<CaracteristicasProd>();
-                    laslist = laCaracBL.ObtenerCaracteristicasXprod(Convert.ToInt32(lblProdID.Text));
+                    List<CaracteristicasProd> laslist = laCaracBL.ObtenerCaracteristicasXprod(Convert.ToInt32(lblProdID.Text));
                     if (laslist.Count > 0)
                     {
                         foreach (CaracteristicasProd item in laslist)
@@ -881,15 +880,15 @@ namespace JalroZo
         }
         private void txtCodigo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; txtNameProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; txtNameProd.Focus(); }
         }
         private void txtNameProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbCategoria.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbCategoria.Focus(); }
         }
         private void txtStockMinProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtDescripcion.Text = "";
@@ -907,16 +906,16 @@ namespace JalroZo
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                txtStockMinProd_KeyPress(sender, new KeyPressEventArgs((char)13));
+                txtStockMinProd_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
             }
         }
         private void cmbCategoria_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbMarcaProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbMarcaProd.Focus(); }
         }
         private void cmbMarcaProd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; txtStockMinProd.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; txtStockMinProd.Focus(); }
         }
         private void btnNuevo_Click(object sender, EventArgs e)
         {
@@ -1057,7 +1056,7 @@ namespace JalroZo
         {
             try
             {
-                int index = int.Parse(this.dgvListaUnidades.CurrentRow.Index.ToString());
+                int index = this.dgvListaUnidades.CurrentRow.Index;
                 lblNumFilaUpdate.Text = Convert.ToString(index);
                 cmbUnidad.Text = Convert.ToString(dgvListaUnidades["Unidadcmb", index].Value);
                 txtRendimiento.Text = Convert.ToString(dgvListaUnidades["Rendimiento", index].Value);
@@ -1071,7 +1070,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     if (ValidarDatosOtrasMedidas())
@@ -1113,7 +1112,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtFiltro.Focus();
@@ -1197,7 +1196,7 @@ namespace JalroZo
         }
         private void txtDescripcion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) { e.Handled = true; cmbUnidad.Focus(); }
+            if (e.KeyChar == (char)Keys.Return) { e.Handled = true; cmbUnidad.Focus(); }
         }
         private void btnCalcelarUpdateUnidad_Click(object sender, EventArgs e)
         {

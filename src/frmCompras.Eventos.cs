@@ -149,10 +149,10 @@ namespace JalroZo
         }
 
         /// <summary>
-        /// This handler is named for txtCostoDoc but colours txtCostoUnid. If no unit is selected,
-        /// focus is sent back to the unit combo, because the cost depends on the unit.
+        /// If no unit is selected, focus is sent back to the unit combo, because the cost depends
+        /// on the unit.
         /// </summary>
-        private void txtCostoDoc_Enter(object sender, EventArgs e)
+        private void txtCostoUnid_Enter(object sender, EventArgs e)
         {
             txtCostoUnid.BackColor = Color.Yellow;  
             if(cmbUnidad.SelectedIndex < 0)
@@ -164,7 +164,7 @@ namespace JalroZo
 
         }
 
-        private void txtCostoDoc_Leave(object sender, EventArgs e)
+        private void txtCostoUnid_Leave(object sender, EventArgs e)
         {
             txtCostoUnid.BackColor = Color.White;  
         }
@@ -200,7 +200,7 @@ namespace JalroZo
 
         private void txtSerieComprob_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtNroGuiaR.Focus();
@@ -209,7 +209,7 @@ namespace JalroZo
 
         private void txtNroGuiaR_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 cmbTipoMoneda.Focus();
@@ -269,7 +269,7 @@ namespace JalroZo
                     }
                     else
                     {
-                        if (e.KeyChar == Convert.ToChar(13))
+                        if (e.KeyChar == (char)Keys.Return)
                         {
                             e.Handled = true;
                             Error.Clear();
@@ -300,7 +300,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     cmbUnidad.Focus();
@@ -317,7 +317,7 @@ namespace JalroZo
             }
         }
 
-        private void txtCostoDoc_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtCostoUnid_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (char.IsLetter(e.KeyChar))
             {
@@ -325,7 +325,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtPrecioVenta.Focus();
@@ -335,7 +335,7 @@ namespace JalroZo
 
         private void txtImporte_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtPrecioVenta.Focus();
@@ -361,7 +361,7 @@ namespace JalroZo
                     // product back through the Iproducto interface.
                     producto.ManipularDatos = this;
 
-                    producto.lblidAlmacen.Text = Convert.ToString(lblIDAlmacen.Text);
+                    producto.lblidAlmacen.Text = lblIDAlmacen.Text;
                     producto.LlenarCombos(producto.cmbCategoria);
 
                     producto.dgvListaProductos.ClearSelection();
@@ -585,7 +585,7 @@ namespace JalroZo
         {
             try
             {
-                    ListarUnidadesXproducto(Convert.ToInt32(dgvListaProductos["Codigo", Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString())].Value), "NUEVO");
+                    ListarUnidadesXproducto(Convert.ToInt32(dgvListaProductos["Codigo", dgvListaProductos.CurrentRow.Index].Value), "NUEVO");
             }
             catch (Exception ex)
             {
@@ -601,14 +601,14 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
 
                     if (dgvListaProductos.Rows.Count > 0)
                     {
                         dgvListaProductos.Focus();
-                       PasadarDatos(Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString()));
+                       PasadarDatos(dgvListaProductos.CurrentRow.Index);
                     }
                 }
             }
@@ -631,7 +631,7 @@ namespace JalroZo
         /// Enter in the maximum discount field is the step that adds the line to the purchase
         /// detail.
         /// </summary>
-        private void txtDescuento_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtDescuentoProd_KeyPress(object sender, KeyPressEventArgs e)
         {
             try
             {
@@ -641,7 +641,7 @@ namespace JalroZo
                 }
                 else
                 {
-                    if (e.KeyChar == Convert.ToChar(13))
+                    if (e.KeyChar == (char)Keys.Return)
                     {
                         e.Handled = true;
                         Error.Clear();
@@ -662,7 +662,7 @@ namespace JalroZo
         {
             try
             {
-                PasadarDatos(Convert.ToInt32(dgvListaProductos.CurrentRow.Index.ToString()));
+                PasadarDatos(dgvListaProductos.CurrentRow.Index);
             }
             catch (Exception ex)
             {
@@ -821,7 +821,7 @@ namespace JalroZo
             }
             else
             {
-                if (e.KeyChar == Convert.ToChar(13))
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     txtDescuentoProd.Focus();
@@ -838,7 +838,7 @@ namespace JalroZo
         {
             try
             {
-                int idRow = int.Parse(dgvDetalleCompra.CurrentRow.Index.ToString()); //obtengo el nro de fila seleccionado
+                int idRow = dgvDetalleCompra.CurrentRow.Index; //obtengo el nro de fila seleccionado
 
                 lblNroFila.Text = Convert.ToString(idRow);//le mando el nro de fila para actualizarlo despues en caso de [Guardar cambios]
 
@@ -923,7 +923,7 @@ namespace JalroZo
        /// If the maximum discount is empty or 0, it defaults to the sale price, and the text is
        /// selected so that typing replaces it.
        /// </summary>
-       private void txtDescuento_Enter(object sender, EventArgs e)
+       private void txtDescuentoProd_Enter(object sender, EventArgs e)
         {
             txtDescuentoProd.BackColor = Color.Yellow;
 
@@ -933,7 +933,7 @@ namespace JalroZo
                 txtDescuentoProd.SelectAll();
             }  
         }
-        private void txtDescuento_Leave(object sender, EventArgs e)
+        private void txtDescuentoProd_Leave(object sender, EventArgs e)
         {
             txtDescuentoProd.BackColor = Color.White;
         }
@@ -1165,7 +1165,7 @@ namespace JalroZo
         {
             try
             {
-                   if (e.KeyChar == Convert.ToChar(13))
+                   if (e.KeyChar == (char)Keys.Return)
                    {
                     e.Handled = true;
                     Error.Clear();
