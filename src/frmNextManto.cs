@@ -115,7 +115,7 @@ namespace JalroZo
 
         private void AplicarFiltro()
         {
-             int Cont = Filtrar_dgvListaMarcas("CLIENTE", txtNameClienteFiltro.Text.Trim(), filtrador, dgvListaMantos);
+             int Cont = Filtrar_dgvListaMantos("CLIENTE", txtNameClienteFiltro.Text.Trim(), filtrador, dgvListaMantos);
                 if (Cont == 0) 
                 {
                     txtNameClienteFiltro.BackColor = Color.Red;
@@ -132,7 +132,7 @@ namespace JalroZo
         /// quotes are doubled so the name cannot close the string literal early. Empty text gives
         /// LIKE '%%', which lets every row with a non-null value through.
         /// </summary>
-        private int Filtrar_dgvListaMarcas(string columna, string texto,BindingSource filtro, DataGridView data)
+        private int Filtrar_dgvListaMantos(string columna, string texto,BindingSource filtro, DataGridView data)
         {
             // Returns 0 before any list has been loaded. AplicarFiltro then paints the name box
             // red even though nothing was searched.
