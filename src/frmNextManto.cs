@@ -459,14 +459,13 @@ namespace JalroZo
          }
 
         /// <summary>
-        /// groupBox3.Width works out to 192 whatever the form width. For example, at width 949 it
-        /// is 949 - (949 - 192) = 192. The other two boxes grow with the form.
+        /// groupBox3 keeps a width of 192 whatever the form width. The other two boxes grow with the form.
         /// </summary>
         private void frmNextManto_Resize(object sender, EventArgs e)
         {
             groupBox1.Width = Width - 30;
             groupBox2.Width = Width - 230;        
-            groupBox3.Width = Width - (Width - 192);
+            groupBox3.Width = 192;
         }
 
         private void btnBloquearCliente_Click(object sender, EventArgs e)
