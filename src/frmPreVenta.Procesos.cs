@@ -364,7 +364,7 @@ namespace JalroZo
         {
             int total = 0;
             DNI_RUC = DNI_RUC.Trim();
-            for (int i = 0; i < DNI_RUC.Trim().Length; i++)
+            for (int i = 0; i < DNI_RUC.Length; i++)
             {
                 if (Char.IsDigit(DNI_RUC[i]))
                 {
