@@ -679,16 +679,13 @@ namespace JalroZo
                 MontoTotal = MontoTotal + Convert.ToDouble(dgvDetallePreVenta["Monto", i].Value);
             }
             double ImpXDesc = MontoTotal - Descuento;
-            // Despite its name, Impuesto holds the net amount before tax. With a gross of 118 and
-            // an IGV of 18, it is 118 / 1.18 = 100.
-            Impuesto = ImpXDesc / ((IGV / 100) + 1);
-            // Despite its name, SubTotal holds the tax part of the gross. With the same numbers it
-            // is 118 - 100 = 18.
-            SubTotal = ImpXDesc - Impuesto;
-            // The two names are crossed, so Impuesto (the net) goes to the subtotal box and
-            // SubTotal (the tax) goes to the IGV box. Rename them together or the boxes will swap.
-            txtSubTotal.Text = string.Format("{0:F}", Impuesto);
-            txtIGV.Text = string.Format("{0:F}", SubTotal);
+            // SubTotal is the net amount before tax. With a gross of 118 and an IGV of 18, it is
+            // 118 / 1.18 = 100.
+            SubTotal = ImpXDesc / ((IGV / 100) + 1);
+            // Impuesto is the tax part of the gross. With the same numbers it is 118 - 100 = 18.
+            Impuesto = ImpXDesc - SubTotal;
+            txtSubTotal.Text = string.Format("{0:F}", SubTotal);
+            txtIGV.Text = string.Format("{0:F}", Impuesto);
             txtTotal.Text = string.Format("{0:F}", ImpXDesc);
 
             // For cash sales, the amount still owed after the receipt advance is written to
