@@ -574,7 +574,7 @@ namespace JalroZo
         /// </summary>
         private int CalcularCostoProductoNuevoTaza(double TazaRegistrada,double TazaActual)
         {
-            int idProducto = 0;
+            int nroFilas = 0;
             for (int i = 0; i <= dgvDetallePreVenta.Rows.Count-1;i++)
             {
                 double Costo = 0;
@@ -596,9 +596,9 @@ namespace JalroZo
                 // A stored line that is repriced is updated when the note is saved.
                 if (Convert.ToString(dgvDetallePreVenta["Identificador", i].Value) == "R")
                     dgvDetallePreVenta["Identificador", i].Value = "A";
-                idProducto= idProducto+1;
+                nroFilas= nroFilas+1;
             }            
-            return idProducto;
+            return nroFilas;
         }
 
         /// <summary>
@@ -612,7 +612,7 @@ namespace JalroZo
                 List<Unidad> Lista = laUnidadBl.ObtenerCosto_x_Rendimiento(UnidID,idProd,Convert.ToInt32(lblidAlmacen.Text));
                 double precU_Venta = 0;
                 double precU_Compra = 0;
-                double idProducto = 0;
+                double descuentoMax = 0;
                 foreach (Unidad a in Lista)
                 {
                     if (lblNroFila.Text == "")
@@ -624,15 +624,15 @@ namespace JalroZo
                         // NameUnidad carries the unit sale price and NameAbrevUnid the unit cost
                         // here. The value is converted as a number, not a label.
                         precU_Venta = (Convert.ToDouble(a.RendimientoUnid) * Convert.ToDouble(a.NameUnidad));
-                        // idProducto carries the maximum discount passed on as DescuenMax. With a
+                        // descuentoMax is the maximum discount passed on as DescuenMax. With a
                         // yield of 12, a price of 2 and 10 percent, it is 24 - 2.4 = 21.6, then
                         // multiplied by TasaCambio.
-                        idProducto = Math.Round((precU_Venta - (precU_Venta * (a.PorcentajeDescuento / 100))) * TasaCambio, 3);
+                        descuentoMax = Math.Round((precU_Venta - (precU_Venta * (a.PorcentajeDescuento / 100))) * TasaCambio, 3);
                     }
                     else
                     {
                         precU_Venta = Convert.ToDouble(a.NameUnidad);
-                        idProducto = Convert.ToDouble(a.ProductoID);                       
+                        descuentoMax = Convert.ToDouble(a.ProductoID);                       
                     }
                     precU_Compra = Convert.ToDouble(a.NameAbrevUnid) * Convert.ToDouble(a.RendimientoUnid);      
                 }
@@ -645,11 +645,11 @@ namespace JalroZo
                     // price already in the current row is kept instead of the catalog price.
                     if (lblCodiProdTempo.Text == "" || lblCodiProdTempo.Text == "0")
                     {
-                        Analizar_PrecioVenta_SegunMoneda(precU_Venta, precU_Compra,idProducto);                       
+                        Analizar_PrecioVenta_SegunMoneda(precU_Venta, precU_Compra,descuentoMax);                       
                     }
                     else
                     {
-                        Analizar_PrecioVenta_SegunMoneda(Convert.ToDouble(dgvDetallePreVenta["PrecioUnitProd", dgvDetallePreVenta.CurrentRow.Index].Value), precU_Compra, idProducto);
+                        Analizar_PrecioVenta_SegunMoneda(Convert.ToDouble(dgvDetallePreVenta["PrecioUnitProd", dgvDetallePreVenta.CurrentRow.Index].Value), precU_Compra, descuentoMax);
                     }
                 }
                 else
