@@ -283,16 +283,16 @@ namespace JalroZo
                     if (cbDejarCostoCero.Checked == false && txtPrecioVenta.Text != "" && Convert.ToDouble(txtPrecioVenta.Text) > 0)
                     {
                         fila = Convert.ToInt32(lblNroFila.Text);
-                        double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
-                        double montoCompraUnit = Convert.ToDouble(txtPrecioVenta.Text);
+                        double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
+                        double precioVentaUnit = Convert.ToDouble(txtPrecioVenta.Text);
                         dgvDetallePreVenta["NameProduc", fila].Value = txtProducto.Text;
                         dgvDetallePreVenta["StockActual", fila].Value = txtStockActual.Text;
                         dgvDetallePreVenta["CantidadProd", fila].Value = txtCantidad.Text;
                         dgvDetallePreVenta["Unidad", fila].Value = cmbUnidad.Text;
-                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", montoCompraUnit);
+                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoCompra); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
@@ -325,16 +325,16 @@ namespace JalroZo
                     if (cbDejarCostoCero.Checked == true && txtPrecioVenta.Text != "")
                     {
                         fila = Convert.ToInt32(lblNroFila.Text);
-                        double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
-                        double montoCompraUnit = Convert.ToDouble(txtPrecioVenta.Text);
+                        double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
+                        double precioVentaUnit = Convert.ToDouble(txtPrecioVenta.Text);
                         dgvDetallePreVenta["NameProduc", fila].Value = txtProducto.Text;
                         dgvDetallePreVenta["StockActual", fila].Value = txtStockActual.Text;
                         dgvDetallePreVenta["CantidadProd", fila].Value = txtCantidad.Text;
                         dgvDetallePreVenta["Unidad", fila].Value = cmbUnidad.Text;
-                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", montoCompraUnit);
+                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoCompra); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
@@ -388,10 +388,10 @@ namespace JalroZo
                 {
                 
                     double miCantidad = Convert.ToDouble(txtCantidad.Text);
-                    double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * miCantidad;
+                    double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * miCantidad;
                     // The values must follow the column order of dgvDetallePreVenta. Inserting a
                     // column shifts every value after it.
-                    dgvDetallePreVenta.Rows.Add(miCantidad, cmbUnidad.Text, txtProducto.Text, string.Format("{0:F}", Convert.ToDouble(txtPrecioVenta.Text)), string.Format("{0:F}", montoCompra), txtStockActual.Text, lblCodigoProducto.Text, "N", txtGarantia.Text, "E", VerificarUtilidad(), "0", Convert.ToInt32(cmbUnidad.SelectedValue));
+                    dgvDetallePreVenta.Rows.Add(miCantidad, cmbUnidad.Text, txtProducto.Text, string.Format("{0:F}", Convert.ToDouble(txtPrecioVenta.Text)), string.Format("{0:F}", montoVenta), txtStockActual.Text, lblCodigoProducto.Text, "N", txtGarantia.Text, "E", VerificarUtilidad(), "0", Convert.ToInt32(cmbUnidad.SelectedValue));
                     if (txtDescuento.Text != "" && Convert.ToDouble(txtDescuento.Text) >= 0)
                     {
                         CalcularMonto(Convert.ToDouble(txtDescuento.Text));
