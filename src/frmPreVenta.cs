@@ -549,8 +549,8 @@ namespace JalroZo
         private string BuscarSeries(int ProduID)
         {
             string Cadena = "";
-            int z = dgvListaSerieDesactivar.Rows.Count;
-            for (int i = 0; i <= z - 1; i++)
+            int NroFilas = dgvListaSerieDesactivar.Rows.Count;
+            for (int i = 0; i <= NroFilas - 1; i++)
             {
                 // Columns are read by position: 0 is the product ID and 1 is the series text.
                 if (ProduID == Convert.ToInt32(dgvListaSerieDesactivar[0, i].Value))
@@ -708,8 +708,8 @@ namespace JalroZo
         public void CalcularUtilidad(double Descuento)
         {
             double MontoUtilidad = 0;
-            int z = dgvDetallePreVenta.Rows.Count;
-            for (int i = 0; i <= z - 1; i++)
+            int NroFilas = dgvDetallePreVenta.Rows.Count;
+            for (int i = 0; i <= NroFilas - 1; i++)
             {
                 MontoUtilidad = MontoUtilidad + Convert.ToDouble(dgvDetallePreVenta["Utilidad", i].Value);
             }
@@ -722,19 +722,19 @@ namespace JalroZo
         /// </summary>
         public string CalcularUtilidadXProdcuto(int idProducto,int Cantidad, double PrecioUnit)
         {
-            string Consulta = "";
+            string utilidad = "";
             double montoCompra = elAlmacenBL.PrecioCompra(idProducto);
             if (montoCompra > 0 && PrecioUnit > montoCompra)
             {
-                Consulta = string.Format("{0:F}", ((PrecioUnit - montoCompra) * Cantidad));
+                utilidad = string.Format("{0:F}", ((PrecioUnit - montoCompra) * Cantidad));
             }
             // A price equal to a nonzero cost matches neither branch, so the result stays an empty
             // string, not "0".
             if (montoCompra == 0 || PrecioUnit < montoCompra)
             {
-                Consulta = "0";
+                utilidad = "0";
             }
-            return Consulta;
+            return utilidad;
         }
                
         /// <summary>
