@@ -440,7 +440,7 @@ namespace JalroZo
                     if (MessageBox.Show("El producto fue registrado en DOLARES pero la Venta es en SOLES\n¿Desea Convertirlo en SOLES?", "Conversion de Moneda", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         PrecioVen = string.Format("{0:F}", Math.Round(PrecioVenta, 3));
-                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
+                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
                         lblDescuentoMax.Text = string.Format("{0:F}", DescuenMax);
                     }
                     else
@@ -461,7 +461,7 @@ namespace JalroZo
                     else
                     {
                         PrecioVen = string.Format("{0:F}", Math.Round((PrecioVenta), 2));
-                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
+                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
                         lblDescuentoMax.Text = string.Format("{0:F}", DescuenMax);
                     }
                 }
@@ -473,9 +473,9 @@ namespace JalroZo
                 }
                 if (Moneda == "SOLES" && cmbTipoMoneda.Text == "SOLES")
                 {
-                    PrecioVen = string.Format("{0:F}", Math.Round(Convert.ToDouble(PrecioVenta), 2));
-                    lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
-                    lblDescuentoMax.Text = string.Format("{0:F}", Math.Round(Convert.ToDouble(DescuenMax), 2));
+                    PrecioVen = string.Format("{0:F}", Math.Round(PrecioVenta, 2));
+                    lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
+                    lblDescuentoMax.Text = string.Format("{0:F}", Math.Round(DescuenMax, 2));
                 }
                 // Prices below 1 keep the text already formatted to two places. Larger ones are
                 // rounded to two decimals again.
