@@ -778,7 +778,7 @@ namespace JalroZo
             }
             else
             {
-                laPreVenta.ElCliente = Convert.ToString(lblClienteID.Text);
+                laPreVenta.ElCliente = lblClienteID.Text;
                 laPreVenta.IdDirecCliente = Convert.ToInt32(lblIdDirec.Text);
             }
             laPreVenta.FormaPago = cmbFormaPago.Text.Trim();

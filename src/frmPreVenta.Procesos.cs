@@ -111,12 +111,12 @@ namespace JalroZo
                             string Multiplicador = Interaction.InputBox("El sistema a detectado que se esta imprimiendo de la forma general.\n\n¿Por favor ingrese nro de Productos para calcular precio Unitario?", "Nro de Productos mayor a 1", dgvDetallePreVenta.Rows.Count.ToString(), -1 , -1);
                             // Non-numeric input is rejected like empty input (also returned by
                             // Cancel): printing is skipped silently.
-                            int nro;
-                            if (int.TryParse(Multiplicador, out nro) && nro > 0) {
+                            int nroProductos;
+                            if (int.TryParse(Multiplicador, out nroProductos) && nroProductos > 0) {
                                 btnImprimir.Text = "PROCESANDO...";
                                 btnImprimir.Enabled = false;
                                 btnImprimir.Refresh();
-                                CargarDatosImprimir("NODetallado", Convert.ToInt32(Multiplicador));
+                                CargarDatosImprimir("NODetallado", nroProductos);
                             }
 
                 
@@ -348,7 +348,7 @@ namespace JalroZo
                     lblidProdSerie.Text = "ID PRODUCTO A ELIMINAR :  " + CodigoProdu;
                     gbSeries.Visible = true;
                     btnActualizarProducto.Enabled = false;
-                    MostrarSerieSegunProducto(Convert.ToInt32(CodigoProdu));
+                    MostrarSerieSegunProducto(CodigoProdu);
 
                 }//Fin del IF que pregunta si se desea elminar
 
