@@ -12,7 +12,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
 
@@ -56,7 +56,7 @@ namespace JalroZo
 
                 // Character code 40 moves focus into the client list, but only when it holds more
                 // than one row.
-                if (e.KeyChar == 40)
+                if (e.KeyChar == (char)Keys.Down)
                 {
                     e.Handled = true;
                     if (dgvListaClientes.Rows.Count > 1)
@@ -138,7 +138,7 @@ namespace JalroZo
         {
             // Enter takes the highlighted series only while there are rows and the remaining count
             // is above zero.
-            if (e.KeyChar == 13 && dgvListaSerieActivas.Rows.Count > 0 && (Convert.ToInt32(lblCantidadSerie.Text)) > 0)
+            if (e.KeyChar == (char)Keys.Return && dgvListaSerieActivas.Rows.Count > 0 && (Convert.ToInt32(lblCantidadSerie.Text)) > 0)
             {
                 e.Handled = true;
                 BajarSerie(dgvListaSerieActivas.CurrentRow.Index);
@@ -148,7 +148,7 @@ namespace JalroZo
 
         private void txtDNICliente_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 txtDirecCliente.Focus();
@@ -158,7 +158,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
 
@@ -182,7 +182,7 @@ namespace JalroZo
 
                 }
 
-                if (e.KeyChar == 40)
+                if (e.KeyChar == (char)Keys.Down)
                 {
                     e.Handled = true;
                     if (dgvListaDirecciones.Rows.Count > 1)
@@ -199,7 +199,7 @@ namespace JalroZo
         }
         private void txtNroPreVenta_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 Error.Clear();
@@ -324,7 +324,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     Error.Clear();
@@ -389,7 +389,7 @@ namespace JalroZo
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     e.Handled = true;
                     Error.Clear();
@@ -544,7 +544,7 @@ namespace JalroZo
         }
         private void txtCantidad_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
 
@@ -760,7 +760,7 @@ namespace JalroZo
         }
         private void txtTCambioComprob_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 Error.Clear();
@@ -1039,7 +1039,7 @@ namespace JalroZo
 
         private void txtNameServicio_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 btnBuscarProducto.Focus();
