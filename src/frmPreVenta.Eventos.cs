@@ -496,8 +496,7 @@ namespace JalroZo
             {
                 if (e.ColumnIndex != dgvDetallePreVenta.Columns["DeleteProd"].Index)
                 {
-                    // fila is the same value as e.RowIndex.
-                    int fila = int.Parse(e.RowIndex.ToString());
+                    int fila = e.RowIndex;
 
                     txtProducto.Text = Convert.ToString(dgvDetallePreVenta["NameProduc", fila].Value);
                     txtStockActual.Text = Convert.ToString(dgvDetallePreVenta["StockActual", fila].Value);
@@ -907,7 +906,7 @@ namespace JalroZo
         {
             try
             {
-                int fila = int.Parse(e.RowIndex.ToString());
+                int fila = e.RowIndex;
                 BajarSerie(fila);
             }
             catch (Exception ex)
@@ -942,7 +941,6 @@ namespace JalroZo
         {
             try
             {
-                int tamaño = ValidarDNI_RUC(txtCliente.Text);
                 AplicarFiltroClientes("DirecXcliente", txtDirecCliente, bsFiltroDirecCliente, dgvListaDirecciones);
 
                 // The address list grows 20 pixels per row up to 80, e.g. 3 rows give 60 and 6
