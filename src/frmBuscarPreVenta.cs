@@ -30,7 +30,7 @@ namespace JalroZo
         /// Holds the row count from the last load, taken before any filter. The "X COINCIDENCIAS DE
         /// Y" text compares against it.
         /// </summary>
-        int nroTotalProductos_X_SubLinea = 0;
+        int nroTotalPreVentas = 0;
         
         #region "METODOS"
 
@@ -77,7 +77,7 @@ namespace JalroZo
                 dgvListaPreVenta.Columns["Cliente"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
             //obtengo el nro total de productos encontrados
-            nroTotalProductos_X_SubLinea = dgvListaPreVenta.Rows.Count;
+            nroTotalPreVentas = dgvListaPreVenta.Rows.Count;
             ListarNroProductosEncontrados();
 
 
@@ -192,9 +192,9 @@ namespace JalroZo
            // "DOLARES", including empty, counts as soles. For example, rows of 10 DOLARES, 20
            // SOLES and 5 with no currency give $10.00 and S/. 25.00.
            double//TOTAL $
-                 SumasoloslesTotalDolar = 0,
+                 TotalDolares = 0,
                  //TOTAL S/.
-                 SumasoloslesTotal = 0;
+                 TotalSoles = 0;
 
             // Rows.Count only counts rows that pass the filter, because AllowUserToAddRows is
             // false and there is no blank new row. The totals therefore follow the filter.
@@ -206,23 +206,23 @@ namespace JalroZo
                 {
                     if (Convert.ToString(dgvListaPreVenta["Moneda", i].Value) == "DOLARES")
                     {
-                        SumasoloslesTotalDolar = SumasoloslesTotalDolar + Convert.ToDouble(dgvListaPreVenta["MontoTotal", i].Value);
+                        TotalDolares = TotalDolares + Convert.ToDouble(dgvListaPreVenta["MontoTotal", i].Value);
                     }
                     else
                     {
-                        SumasoloslesTotal = SumasoloslesTotal + Convert.ToDouble(dgvListaPreVenta["MontoTotal", i].Value);
+                        TotalSoles = TotalSoles + Convert.ToDouble(dgvListaPreVenta["MontoTotal", i].Value);
                     }
                 }
             }
 
             // "{0:F}" uses two decimals and the current culture's separator.
-            txtTotalDolar.Text = string.Format("{0:F}",SumasoloslesTotalDolar);
-            txtTotalSoles.Text = string.Format("{0:F}",SumasoloslesTotal);
+            txtTotalDolar.Text = string.Format("{0:F}",TotalDolares);
+            txtTotalSoles.Text = string.Format("{0:F}",TotalSoles);
         }
 
         private void ListarNroProductosEncontrados(){
         
-            txtNroProd.Text = dgvListaPreVenta.Rows.Count + " COINCIDENCIAS DE " + nroTotalProductos_X_SubLinea;
+            txtNroProd.Text = dgvListaPreVenta.Rows.Count + " COINCIDENCIAS DE " + nroTotalPreVentas;
         
         }
        
