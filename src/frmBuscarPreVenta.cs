@@ -356,7 +356,7 @@ namespace JalroZo
                         return;
 
                     //ME PARO SOBRE EL ELEMENTO QUE HAGA DOBLE CLICK PARA OBTENER DATOS
-                    int filaseleccionada = Convert.ToInt32(e.RowIndex);
+                    int filaseleccionada = e.RowIndex;
 
                     formPreV.MdiParent = MdiParent;
                     formPreV.lblUpdateCampos.Text = this.lblUpdateCampos.Text;
