@@ -283,16 +283,16 @@ namespace JalroZo
                     if (cbDejarCostoCero.Checked == false && txtPrecioVenta.Text != "" && Convert.ToDouble(txtPrecioVenta.Text) > 0)
                     {
                         fila = Convert.ToInt32(lblNroFila.Text);
-                        double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
-                        double montoCompraUnit = Convert.ToDouble(txtPrecioVenta.Text);
+                        double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
+                        double precioVentaUnit = Convert.ToDouble(txtPrecioVenta.Text);
                         dgvDetallePreVenta["NameProduc", fila].Value = txtProducto.Text;
                         dgvDetallePreVenta["StockActual", fila].Value = txtStockActual.Text;
                         dgvDetallePreVenta["CantidadProd", fila].Value = txtCantidad.Text;
                         dgvDetallePreVenta["Unidad", fila].Value = cmbUnidad.Text;
-                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", montoCompraUnit);
+                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoCompra); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
@@ -325,16 +325,16 @@ namespace JalroZo
                     if (cbDejarCostoCero.Checked == true && txtPrecioVenta.Text != "")
                     {
                         fila = Convert.ToInt32(lblNroFila.Text);
-                        double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
-                        double montoCompraUnit = Convert.ToDouble(txtPrecioVenta.Text);
+                        double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * Convert.ToDouble(txtCantidad.Text);
+                        double precioVentaUnit = Convert.ToDouble(txtPrecioVenta.Text);
                         dgvDetallePreVenta["NameProduc", fila].Value = txtProducto.Text;
                         dgvDetallePreVenta["StockActual", fila].Value = txtStockActual.Text;
                         dgvDetallePreVenta["CantidadProd", fila].Value = txtCantidad.Text;
                         dgvDetallePreVenta["Unidad", fila].Value = cmbUnidad.Text;
-                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", montoCompraUnit);
+                        dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoCompra); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
@@ -388,10 +388,10 @@ namespace JalroZo
                 {
                 
                     double miCantidad = Convert.ToDouble(txtCantidad.Text);
-                    double montoCompra = Convert.ToDouble(txtPrecioVenta.Text) * miCantidad;
+                    double montoVenta = Convert.ToDouble(txtPrecioVenta.Text) * miCantidad;
                     // The values must follow the column order of dgvDetallePreVenta. Inserting a
                     // column shifts every value after it.
-                    dgvDetallePreVenta.Rows.Add(miCantidad, cmbUnidad.Text, txtProducto.Text, string.Format("{0:F}", Convert.ToDouble(txtPrecioVenta.Text)), string.Format("{0:F}", montoCompra), txtStockActual.Text, lblCodigoProducto.Text, "N", txtGarantia.Text, "E", VerificarUtilidad(), "0", Convert.ToInt32(cmbUnidad.SelectedValue));
+                    dgvDetallePreVenta.Rows.Add(miCantidad, cmbUnidad.Text, txtProducto.Text, string.Format("{0:F}", Convert.ToDouble(txtPrecioVenta.Text)), string.Format("{0:F}", montoVenta), txtStockActual.Text, lblCodigoProducto.Text, "N", txtGarantia.Text, "E", VerificarUtilidad(), "0", Convert.ToInt32(cmbUnidad.SelectedValue));
                     if (txtDescuento.Text != "" && Convert.ToDouble(txtDescuento.Text) >= 0)
                     {
                         CalcularMonto(Convert.ToDouble(txtDescuento.Text));
@@ -440,7 +440,7 @@ namespace JalroZo
                     if (MessageBox.Show("El producto fue registrado en DOLARES pero la Venta es en SOLES\n¿Desea Convertirlo en SOLES?", "Conversion de Moneda", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         PrecioVen = string.Format("{0:F}", Math.Round(PrecioVenta, 3));
-                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
+                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
                         lblDescuentoMax.Text = string.Format("{0:F}", DescuenMax);
                     }
                     else
@@ -461,7 +461,7 @@ namespace JalroZo
                     else
                     {
                         PrecioVen = string.Format("{0:F}", Math.Round((PrecioVenta), 2));
-                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
+                        lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
                         lblDescuentoMax.Text = string.Format("{0:F}", DescuenMax);
                     }
                 }
@@ -473,9 +473,9 @@ namespace JalroZo
                 }
                 if (Moneda == "SOLES" && cmbTipoMoneda.Text == "SOLES")
                 {
-                    PrecioVen = string.Format("{0:F}", Math.Round(Convert.ToDouble(PrecioVenta), 2));
-                    lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * Convert.ToDouble(TasaCambio)), 4);
-                    lblDescuentoMax.Text = string.Format("{0:F}", Math.Round(Convert.ToDouble(DescuenMax), 2));
+                    PrecioVen = string.Format("{0:F}", Math.Round(PrecioVenta, 2));
+                    lblPrecioCompra.Text = string.Format("{0:F}", Convert.ToDecimal(PrecioCompra * TasaCambio), 4);
+                    lblDescuentoMax.Text = string.Format("{0:F}", Math.Round(DescuenMax, 2));
                 }
                 // Prices below 1 keep the text already formatted to two places. Larger ones are
                 // rounded to two decimals again.
@@ -549,8 +549,8 @@ namespace JalroZo
         private string BuscarSeries(int ProduID)
         {
             string Cadena = "";
-            int z = dgvListaSerieDesactivar.Rows.Count;
-            for (int i = 0; i <= z - 1; i++)
+            int NroFilas = dgvListaSerieDesactivar.Rows.Count;
+            for (int i = 0; i <= NroFilas - 1; i++)
             {
                 // Columns are read by position: 0 is the product ID and 1 is the series text.
                 if (ProduID == Convert.ToInt32(dgvListaSerieDesactivar[0, i].Value))
@@ -574,7 +574,7 @@ namespace JalroZo
         /// </summary>
         private int CalcularCostoProductoNuevoTaza(double TazaRegistrada,double TazaActual)
         {
-            int idProducto = 0;
+            int nroFilas = 0;
             for (int i = 0; i <= dgvDetallePreVenta.Rows.Count-1;i++)
             {
                 double Costo = 0;
@@ -596,9 +596,9 @@ namespace JalroZo
                 // A stored line that is repriced is updated when the note is saved.
                 if (Convert.ToString(dgvDetallePreVenta["Identificador", i].Value) == "R")
                     dgvDetallePreVenta["Identificador", i].Value = "A";
-                idProducto= idProducto+1;
+                nroFilas= nroFilas+1;
             }            
-            return idProducto;
+            return nroFilas;
         }
 
         /// <summary>
@@ -612,7 +612,7 @@ namespace JalroZo
                 List<Unidad> Lista = laUnidadBl.ObtenerCosto_x_Rendimiento(UnidID,idProd,Convert.ToInt32(lblidAlmacen.Text));
                 double precU_Venta = 0;
                 double precU_Compra = 0;
-                double idProducto = 0;
+                double descuentoMax = 0;
                 foreach (Unidad a in Lista)
                 {
                     if (lblNroFila.Text == "")
@@ -624,15 +624,15 @@ namespace JalroZo
                         // NameUnidad carries the unit sale price and NameAbrevUnid the unit cost
                         // here. The value is converted as a number, not a label.
                         precU_Venta = (Convert.ToDouble(a.RendimientoUnid) * Convert.ToDouble(a.NameUnidad));
-                        // idProducto carries the maximum discount passed on as DescuenMax. With a
+                        // descuentoMax is the maximum discount passed on as DescuenMax. With a
                         // yield of 12, a price of 2 and 10 percent, it is 24 - 2.4 = 21.6, then
                         // multiplied by TasaCambio.
-                        idProducto = Math.Round((precU_Venta - (precU_Venta * (a.PorcentajeDescuento / 100))) * TasaCambio, 3);
+                        descuentoMax = Math.Round((precU_Venta - (precU_Venta * (a.PorcentajeDescuento / 100))) * TasaCambio, 3);
                     }
                     else
                     {
                         precU_Venta = Convert.ToDouble(a.NameUnidad);
-                        idProducto = Convert.ToDouble(a.ProductoID);                       
+                        descuentoMax = Convert.ToDouble(a.ProductoID);                       
                     }
                     precU_Compra = Convert.ToDouble(a.NameAbrevUnid) * Convert.ToDouble(a.RendimientoUnid);      
                 }
@@ -645,11 +645,11 @@ namespace JalroZo
                     // price already in the current row is kept instead of the catalog price.
                     if (lblCodiProdTempo.Text == "" || lblCodiProdTempo.Text == "0")
                     {
-                        Analizar_PrecioVenta_SegunMoneda(precU_Venta, precU_Compra,idProducto);                       
+                        Analizar_PrecioVenta_SegunMoneda(precU_Venta, precU_Compra,descuentoMax);                       
                     }
                     else
                     {
-                        Analizar_PrecioVenta_SegunMoneda(Convert.ToDouble(dgvDetallePreVenta["PrecioUnitProd", dgvDetallePreVenta.CurrentRow.Index].Value), precU_Compra, idProducto);
+                        Analizar_PrecioVenta_SegunMoneda(Convert.ToDouble(dgvDetallePreVenta["PrecioUnitProd", dgvDetallePreVenta.CurrentRow.Index].Value), precU_Compra, descuentoMax);
                     }
                 }
                 else
@@ -679,16 +679,13 @@ namespace JalroZo
                 MontoTotal = MontoTotal + Convert.ToDouble(dgvDetallePreVenta["Monto", i].Value);
             }
             double ImpXDesc = MontoTotal - Descuento;
-            // Despite its name, Impuesto holds the net amount before tax. With a gross of 118 and
-            // an IGV of 18, it is 118 / 1.18 = 100.
-            Impuesto = ImpXDesc / ((IGV / 100) + 1);
-            // Despite its name, SubTotal holds the tax part of the gross. With the same numbers it
-            // is 118 - 100 = 18.
-            SubTotal = ImpXDesc - Impuesto;
-            // The two names are crossed, so Impuesto (the net) goes to the subtotal box and
-            // SubTotal (the tax) goes to the IGV box. Rename them together or the boxes will swap.
-            txtSubTotal.Text = string.Format("{0:F}", Impuesto);
-            txtIGV.Text = string.Format("{0:F}", SubTotal);
+            // SubTotal is the net amount before tax. With a gross of 118 and an IGV of 18, it is
+            // 118 / 1.18 = 100.
+            SubTotal = ImpXDesc / ((IGV / 100) + 1);
+            // Impuesto is the tax part of the gross. With the same numbers it is 118 - 100 = 18.
+            Impuesto = ImpXDesc - SubTotal;
+            txtSubTotal.Text = string.Format("{0:F}", SubTotal);
+            txtIGV.Text = string.Format("{0:F}", Impuesto);
             txtTotal.Text = string.Format("{0:F}", ImpXDesc);
 
             // For cash sales, the amount still owed after the receipt advance is written to
@@ -711,8 +708,8 @@ namespace JalroZo
         public void CalcularUtilidad(double Descuento)
         {
             double MontoUtilidad = 0;
-            int z = dgvDetallePreVenta.Rows.Count;
-            for (int i = 0; i <= z - 1; i++)
+            int NroFilas = dgvDetallePreVenta.Rows.Count;
+            for (int i = 0; i <= NroFilas - 1; i++)
             {
                 MontoUtilidad = MontoUtilidad + Convert.ToDouble(dgvDetallePreVenta["Utilidad", i].Value);
             }
@@ -725,19 +722,19 @@ namespace JalroZo
         /// </summary>
         public string CalcularUtilidadXProdcuto(int idProducto,int Cantidad, double PrecioUnit)
         {
-            string Consulta = "";
+            string utilidad = "";
             double montoCompra = elAlmacenBL.PrecioCompra(idProducto);
             if (montoCompra > 0 && PrecioUnit > montoCompra)
             {
-                Consulta = string.Format("{0:F}", ((PrecioUnit - montoCompra) * Cantidad));
+                utilidad = string.Format("{0:F}", ((PrecioUnit - montoCompra) * Cantidad));
             }
             // A price equal to a nonzero cost matches neither branch, so the result stays an empty
             // string, not "0".
             if (montoCompra == 0 || PrecioUnit < montoCompra)
             {
-                Consulta = "0";
+                utilidad = "0";
             }
-            return Consulta;
+            return utilidad;
         }
                
         /// <summary>
