@@ -50,7 +50,7 @@ namespace JalroZo
 
                 dgvListaPreVenta.DataSource = laPreVentaBL.ObtenerListaPreVentasEmitidas(Fecha, FechaHasta, idEmpleado, Convert.ToInt32(cmbListaAlmacen.SelectedValue));
                 // The grid and the filter BindingSource share one list. The filters in
-                // filtrar_dgvListaProducto act on it without another query.
+                // filtrar_dgvListaPreVenta act on it without another query.
                 filtrador.DataSource = dgvListaPreVenta.DataSource;
 
                 // These columns are still needed by the double-click handler, so they are hidden
@@ -122,7 +122,7 @@ namespace JalroZo
           
             // The filter column comes from the Nro checkbox; txtFiltrar is upper-cased, so the
             // typed text is always in capitals.
-            nroregistros = filtrar_dgvListaProducto(NameColumna, txtFiltrar.Text.Trim(), filtrador, dgvListaPreVenta);
+            nroregistros = filtrar_dgvListaPreVenta(NameColumna, txtFiltrar.Text.Trim(), filtrador, dgvListaPreVenta);
             if (nroregistros == 0)
             {
                 txtFiltrar.BackColor = Color.Red;
@@ -134,7 +134,7 @@ namespace JalroZo
           
         }
 
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaPreVenta(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             int nroFiltros = 0;
             if (filtrador.DataSource == null)

@@ -496,7 +496,7 @@ namespace JalroZo
                 laSerieBL.DesactivarSerieVenta(lista, idAlma);
             }
         }
-        private int filtrar_dgvListaProducto(string Columna, string texto, BindingSource Binding, DataGridView data)
+        private int filtrar_dgvListaSerieActivas(string Columna, string texto, BindingSource Binding, DataGridView data)
         {
             int Filas = 0;
             if (filtrador.DataSource != null)

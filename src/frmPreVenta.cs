@@ -494,7 +494,7 @@ namespace JalroZo
         /// </summary>
         private void AplicarFiltro()
         {
-            if (filtrar_dgvListaProducto("SERIE", txtSerieFiltrar.Text.Trim(), filtrador, dgvListaSerieActivas) == 0)
+            if (filtrar_dgvListaSerieActivas("SERIE", txtSerieFiltrar.Text.Trim(), filtrador, dgvListaSerieActivas) == 0)
             {
                 txtSerieFiltrar.BackColor = Color.Red;
             }
