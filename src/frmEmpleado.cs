@@ -48,7 +48,7 @@ namespace JalroZo
         {
             elEmpleado.Nombre = txtNameEmple.Text.Trim();
             elEmpleado.DNI = txtDNIEmple.Text.Trim();
-            elEmpleado.Dierccion = txtAdressEmple.Text.Trim();
+            elEmpleado.Direccion = txtAdressEmple.Text.Trim();
             elEmpleado.Profesion = txtProfesion.Text.Trim();
             elEmpleado.NroCelular = txtTelefono.Text.Trim();
             elEmpleado.Sueldo = Convert.ToDouble(txtSueldo.Text.Trim());
@@ -67,7 +67,7 @@ namespace JalroZo
             elEmpleado.GradoInstruc = cmbGradoInstruc.Text.Trim().ToUpper();
             elEmpleado.DNICon = txtDNICon.Text.Trim();
             elEmpleado.NombreCon = txtNameCon.Text.Trim();
-            elEmpleado.DierccionCon = txtDirecCon.Text.Trim().ToUpper();
+            elEmpleado.DireccionCon = txtDirecCon.Text.Trim().ToUpper();
             elEmpleado.TelefCon = txtTelefCon.Text.Trim().ToUpper();
             elEmpleado.ProfCon = txtProfCon.Text.Trim().ToUpper();
             elEmpleado.FecNacCon = dtpfecNacCon.Text;
@@ -95,7 +95,7 @@ namespace JalroZo
                     Hijo.DNIH = Convert.ToString(dgvListaHijos["DNIH", i].Value);
                     Hijo.FecNacH = Convert.ToString(dgvListaHijos["FecNacH", i].Value);
                     Hijo.EstadoCivilH = Convert.ToString(dgvListaHijos["EstadoCivilH", i].Value);
-                    Hijo.DierccionH = Convert.ToString(dgvListaHijos["DirecH", i].Value);
+                    Hijo.DireccionH = Convert.ToString(dgvListaHijos["DirecH", i].Value);
                     Hijo.Telefh = Convert.ToString(dgvListaHijos["TelefH", i].Value);
                     Hijo.ProfesionH = Convert.ToString(dgvListaHijos["ProfH", i].Value);
                     
@@ -208,7 +208,7 @@ namespace JalroZo
             dgvListaEmpleado.Columns["GradoInstruc"].Visible = false;
             dgvListaEmpleado.Columns["DNICon"].Visible = false;
             dgvListaEmpleado.Columns["NombreCon"].Visible = false;
-            dgvListaEmpleado.Columns["DierccionCon"].Visible = false;
+            dgvListaEmpleado.Columns["DireccionCon"].Visible = false;
             dgvListaEmpleado.Columns["TelefCon"].Visible = false;
             dgvListaEmpleado.Columns["ProfCon"].Visible = false;
             dgvListaEmpleado.Columns["FecNacCon"].Visible = false;
@@ -231,7 +231,7 @@ namespace JalroZo
                     // Rows loaded from storage are flagged "R", so saving again does not insert or
                     // update them unless they are edited.
                     dgvListaHijos.Rows.Add(item.NombreH,item.DNIH,item.FecNacH,item.EstadoCivilH,
-                        item.DierccionH,item.Telefh,item.ProfesionH,item.HijoID,"R");
+                        item.DireccionH,item.Telefh,item.ProfesionH,item.HijoID,"R");
                 }
             }
         }
@@ -827,7 +827,7 @@ namespace JalroZo
                 //AGREGACION RECIENTE
                 txtDNICon.Text = Convert.ToString(dgvListaEmpleado["DNICon", NroFila].Value);
                 txtNameCon.Text = Convert.ToString(dgvListaEmpleado["NombreCon", NroFila].Value);
-                txtDirecCon.Text = Convert.ToString(dgvListaEmpleado["DierccionCon", NroFila].Value);
+                txtDirecCon.Text = Convert.ToString(dgvListaEmpleado["DireccionCon", NroFila].Value);
                 txtTelefCon.Text = Convert.ToString(dgvListaEmpleado["TelefCon", NroFila].Value);
                 txtProfCon.Text = Convert.ToString(dgvListaEmpleado["ProfCon", NroFila].Value);
                 if (Convert.ToString(dgvListaEmpleado["FecNacCon", NroFila].Value) != "")

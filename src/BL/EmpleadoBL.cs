@@ -12,10 +12,10 @@ namespace BL
         private static object[] Parametros(Empleado e, params object[] mas)
         {
             object[] p = {
-                "@nombre", e.Nombre, "@dni", e.DNI, "@direccion", e.Dierccion, "@profesion", e.Profesion, "@celular", e.NroCelular,
+                "@nombre", e.Nombre, "@dni", e.DNI, "@direccion", e.Direccion, "@profesion", e.Profesion, "@celular", e.NroCelular,
                 "@area", e.elArea, "@sueldo", e.Sueldo, "@fecreg", Convert.ToDateTime(e.FecReg), "@estado", e.EstadoLaboral,
                 "@civil", e.EstadoCivil, "@fecnac", Convert.ToDateTime(e.FecNac), "@almacen", Convert.ToInt32(e.TiendaID),
-                "@grado", e.GradoInstruc, "@dnicon", e.DNICon, "@nombrecon", e.NombreCon, "@direccioncon", e.DierccionCon,
+                "@grado", e.GradoInstruc, "@dnicon", e.DNICon, "@nombrecon", e.NombreCon, "@direccioncon", e.DireccionCon,
                 "@telefcon", e.TelefCon, "@profcon", e.ProfCon, "@fecnaccon", e.FecNacCon == "" ? null : (object)Convert.ToDateTime(e.FecNacCon) };
             object[] todos = new object[p.Length + mas.Length];
             p.CopyTo(todos, 0);
@@ -46,7 +46,7 @@ namespace BL
             foreach (Empleado.Hijo h in lista)
                 Conexion.Ejecutar("insert into HijoEmpleado (EmpleadoID, Nombre, DNI, FecNac, EstadoCivil, Direccion, Telefono, Profesion) values (@empleado, @nombre, @dni, @fecnac, @civil, @direccion, @telefono, @profesion)",
                     "@empleado", idEmpleado, "@nombre", h.NombreH, "@dni", h.DNIH, "@fecnac", Convert.ToDateTime(h.FecNacH), "@civil", h.EstadoCivilH,
-                    "@direccion", h.DierccionH, "@telefono", h.Telefh, "@profesion", h.ProfesionH);
+                    "@direccion", h.DireccionH, "@telefono", h.Telefh, "@profesion", h.ProfesionH);
         }
 
         public void ActualizarHijosXempleado(List<Empleado.Hijo> lista)
@@ -54,7 +54,7 @@ namespace BL
             foreach (Empleado.Hijo h in lista)
                 Conexion.Ejecutar("update HijoEmpleado set Nombre = @nombre, DNI = @dni, FecNac = @fecnac, EstadoCivil = @civil, Direccion = @direccion, Telefono = @telefono, Profesion = @profesion where HijoID = @id",
                     "@nombre", h.NombreH, "@dni", h.DNIH, "@fecnac", Convert.ToDateTime(h.FecNacH), "@civil", h.EstadoCivilH,
-                    "@direccion", h.DierccionH, "@telefono", h.Telefh, "@profesion", h.ProfesionH, "@id", h.HijoID);
+                    "@direccion", h.DireccionH, "@telefono", h.Telefh, "@profesion", h.ProfesionH, "@id", h.HijoID);
         }
 
         /// <summary>Tipo "TODOS" gives every employee; otherwise those in that state ("ACTIVO").</summary>
@@ -62,7 +62,7 @@ namespace BL
         {
             return Conexion.Tabla(
                 "select DNI, Nombre as Empleado, Direccion, NroCelular as `CEL/RPM`, Profesion, GradoInstruc, FecNac, EstadoCivil, FecReg as `Fec. Reg.`, Sueldo, " +
-                "EmpleadoID, DatosAlmacenID as AlmacenId, AreaID, Estado, DNICon, NombreCon, DireccionCon as DierccionCon, TelefCon, ProfCon, FecNacCon " +
+                "EmpleadoID, DatosAlmacenID as AlmacenId, AreaID, Estado, DNICon, NombreCon, DireccionCon, TelefCon, ProfCon, FecNacCon " +
                 "from Empleado where @tipo = 'TODOS' or Estado = @tipo order by Nombre", "@tipo", Tipo);
         }
 
@@ -74,7 +74,7 @@ namespace BL
                 {
                     HijoID = Convert.ToInt32(r["HijoID"]), NombreH = r["Nombre"].ToString(), DNIH = r["DNI"].ToString(),
                     FecNacH = r["FecNac"] == DBNull.Value ? "" : Convert.ToDateTime(r["FecNac"]).ToShortDateString(),
-                    EstadoCivilH = r["EstadoCivil"].ToString(), DierccionH = r["Direccion"].ToString(), Telefh = r["Telefono"].ToString(), ProfesionH = r["Profesion"].ToString()
+                    EstadoCivilH = r["EstadoCivil"].ToString(), DireccionH = r["Direccion"].ToString(), Telefh = r["Telefono"].ToString(), ProfesionH = r["Profesion"].ToString()
                 });
             return hijos;
         }

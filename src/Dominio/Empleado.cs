@@ -4,7 +4,7 @@ namespace Dominio
     {
         public string Nombre { get; set; }
         public string DNI { get; set; }
-        public string Dierccion { get; set; }
+        public string Direccion { get; set; }
         public string Profesion { get; set; }
         public string NroCelular { get; set; }
         public int elArea { get; set; }
@@ -17,7 +17,7 @@ namespace Dominio
         public string GradoInstruc { get; set; }
         public string DNICon { get; set; }
         public string NombreCon { get; set; }
-        public string DierccionCon { get; set; }
+        public string DireccionCon { get; set; }
         public string TelefCon { get; set; }
         public string ProfCon { get; set; }
         public string FecNacCon { get; set; }
@@ -29,7 +29,7 @@ namespace Dominio
             public string DNIH { get; set; }
             public string FecNacH { get; set; }
             public string EstadoCivilH { get; set; }
-            public string DierccionH { get; set; }
+            public string DireccionH { get; set; }
             public string Telefh { get; set; }
             public string ProfesionH { get; set; }
         }
