@@ -40,7 +40,7 @@ namespace JalroZo
         private Transportista ObtenerObjetoGuardar()
         {
             elTransportista.RUCTransp = txtRUCTransp.Text.Trim();
-            elTransportista.RazonSoacialTransp = txtNameTrans.Text.Trim();
+            elTransportista.RazonSocialTransp = txtNameTrans.Text.Trim();
             elTransportista.DirecTransp = txtAdressTransp.Text.Trim();
             elTransportista.TelefTransp = txtPhoneTransp.Text.Trim();
             elTransportista.EmailTransp = txtMailTransp.Text.Trim();
@@ -64,7 +64,7 @@ namespace JalroZo
             // clicked; its text must be a valid integer here.
             elTransportista.TransportistaID = Convert.ToInt32(lblCodigoID.Text);
             elTransportista.RUCTransp = txtRUCTransp.Text.Trim();
-            elTransportista.RazonSoacialTransp = txtNameTrans.Text.Trim();
+            elTransportista.RazonSocialTransp = txtNameTrans.Text.Trim();
             elTransportista.DirecTransp = txtAdressTransp.Text.Trim();
             elTransportista.TelefTransp = txtPhoneTransp.Text.Trim();
             elTransportista.EmailTransp = txtMailTransp.Text.Trim();

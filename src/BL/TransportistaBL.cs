@@ -10,7 +10,7 @@ namespace BL
         public void guardarTransportista(Transportista elTransportista)
         {
             Conexion.Ejecutar("insert into Transportista (RazonSocial, RUCTrans, Direccion, Telefono, Email, FecReg) values (@razon, @ruc, @direccion, @telefono, @email, @fecha)",
-                "@razon", elTransportista.RazonSoacialTransp, "@ruc", elTransportista.RUCTransp, "@direccion", elTransportista.DirecTransp,
+                "@razon", elTransportista.RazonSocialTransp, "@ruc", elTransportista.RUCTransp, "@direccion", elTransportista.DirecTransp,
                 "@telefono", elTransportista.TelefTransp, "@email", elTransportista.EmailTransp, "@fecha", Convert.ToDateTime(elTransportista.FecRegTransp));
         }
 
@@ -18,7 +18,7 @@ namespace BL
         public void ActualizarTransportista(Transportista elTransportista, string RucNuevo)
         {
             Conexion.Ejecutar("update Transportista set RazonSocial = @razon, RUCTrans = if(@ruc = '', RUCTrans, @ruc), Direccion = @direccion, Telefono = @telefono, Email = @email where TransportistaID = @id",
-                "@razon", elTransportista.RazonSoacialTransp, "@ruc", RucNuevo.Trim(), "@direccion", elTransportista.DirecTransp,
+                "@razon", elTransportista.RazonSocialTransp, "@ruc", RucNuevo.Trim(), "@direccion", elTransportista.DirecTransp,
                 "@telefono", elTransportista.TelefTransp, "@email", elTransportista.EmailTransp, "@id", elTransportista.TransportistaID);
         }
 

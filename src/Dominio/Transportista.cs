@@ -4,7 +4,7 @@ namespace Dominio
     {
         public int TransportistaID { get; set; }
         public string RUCTransp { get; set; }
-        public string RazonSoacialTransp { get; set; }
+        public string RazonSocialTransp { get; set; }
         public string DirecTransp { get; set; }
         public string TelefTransp { get; set; }
         public string EmailTransp { get; set; }
