@@ -790,7 +790,7 @@ namespace JalroZo
             laPreVenta.SubTotal = Convert.ToDouble(txtSubTotal.Text);
             laPreVenta.Impuesto = Convert.ToDouble(txtIGV.Text);
             laPreVenta.MontoTotal = Convert.ToDouble(txtTotal.Text);
-            laPreVenta.NroProfoma = txtNroProforma.Text;
+            laPreVenta.NroProforma = txtNroProforma.Text;
             laPreVenta.UtilidadTotal = Convert.ToDouble(lblUtilidadTotal.Text);
             laPreVenta.ElEmpleado = Convert.ToInt32(lblEmpleadoID.Text);
             laPreVenta.ElAlmacen = lblidAlmacen.Text;

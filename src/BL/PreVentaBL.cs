@@ -156,7 +156,7 @@ namespace BL
                 "@fecha", Convert.ToDateTime(p.FecReg), "@moneda", p.Moneda, "@tcambio", p.TipoCambio, "@cliente", Convert.ToInt32(p.ElCliente),
                 "@direc", p.IdDirecCliente, "@forma", p.FormaPago, "@dias", p.NroDiasPlaso, "@vence", Convert.ToDateTime(p.FecVence),
                 "@pago", p.PagoCon, "@vuelto", p.VueltoSaldo, "@estado", p.EstadoPago, "@subtotal", p.SubTotal, "@impuesto", p.Impuesto,
-                "@total", p.MontoTotal, "@proforma", p.NroProfoma ?? "", "@utilidad", p.UtilidadTotal, "@empleado", p.ElEmpleado,
+                "@total", p.MontoTotal, "@proforma", p.NroProforma ?? "", "@utilidad", p.UtilidadTotal, "@empleado", p.ElEmpleado,
                 "@xrecibo", p.MontoXRecibo, "@recibo", p.NroRecibo ?? "", "@descrip", p.DescripDoc ?? "", "@canje", p.CanjeXCliente, "@descuento", p.Descuento };
             valores.AddRange(extra);
             return valores.ToArray();

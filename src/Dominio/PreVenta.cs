@@ -17,7 +17,7 @@ namespace Dominio
         public double SubTotal { get; set; }
         public double Impuesto { get; set; }
         public double MontoTotal { get; set; }
-        public string NroProfoma { get; set; }
+        public string NroProforma { get; set; }
         public double UtilidadTotal { get; set; }
         public int ElEmpleado { get; set; }
         public string ElAlmacen { get; set; }
