@@ -292,7 +292,7 @@ namespace JalroZo
                         dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta);
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
@@ -334,7 +334,7 @@ namespace JalroZo
                         dgvDetallePreVenta["PrecioUnitProd", fila].Value = string.Format("{0:F}", precioVentaUnit);
                         dgvDetallePreVenta["Garantia", fila].Value = txtGarantia.Text;
                         dgvDetallePreVenta["CodigoProducto", fila].Value = lblCodigoProducto.Text;
-                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta); ;
+                        dgvDetallePreVenta["Monto", fila].Value = string.Format("{0:F}", montoVenta);
                         if (Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "R" || Convert.ToString(dgvDetallePreVenta["Identificador", fila].Value) == "A")
                         {
                             dgvDetallePreVenta["Identificador", fila].Value = "A";
